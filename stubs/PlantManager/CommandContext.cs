@@ -1,0 +1,68 @@
+// Stand-in part of the plant manager replacement: what a handler gets and how it answers.
+using System.Data;
+
+using dalleTia.Common.Communication;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace PlantManager
+{
+	public class CommandContext
+	{
+		public CommandContext(RemoteRequest request, PlantStore store)
+		{
+			Request = request;
+			Store = store;
+			Parameter = string.IsNullOrWhiteSpace(request.ParameterObject) ? new JObject() : JObject.Parse(request.ParameterObject);
+		}
+
+		public RemoteRequest Request { get; }
+
+		public PlantStore Store { get; }
+
+		/// <summary>
+		/// The request's JSON parameter.
+		/// </summary>
+		public JObject Parameter { get; }
+
+		/// <summary>
+		/// The user of the request's session; refuses a request without a signed-in session.
+		/// </summary>
+		public DataRow User
+		{
+			get
+			{
+				var sessionID = Request.Context?.SessionID;
+				if (sessionID == null || !Store.Sessions.TryGetValue(sessionID.Value, out var userName))
+				{
+					throw new InvalidOperationException("The session is not signed in.");
+				}
+				return Store["Users"].Select($"UserName = '{userName.Replace("'", "''")}'").Single();
+			}
+		}
+
+		/// <summary>
+		/// Answers with a JSON parameter and, where given, tables as DataSet XML with its schema.
+		/// </summary>
+		public static RemoteResponse Reply(object parameter, params DataTable[] tables)
+		{
+			byte[] output = null;
+			if (tables.Length > 0)
+			{
+				var dataSet = new DataSet("Data");
+				foreach (var table in tables)
+				{
+					dataSet.Tables.Add(table.Copy());
+				}
+				using var stream = new MemoryStream();
+				dataSet.WriteXml(stream, XmlWriteMode.WriteSchema);
+				output = stream.ToArray();
+			}
+			return new RemoteResponse
+			{
+				ParameterObject = parameter == null ? null : JsonConvert.SerializeObject(parameter),
+				OutputData = output,
+			};
+		}
+	}
+}

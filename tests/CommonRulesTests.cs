@@ -1,0 +1,113 @@
+using System.Data;
+
+using dalleTia.Common;
+using dalleTia.Common.DataMapper;
+
+namespace dalleTia.Tests;
+
+public class CommonRulesTests
+{
+	[Theory]
+	[InlineData("RS2", "RS10", -1)]
+	[InlineData("rs10", "RS10", 0)]
+	[InlineData("Doc 007", "Doc 7a", -1)]
+	[InlineData("B1", "A20", 1)]
+	[InlineData(null, "A", -1)]
+	public void NaturalOrderComparesDigitRunsAsNumbers(string x, string y, int expected)
+	{
+		Assert.Equal(expected, Math.Sign(StringLogicalComparer.Compare(x, y)));
+		Assert.Equal(-expected, Math.Sign(StringLogicalComparer.Compare(y, x)));
+	}
+
+	[Fact]
+	public void JsonRoundTripKeepsValues()
+	{
+		var text = Utils.SerializeObjectToText(new Sample { ID = 7, Kind = SampleKind.Lease, Recorded = new DateTime(2020, 5, 1) });
+
+		var back = Utils.DeserializeObjectFromText<Sample>(text);
+
+		Assert.Equal((7, SampleKind.Lease, new DateTime(2020, 5, 1)), (back.ID, back.Kind, back.Recorded.Value));
+	}
+
+	[Fact]
+	public void ChangeTypeHandlesNullableAndEnumTargets()
+	{
+		Assert.Equal(42, Utils.ChangeType(42L, typeof(int?)));
+		Assert.Null(Utils.ChangeType(null, typeof(int?)));
+		Assert.Equal(0, Utils.ChangeType(null, typeof(int)));
+		Assert.Equal(SampleKind.Lease, Utils.ChangeType("lease", typeof(SampleKind)));
+		Assert.Equal(SampleKind.Lease, Utils.ChangeType(2, typeof(SampleKind?)));
+		Assert.Equal(-1, Utils.ChangeType("not a number", -1));
+	}
+
+	[Fact]
+	public void DataMapperMapsRowsColumnsAndChildRelation()
+	{
+		var data = new DataSet();
+		var parents = data.Tables.Add("Sample");
+		parents.Columns.Add("SampleID", typeof(int));
+		parents.Columns.Add("Kind", typeof(int));
+		parents.Columns.Add("Recorded", typeof(DateTime));
+		var children = data.Tables.Add("SampleNote");
+		children.Columns.Add("SampleID", typeof(int));
+		children.Columns.Add("Text", typeof(string));
+		data.Relations.Add("Sample_Notes", parents.Columns["SampleID"], children.Columns["SampleID"]);
+		parents.Rows.Add(1, 2, DBNull.Value);
+		parents.Rows.Add(2, 1, new DateTime(2001, 1, 2));
+		children.Rows.Add(1, "first");
+		children.Rows.Add(1, "second");
+
+		var samples = parents.ToList<Sample>();
+
+		Assert.Equal(new[] { 1, 2 }, samples.Select(s => s.ID));
+		Assert.Equal(SampleKind.Lease, samples[0].Kind);
+		Assert.Null(samples[0].Recorded);
+		Assert.Equal(new[] { "first", "second" }, samples[0].Notes.Select(n => n.Text));
+		Assert.Empty(samples[1].Notes);
+	}
+
+	[Theory]
+	[InlineData("NW/4", "SE/4", false)]
+	[InlineData("N/2", "NW/4", true)]
+	[InlineData("E/2 of NW/4", "NE/4", false)]
+	[InlineData("ALL", "S/2 of SW/4", true)]
+	public void QuartersIntersectWhereTheyOverlap(string a, string b, bool expected)
+	{
+		var first = Quarters.GenerateQuartersBitmap(a.Replace(" of ", ";"), false);
+		var second = Quarters.GenerateQuartersBitmap(b.Replace(" of ", ";"), false);
+
+		Assert.Equal(expected, Quarters.BytesHaveIntersection(first, second));
+	}
+
+	[Fact]
+	public void QuartersRejectUnknownParts()
+	{
+		Assert.Null(Quarters.GenerateQuartersBitmap("NNW/4", false));
+		Assert.Null(Quarters.BytesHaveIntersection(null, Quarters.GenerateQuartersBitmap("N/2", false)));
+	}
+
+	public enum SampleKind { None, Deed, Lease }
+
+	[DataMapperTable("Sample")]
+	public class Sample
+	{
+		[DataMapperColumn("SampleID")]
+		public int ID { get; set; }
+
+		[DataMapperColumn]
+		public SampleKind Kind;
+
+		[DataMapperColumn]
+		public DateTime? Recorded { get; set; }
+
+		[DataMapperRelation("Sample_Notes", ChildType = typeof(SampleNote))]
+		public List<SampleNote> Notes { get; } = new List<SampleNote>();
+	}
+
+	[DataMapperTable("SampleNote")]
+	public class SampleNote
+	{
+		[DataMapperColumn]
+		public string Text { get; set; }
+	}
+}
