@@ -1,0 +1,514 @@
+// Stand-in for DevExpress.XtraBars (DevExpress WinForms suite): bar items, links, popup menus and the bar manager, shown through ToolStrip items.
+using System.Collections;
+using System.ComponentModel;
+using System.Reflection;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+	public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+	public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+	public enum BarItemLinkAlignment { Default, Left, Right }
+	public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+	public enum PopupShowMode { Default, Classic, Inplace }
+	public enum CheckBoxVisibility { None, BeforeText, AfterText }
+	public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+
+	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+	public class ItemClickEventArgs : EventArgs
+	{
+		public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+		public BarItem Item { get; }
+		public BarItemLink Link { get; }
+	}
+
+	public class BarShortcut
+	{
+		public BarShortcut(Keys key) { Key = key; }
+		public BarShortcut(Keys key1, Keys key2) { Key = key1; }
+		public Keys Key { get; }
+		public bool IsExist => Key != Keys.None;
+		public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
+		public override string ToString() => Key == Keys.None ? string.Empty : new KeysConverter().ConvertToString(Key);
+	}
+
+	public class BarItemImageOptions
+	{
+		public Image Image { get; set; }
+		public Image LargeImage { get; set; }
+		public object SvgImage { get; set; }
+		public object LargeSvgImage { get; set; }
+		public Size SvgImageSize { get; set; }
+		public int ImageIndex { get; set; } = -1;
+		public int LargeImageIndex { get; set; } = -1;
+		public bool AllowGlyphSkinning { get; set; }
+	}
+
+	public class BarManager : Component
+	{
+		public BarManager() { }
+		public BarManager(IContainer container) { container?.Add(this); }
+		public BarItems Items { get; } = new BarItems();
+		public Control Form { get; set; }
+		public object Controller { get; set; }
+		public event ItemClickEventHandler ItemClick;
+		internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
+	}
+
+	public class BarItems : List<BarItem>
+	{
+		public new void Add(BarItem item) { if (!Contains(item)) base.Add(item); }
+		public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+		public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
+	}
+
+	/// <summary>Base of all bar items; each item keeps the ToolStrip items that show it and updates them when it changes.</summary>
+	public class BarItem : Component
+	{
+		readonly List<ToolStripItem> _views = new List<ToolStripItem>();
+		string _caption = string.Empty;
+		BarItemVisibility _visibility;
+		bool _enabled = true;
+		Image _glyph;
+		BarManager _manager;
+
+		public BarItem() { }
+		public BarItem(BarManager manager, string caption) { Manager = manager; Caption = caption; }
+		public BarItem(BarManager manager) { Manager = manager; }
+
+		public BarManager Manager { get => _manager; set { _manager = value; value?.Items.Add(this); } }
+		public string Name { get; set; }
+		public int Id { get; set; }
+		public object Tag { get; set; }
+		public string Description { get; set; }
+		public string Hint { get; set; }
+		public object SuperTip { get; set; }
+		public DefaultBoolean AllowHtmlText { get; set; }
+		public DefaultBoolean ShowItemShortcut { get; set; }
+		public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
+		public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+		public BarItemLinkAlignment Alignment { get; set; }
+		public BarItemPaintStyle PaintStyle { get; set; }
+		public RibbonItemStyles RibbonStyle { get; set; }
+		public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
+		public Image Glyph { get => _glyph ?? ImageOptions.Image; set => _glyph = value; }
+		public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
+		public bool CausesValidation { get; set; }
+		public int MergeOrder { get; set; }
+		public object Appearance { get; set; }
+		public object ItemAppearance { get; set; }
+		public BarItemLinkCollection Links { get; } = new BarItemLinkCollection(null);
+
+		public virtual string Caption { get => _caption; set { _caption = value ?? string.Empty; Update(v => v.Text = DisplayText); } }
+		public BarItemVisibility Visibility { get => _visibility; set { _visibility = value; Update(v => v.Available = IsVisible); } }
+		public bool Enabled { get => _enabled; set { _enabled = value; Update(v => v.Enabled = value); } }
+		internal bool IsVisible => _visibility == BarItemVisibility.Always || _visibility == BarItemVisibility.OnlyInRuntime;
+		internal string DisplayText => System.Text.RegularExpressions.Regex.Replace(_caption, "<[^>]*>", string.Empty);
+
+		public event ItemClickEventHandler ItemClick;
+		public event ItemClickEventHandler ItemPress;
+		public event ItemClickEventHandler ItemDoubleClick;
+
+		public void PerformClick() => OnClick(null);
+		protected internal virtual BarItemLink CreateLink(bool beginGroup) => new BarItemLink(this, beginGroup);
+		public virtual void Refresh() { Update(v => { v.Text = DisplayText; v.Available = IsVisible; v.Enabled = _enabled; }); }
+
+		protected internal virtual void OnClick(BarItemLink link)
+		{
+			if (!_enabled) return;
+			var e = new ItemClickEventArgs(this, link);
+			ItemPress?.Invoke(this, e);
+			ItemClick?.Invoke(this, e);
+			Manager?.RaiseItemClick(e);
+			RibbonOwner?.RaiseItemClick(e);
+		}
+		internal Ribbon.RibbonControl RibbonOwner { get; set; }
+
+		protected void Update(Action<ToolStripItem> change)
+		{
+			_views.RemoveAll(v => v.IsDisposed);
+			foreach (var v in _views.ToArray()) change(v);
+		}
+
+		/// <summary>Creates a ToolStrip item that shows this bar item; <paramref name="inMenu"/> when it sits in a drop-down.</summary>
+		internal ToolStripItem CreateView(bool inMenu)
+		{
+			var v = CreateViewCore(inMenu);
+			if (v.Text != DisplayText && !(v is ToolStripControlHost)) v.Text = DisplayText;
+			if (Glyph != null && !(v is ToolStripControlHost)) v.Image = Glyph;
+			v.Available = IsVisible;
+			v.Enabled = _enabled;
+			v.Tag = this;
+			v.ToolTipText = string.IsNullOrEmpty(Hint) ? (ItemShortcut.IsExist ? DisplayText + " (" + ItemShortcut + ")" : null) : Hint;
+			if (v is ToolStripMenuItem mi && ItemShortcut.IsExist) mi.ShortcutKeyDisplayString = ItemShortcut.ToString();
+			_views.Add(v);
+			return v;
+		}
+
+		protected virtual ToolStripItem CreateViewCore(bool inMenu)
+		{
+			ToolStripItem v = inMenu ? new ToolStripMenuItem(DisplayText) : new ToolStripButton(DisplayText) { DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+			v.Click += (s, e) => OnClick(null);
+			return v;
+		}
+	}
+
+	public class BarButtonItem : BarItem
+	{
+		public BarButtonItem() { }
+		public BarButtonItem(BarManager manager, string caption) : base(manager, caption) { }
+		public BarButtonItem(BarManager manager, string caption, int imageIndex) : base(manager, caption) { ImageIndex = imageIndex; }
+		bool _down;
+		public BarButtonStyle ButtonStyle { get; set; }
+		public PopupControl DropDownControl { get; set; }
+		public bool ActAsDropDown { get; set; }
+		public bool AllowDrawArrow { get; set; } = true;
+		public bool AllowDrawArrowInMenu { get; set; } = true;
+		public bool DropDownEnabled { get; set; } = true;
+		public bool AllowAllUp { get; set; }
+		public int GroupIndex { get; set; }
+		public bool Down { get => _down; set { _down = value; Update(v => { if (v is ToolStripButton b) b.Checked = value; else if (v is ToolStripMenuItem m) m.Checked = value; }); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
+		public event ItemClickEventHandler DownChanged;
+		protected internal override BarItemLink CreateLink(bool beginGroup) => new BarButtonItemLink(this, beginGroup);
+
+		protected override ToolStripItem CreateViewCore(bool inMenu)
+		{
+			var popup = DropDownControl as PopupMenu;
+			if (ButtonStyle == BarButtonStyle.DropDown && popup != null && DropDownEnabled)
+			{
+				if (inMenu)
+				{
+					var mi = new ToolStripMenuItem(DisplayText) { DropDown = popup.Menu };
+					return mi;
+				}
+				if (ActAsDropDown) return new ToolStripDropDownButton(DisplayText) { DropDown = popup.Menu, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+				var sb = new ToolStripSplitButton(DisplayText) { DropDown = popup.Menu, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+				sb.ButtonClick += (s, e) => OnClick(null);
+				return sb;
+			}
+			if (ButtonStyle == BarButtonStyle.Check)
+			{
+				ToolStripItem c = inMenu ? new ToolStripMenuItem(DisplayText) { Checked = _down } : new ToolStripButton(DisplayText) { Checked = _down, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+				c.Click += (s, e) => { if (!(AllowAllUp == false && GroupIndex != 0 && _down)) Down = !_down; OnClick(null); };
+				return c;
+			}
+			return base.CreateViewCore(inMenu);
+		}
+	}
+
+	public class BarLargeButtonItem : BarButtonItem { }
+
+	public class BarCheckItem : BarItem
+	{
+		public BarCheckItem() { }
+		public BarCheckItem(BarManager manager, bool check) : base(manager) { Checked = check; }
+		bool _checked;
+		public bool Checked
+		{
+			get => _checked;
+			set
+			{
+				if (_checked == value) return;
+				_checked = value;
+				Update(v => { if (v is ToolStripButton b) b.Checked = value; else if (v is ToolStripMenuItem m) m.Checked = value; });
+				CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null));
+			}
+		}
+		public int GroupIndex { get; set; }
+		public bool BindableChecked { get => Checked; set => Checked = value; }
+		public CheckBoxVisibility CheckBoxVisibility { get; set; }
+		public CheckStyles CheckStyle { get; set; }
+		public event ItemClickEventHandler CheckedChanged;
+		protected override ToolStripItem CreateViewCore(bool inMenu)
+		{
+			ToolStripItem v = inMenu ? new ToolStripMenuItem(DisplayText) { Checked = _checked } : new ToolStripButton(DisplayText) { Checked = _checked, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+			v.Click += (s, e) => { Checked = !_checked; OnClick(null); };
+			return v;
+		}
+	}
+	public enum CheckStyles { Standard, Radio }
+
+	public class BarStaticItem : BarItem
+	{
+		public bool AutoSize { get; set; }
+		public int Width { get; set; }
+		public StringAlignment TextAlignment { get; set; }
+		protected override ToolStripItem CreateViewCore(bool inMenu) => new ToolStripLabel(DisplayText);
+	}
+
+	public class BarHeaderItem : BarItem
+	{
+		public int MultiColumn { get; set; }
+		protected override ToolStripItem CreateViewCore(bool inMenu) => inMenu ? new ToolStripMenuItem(DisplayText) { Enabled = false, Font = new Font(SystemFonts.MenuFont, FontStyle.Bold) } : new ToolStripLabel(DisplayText) { Font = new Font(SystemFonts.MenuFont, FontStyle.Bold) };
+	}
+
+	public class BarLinkContainerItem : BarItem
+	{
+		public BarLinkContainerItem() { ItemLinks = new BarItemLinkCollection(this); }
+		public BarItemLinkCollection ItemLinks { get; }
+		public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
+		public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+		public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
+		public void ClearLinks() => ItemLinks.Clear();
+		public event EventHandler Popup;
+		public event EventHandler GetItemData;
+		protected override ToolStripItem CreateViewCore(bool inMenu)
+		{
+			ToolStripDropDownItem v = inMenu ? new ToolStripMenuItem(DisplayText) : new ToolStripDropDownButton(DisplayText) { DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+			v.DropDownItems.Add(new ToolStripMenuItem(" "));
+			v.DropDownOpening += (s, e) =>
+			{
+				GetItemData?.Invoke(this, EventArgs.Empty);
+				Popup?.Invoke(this, EventArgs.Empty);
+				v.DropDownItems.Clear();
+				v.DropDownItems.AddRange(ItemLinks.CreateViews(true));
+			};
+			return v;
+		}
+	}
+
+	public class BarSubItem : BarLinkContainerItem
+	{
+		public BarSubItem() { }
+		public BarSubItem(BarManager manager, string caption) { Manager = manager; Caption = caption; }
+		public MenuDrawMode MenuDrawMode { get; set; }
+	}
+	public enum MenuDrawMode { Default, SmallImagesText, LargeImagesText, LargeImagesTextDescription }
+
+	public class BarListItem : BarItem
+	{
+		public System.Collections.Specialized.StringCollection Strings { get; } = new System.Collections.Specialized.StringCollection();
+		public int ItemIndex { get; set; } = -1;
+		public int DataIndex { get => ItemIndex; set => ItemIndex = value; }
+		public bool ShowChecks { get; set; }
+		public event ListItemClickEventHandler ListItemClick;
+		protected override ToolStripItem CreateViewCore(bool inMenu)
+		{
+			ToolStripDropDownItem v = inMenu ? new ToolStripMenuItem(DisplayText) : new ToolStripDropDownButton(DisplayText);
+			v.DropDownItems.Add(new ToolStripMenuItem(" "));
+			v.DropDownOpening += (s, e) =>
+			{
+				v.DropDownItems.Clear();
+				for (int i = 0; i < Strings.Count; i++)
+				{
+					int index = i;
+					var mi = new ToolStripMenuItem(Strings[i]) { Checked = ShowChecks && i == ItemIndex };
+					mi.Click += (s2, e2) => { ItemIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)); };
+					v.DropDownItems.Add(mi);
+				}
+			};
+			return v;
+		}
+	}
+	public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
+	public class ListItemClickEventArgs : EventArgs
+	{
+		public ListItemClickEventArgs(BarItem item, int index) { Item = item; Index = index; }
+		public BarItem Item { get; }
+		public int Index { get; }
+	}
+
+	/// <summary>Bar item hosting an in-place editor described by a repository item (another area's type, reached by reflection).</summary>
+	public class BarEditItem : BarItem
+	{
+		object _value;
+		public object Edit { get; set; }
+		public int EditWidth { get; set; } = 100;
+		public int EditHeight { get; set; }
+		public object EditValue { get => _value; set { _value = value; Update(v => { if (v is ToolStripTextBox t) t.Text = Convert.ToString(value); }); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
+		public event EventHandler EditValueChanged;
+		public event EventHandler ShownEditor;
+		public event EventHandler HiddenEditor;
+
+		object EditProp(string name) => Edit?.GetType().GetProperty(name)?.GetValue(Edit);
+
+		protected override ToolStripItem CreateViewCore(bool inMenu)
+		{
+			if (Edit != null && Edit.GetType().Name.Contains("ProgressBar"))
+			{
+				var p = new ToolStripProgressBar { Width = EditWidth, Style = ProgressBarStyle.Marquee };
+				var timer = new System.Windows.Forms.Timer { Interval = 500, Enabled = true };
+				timer.Tick += (s, e) =>
+				{
+					if (p.IsDisposed) { timer.Dispose(); return; }
+					p.Style = EditProp("Stopped") is true ? ProgressBarStyle.Continuous : ProgressBarStyle.Marquee;
+				};
+				return p;
+			}
+			var tb = new ToolStripTextBox { Width = EditWidth, Text = Convert.ToString(_value), ReadOnly = EditProp("ReadOnly") is true };
+			tb.TextChanged += (s, e) => { if (!tb.ReadOnly) { _value = tb.Text; EditValueChanged?.Invoke(this, EventArgs.Empty); } };
+			return tb;
+		}
+
+		/// <summary>Buttons of a ButtonEdit repository item, shown after the editor; a click is forwarded to the repository item.</summary>
+		internal IEnumerable<ToolStripItem> CreateButtonViews()
+		{
+			if (!(EditProp("Buttons") is IEnumerable buttons)) yield break;
+			var raise = Edit.GetType().GetMethods().FirstOrDefault(m => m.Name == "RaiseButtonClick" && m.GetParameters().Length == 2);
+			foreach (var button in buttons)
+			{
+				var caption = Convert.ToString(button.GetType().GetProperty("Caption")?.GetValue(button));
+				if (string.IsNullOrEmpty(caption)) caption = Convert.ToString(button.GetType().GetProperty("Tag")?.GetValue(button));
+				if (string.IsNullOrEmpty(caption)) caption = Convert.ToString(button.GetType().GetProperty("Kind")?.GetValue(button));
+				var b = new ToolStripButton(caption) { Tag = button };
+				b.Click += (s, e) =>
+				{
+					if (raise == null) return;
+					var argsType = raise.GetParameters()[1].ParameterType;
+					try { raise.Invoke(Edit, new[] { this, Activator.CreateInstance(argsType, button) }); }
+					catch (TargetInvocationException ex) { throw ex.InnerException ?? ex; }
+				};
+				yield return b;
+			}
+		}
+	}
+
+	public class BarItemLink
+	{
+		protected internal BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+		public BarItem Item { get; }
+		public bool BeginGroup { get; set; }
+		public bool Visible { get; set; } = true;
+		public string Caption { get => Item.Caption; set => Item.Caption = value; }
+		public object Data { get; set; }
+		public BarItemLinkCollection Links => null;
+	}
+
+	/// <summary>Ordered links to bar items; raises Changed so a host can rebuild its buttons.</summary>
+	public class BarItemLinkCollection : IEnumerable<BarItemLink>
+	{
+		readonly List<BarItemLink> _links = new List<BarItemLink>();
+		internal BarItemLinkCollection(object owner) { Owner = owner; }
+		internal object Owner { get; }
+		internal event EventHandler Changed;
+		public int Count => _links.Count;
+		public BarItemLink this[int index] => _links[index];
+		public BarItemLink Add(BarItem item) => Add(item, false);
+		public BarItemLink Add(BarItem item, bool beginGroup)
+		{
+			var link = item.CreateLink(beginGroup);
+			_links.Add(link);
+			item.Links.AddLink(link);
+			Changed?.Invoke(this, EventArgs.Empty);
+			return link;
+		}
+		public BarItemLink Add(BarItem item, string keyTip) => Add(item);
+		public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+		public BarItemLink Insert(int index, BarItem item)
+		{
+			var link = item.CreateLink(false);
+			_links.Insert(Math.Min(Math.Max(0, index), _links.Count), link);
+			Changed?.Invoke(this, EventArgs.Empty);
+			return link;
+		}
+		internal void AddLink(BarItemLink link) => _links.Add(link);
+		public void Remove(BarItem item) { _links.RemoveAll(l => l.Item == item); Changed?.Invoke(this, EventArgs.Empty); }
+		public void Remove(BarItemLink link) { _links.Remove(link); Changed?.Invoke(this, EventArgs.Empty); }
+		public void Clear() { _links.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+		public bool Contains(BarItem item) => _links.Any(l => l.Item == item);
+		public IEnumerator<BarItemLink> GetEnumerator() => _links.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => _links.GetEnumerator();
+
+		internal ToolStripItem[] CreateViews(bool inMenu)
+		{
+			var result = new List<ToolStripItem>();
+			foreach (var link in _links.Where(l => l.Visible))
+			{
+				if (link.BeginGroup && result.Count > 0) result.Add(new ToolStripSeparator());
+				result.Add(link.Item.CreateView(inMenu));
+				if (!inMenu && link.Item is BarEditItem edit) result.AddRange(edit.CreateButtonViews());
+			}
+			return result.ToArray();
+		}
+	}
+
+	public class BarButtonItemLink : BarItemLink
+	{
+		protected internal BarButtonItemLink(BarItem item, bool beginGroup) : base(item, beginGroup) { }
+		public new BarButtonItem Item => (BarButtonItem)base.Item;
+	}
+
+	public class LinkPersistInfo
+	{
+		public LinkPersistInfo(BarItem item) { Item = item; }
+		public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+		public BarItem Item { get; }
+		public bool BeginGroup { get; }
+	}
+	[Flags] public enum BarLinkUserDefines { None = 0, PaintStyle = 1, Caption = 2, Width = 4 }
+
+	/// <summary>Designer view over a link collection: AddRange adds real links.</summary>
+	public class LinksInfo
+	{
+		readonly BarItemLinkCollection _links;
+		internal LinksInfo(BarItemLinkCollection links) { _links = links; }
+		public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) _links.Add(i.Item, i.BeginGroup); }
+		public void Add(LinkPersistInfo info) => _links.Add(info.Item, info.BeginGroup);
+	}
+
+	public class PopupMenuMultiColumnOptions
+	{
+		public int ColumnCount { get; set; }
+		public object ItemDisplayMode { get; set; }
+		public DefaultBoolean ShowItemText { get; set; }
+		public DefaultBoolean UseMultiColumn { get; set; }
+	}
+
+	public class PopupControl : Component
+	{
+		public PopupControl() { }
+		public PopupControl(IContainer container) { container?.Add(this); }
+	}
+
+	/// <summary>Context menu over its item links; BeforePopup runs (cancelable) and the items are rebuilt each time it opens.</summary>
+	public class PopupMenu : PopupControl, ISupportInitialize
+	{
+		BarManager _manager;
+		public PopupMenu() { Init(); }
+		public PopupMenu(IContainer container) : base(container) { Init(); }
+		public PopupMenu(BarManager manager) { Manager = manager; Init(); }
+
+		void Init()
+		{
+			ItemLinks = new BarItemLinkCollection(this);
+			Menu = new ContextMenuStrip();
+			Menu.Opening += (s, e) =>
+			{
+				var args = new CancelEventArgs();
+				BeforePopup?.Invoke(this, args);
+				Menu.Items.Clear();
+				Menu.Items.AddRange(ItemLinks.CreateViews(true));
+				e.Cancel = args.Cancel || Menu.Items.Count == 0;
+				if (!e.Cancel) Popup?.Invoke(this, EventArgs.Empty);
+			};
+			Menu.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+		}
+
+		internal ContextMenuStrip Menu { get; private set; }
+		public BarItemLinkCollection ItemLinks { get; private set; }
+		public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
+		public string Name { get; set; }
+		public string MenuCaption { get; set; }
+		public PopupMenuMultiColumnOptions OptionsMultiColumn { get; } = new PopupMenuMultiColumnOptions();
+		public bool ShowCaption { get; set; }
+		public MenuDrawMode MenuDrawMode { get; set; }
+		public Ribbon.RibbonControl Ribbon { get; set; }
+		public BarManager Manager { get => _manager ?? Ribbon?.Manager; set => _manager = value; }
+		public bool Visible => Menu.Visible;
+		public event CancelEventHandler BeforePopup;
+		public event EventHandler Popup;
+		public event EventHandler CloseUp;
+
+		public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+		public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
+		public void ClearLinks() => ItemLinks.Clear();
+		public void ShowPopup(Point screenPoint) => Menu.Show(screenPoint);
+		public void ShowPopup(BarManager manager, Point screenPoint) => Menu.Show(screenPoint);
+		public void HidePopup() => Menu.Close();
+		public void BeginInit() { }
+		public void EndInit() { }
+		protected override void Dispose(bool disposing) { if (disposing) Menu.Dispose(); base.Dispose(disposing); }
+	}
+}

@@ -1,0 +1,58 @@
+// Stand-in for DevExpress.XtraRichEdit (DevExpress WinForms suite): rich edit control shown as a read-only RichTextBox holding plain text (HTML tags stripped).
+using System.Text.RegularExpressions;
+
+namespace DevExpress.XtraRichEdit
+{
+	public enum RichEditViewType { PrintLayout, Draft, Simple }
+	public enum DocumentLayoutUnit { Document, Twip, Pixel, Point, Millimeter, Inch, Centimeter }
+	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Mht, WordML, OpenDocument, Doc }
+	public class DocumentSaveOptions { public DocumentFormat CurrentFormat { get; set; } public string CurrentFileName { get; set; } }
+	public class RichEditControlOptions { public DocumentSaveOptions DocumentSaveOptions { get; } = new DocumentSaveOptions(); }
+
+	public class RichEditViewOptions { public bool AdjustColorsToSkins { get; set; } public bool AllowDisplayLineNumbers { get; set; } public object Padding { get; set; } }
+	public class RichEditViews
+	{
+		public RichEditViewOptions DraftView { get; } = new RichEditViewOptions();
+		public RichEditViewOptions PrintLayoutView { get; } = new RichEditViewOptions();
+		public RichEditViewOptions SimpleView { get; } = new RichEditViewOptions();
+	}
+
+	public class RichEditControl : RichTextBox
+	{
+		string _html = string.Empty;
+		public RichEditControl() { ReadOnly = true; BorderStyle = BorderStyle.None; }
+		public RichEditViewType ActiveViewType { get; set; }
+		public DocumentLayoutUnit LayoutUnit { get; set; }
+		public object MenuManager { get; set; }
+		public RichEditViews Views { get; } = new RichEditViews();
+		public RichEditControlOptions Options { get; } = new RichEditControlOptions();
+		public void BeginUpdate() => SuspendLayout();
+		public void EndUpdate() => ResumeLayout();
+		public void LoadDocument(Stream stream) => LoadDocument(stream, DocumentFormat.Undefined);
+		/// <summary>Text formats are shown as text; binary documents (e.g. .docx) show a placeholder.</summary>
+		public void LoadDocument(Stream stream, DocumentFormat format)
+		{
+			if (stream == null) { Text = string.Empty; return; }
+			var bytes = new MemoryStream(); stream.CopyTo(bytes);
+			var data = bytes.ToArray();
+			if (data.Length > 1 && data[0] == (byte)'P' && data[1] == (byte)'K') { Text = "(document)"; return; }
+			var text = System.Text.Encoding.UTF8.GetString(data);
+			if (format == DocumentFormat.Html || text.TrimStart().StartsWith("<")) HtmlText = text; else Text = text;
+		}
+
+		/// <summary>HTML shown as plain text: &lt;br&gt; and paragraph ends become new lines, other tags are dropped.</summary>
+		public string HtmlText
+		{
+			get => _html;
+			set
+			{
+				_html = value ?? string.Empty;
+				var text = Regex.Replace(_html, @"<\s*br\s*/?\s*>|</\s*(p|div|li|tr|h\d)\s*>", "\n", RegexOptions.IgnoreCase);
+				text = Regex.Replace(text, "<[^>]*>", string.Empty);
+				Text = System.Net.WebUtility.HtmlDecode(text);
+			}
+		}
+		public string RtfText { get => Rtf; set => Rtf = value; }
+		public void LoadDocument(string fileName) => Text = File.ReadAllText(fileName);
+	}
+}

@@ -1,0 +1,303 @@
+// Stand-in for DevExpress.XtraBars.Docking2010.Views.Tabbed and .Widget (DevExpress WinForms suite): a TabControl of documents, and documents as captioned panels in columns.
+using System.Collections;
+using System.ComponentModel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
+{
+	public class Document : BaseDocument
+	{
+		public Document() { }
+		public Document(IContainer container) : base(container) { }
+		public bool Pinned { get; set; }
+		public DocumentGroup Parent { get; internal set; }
+	}
+
+	public class DocumentGroupItems : IEnumerable<Document>
+	{
+		readonly List<Document> _items = new List<Document>();
+		readonly DocumentGroup _group;
+		internal DocumentGroupItems(DocumentGroup group) { _group = group; }
+		public int Count => _items.Count;
+		public Document this[int index] => _items[index];
+		public void Add(Document d) { if (_items.Contains(d)) return; d.Parent = _group; _items.Add(d); }
+		public void AddRange(Document[] docs) { foreach (var d in docs) Add(d); }
+		public void Remove(Document d) => _items.Remove(d);
+		public bool Contains(Document d) => _items.Contains(d);
+		public IEnumerator<Document> GetEnumerator() => _items.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+	}
+
+	public class DocumentGroupPropertiesBag
+	{
+		public bool AllowHtmlDraw { get; set; }
+		public bool ShowTabHeader { get; set; } = true;
+		public bool ShowDocumentSelectorButton { get; set; }
+		public bool CloseTabOnMiddleClick { get; set; } = true;
+		public object HeaderLocation { get; set; }
+		public object PageImagePosition { get; set; }
+		public int MaxDocuments { get; set; }
+		public DefaultBoolean AllowHtmlDrawDefault { get; set; }
+	}
+
+	public class DocumentGroup : Component, ISupportInitialize
+	{
+		public DocumentGroup() { Items = new DocumentGroupItems(this); }
+		public DocumentGroup(IContainer container) : this() { container?.Add(this); }
+		public DocumentGroupItems Items { get; }
+		public object Properties { get; } = new DocumentGroupPropertiesBag();
+		public int SelectedIndex { get; set; }
+		public double GroupLength { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
+	}
+
+	public class DocumentGroupCollection : List<DocumentGroup> { }
+
+	public class DockingContainerCollection : List<DockingContainer> { }
+
+	/// <summary>Layout tree node from the designer; kept as data only.</summary>
+	public class DockingContainer
+	{
+		public object Element { get; set; }
+		public DockingContainerCollection Nodes { get; } = new DockingContainerCollection();
+		public Orientation Orientation { get; set; }
+		public object Length { get; set; }
+	}
+
+	/// <summary>Shows each document as a tab page of one TabControl; middle click or the tab's context menu closes it.</summary>
+	public class TabbedView : BaseView
+	{
+		TabControl _tabs;
+		BaseDocument _active;
+		public TabbedView() { }
+		public TabbedView(IContainer container) : base(container) { }
+
+		public DocumentGroupCollection DocumentGroups { get; } = new DocumentGroupCollection();
+		public DocumentGroupPropertiesBag DocumentGroupProperties { get; } = new DocumentGroupPropertiesBag();
+		public DockingContainer RootContainer { get; } = new DockingContainer();
+		public DefaultBoolean EnableFreeLayoutMode { get; set; }
+		public Orientation Orientation { get; set; }
+		public override BaseDocument ActiveDocument => _tabs?.SelectedTab?.Tag as BaseDocument;
+		public event DocumentCancelEventHandler TabMouseActivating;
+		public event DocumentEventHandler EndDocumentsHostDocking;
+
+		internal override Control Host
+		{
+			get
+			{
+				if (_tabs != null) return _tabs;
+				_tabs = new TabControl { Dock = DockStyle.Fill };
+				_tabs.Selecting += (s, e) =>
+				{
+					if (Control.MouseButtons == MouseButtons.None || !(e.TabPage?.Tag is BaseDocument d)) return;
+					var a = new DocumentCancelEventArgs(d);
+					TabMouseActivating?.Invoke(this, a);
+					e.Cancel = a.Cancel;
+				};
+				_tabs.SelectedIndexChanged += (s, e) => OnSelected();
+				_tabs.MouseUp += (s, e) =>
+				{
+					var page = PageAt(e.Location);
+					if (page == null) return;
+					if (e.Button == MouseButtons.Middle) CloseFromUi(page);
+					else if (e.Button == MouseButtons.Right)
+					{
+						var menu = new ContextMenuStrip();
+						menu.Items.Add("Close", null, (s2, e2) => CloseFromUi(page));
+						menu.Items.Add("Close all", null, (s2, e2) => { foreach (var p in _tabs.TabPages.Cast<TabPage>().ToArray()) CloseFromUi(p); });
+						menu.Closed += (s2, e2) => BeginDispose(menu);
+						menu.Show(_tabs, e.Location);
+					}
+				};
+				return _tabs;
+			}
+		}
+
+		void BeginDispose(Component c) { if (_tabs.IsHandleCreated) _tabs.BeginInvoke(new Action(c.Dispose)); }
+		TabPage PageAt(Point p)
+		{
+			for (int i = 0; i < _tabs.TabCount; i++) if (_tabs.GetTabRect(i).Contains(p)) return _tabs.TabPages[i];
+			return null;
+		}
+		void CloseFromUi(TabPage page)
+		{
+			if (page.Tag is BaseDocument d && (d.Properties.AllowClose == DefaultBoolean.True || d.Properties.AllowClose == DefaultBoolean.Default && DocumentProperties.AllowClose))
+				Controller.Close(d);
+		}
+
+		void OnSelected()
+		{
+			var doc = ActiveDocument;
+			if (doc == _active) return;
+			RaiseDeactivated(_active);
+			_active = doc;
+			RaiseActivated(doc);
+		}
+
+		protected override BaseDocument CreateDocument(Control control) => new Document();
+
+		protected override void ShowDocument(BaseDocument document)
+		{
+			Host.GetType();
+			if (_tabs.TabPages.Cast<TabPage>().Any(p => p.Tag == document)) return;
+			if (document is Document d && !DocumentGroups.Any(g => g.Items.Contains(d)))
+			{
+				if (DocumentGroups.Count == 0) DocumentGroups.Add(new DocumentGroup());
+				DocumentGroups[0].Items.Add(d);
+			}
+			var page = new TabPage(document.Caption) { Tag = document };
+			if (document.Control != null) page.Controls.Add(document.Control);
+			_tabs.TabPages.Add(page);
+			if (_tabs.TabCount == 1) OnSelected();
+		}
+
+		protected override void HideDocument(BaseDocument document)
+		{
+			if (_tabs == null) return;
+			var page = _tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == document);
+			if (page != null)
+			{
+				if (document.Control != null && document.Control.Parent == page) page.Controls.Remove(document.Control);
+				_tabs.TabPages.Remove(page);
+				page.Dispose();
+			}
+			foreach (var g in DocumentGroups) if (document is Document d) g.Items.Remove(d);
+			if (_active == document) { _active = null; OnSelected(); }
+		}
+
+		protected override void ActivateCore(BaseDocument document)
+		{
+			var page = _tabs?.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == document);
+			if (page == null) return;
+			if (_tabs.SelectedTab == page) OnSelected(); else _tabs.SelectedTab = page;
+		}
+
+		internal override void OnCaptionChanged(BaseDocument document)
+		{
+			var page = _tabs?.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == document);
+			if (page != null) page.Text = document.Caption;
+		}
+	}
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views.Widget
+{
+	public enum LayoutMode { StackLayout, TableLayout, FlowLayout, FreeLayout }
+	public enum ItemDragStyle { Default, DockingHints, FillPressed, Swap }
+
+	public class Document : BaseDocument
+	{
+		public Document() { }
+		public Document(IContainer container) : base(container) { }
+		public int Height { get; set; }
+		public int Width { get; set; }
+		public int RowIndex { get; set; }
+		public int ColumnIndex { get; set; }
+		public bool MaximizedControl { get; set; }
+	}
+
+	public class StackGroup : Component, ISupportInitialize
+	{
+		public StackGroup() { }
+		public StackGroup(IContainer container) { container?.Add(this); }
+		public string Caption { get; set; }
+		public List<Document> Items { get; } = new List<Document>();
+		public object Length { get; set; }
+		public object Properties { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
+	}
+
+	public class FreeLayoutProperties
+	{
+		public List<Document> FreeLayoutItems { get; } = new List<Document>();
+		public ItemDragStyle ItemDragStyle { get; set; }
+	}
+
+	public class WidgetDockingContainer : Tabbed.DockingContainer { }
+
+	/// <summary>Shows the documents as captioned panels: one column per stack group (the rest in a last column).</summary>
+	public class WidgetView : BaseView
+	{
+		TableLayoutPanel _host;
+		BaseDocument _active;
+		readonly HashSet<BaseDocument> _hooked = new HashSet<BaseDocument>();
+		public WidgetView() { }
+		public WidgetView(IContainer container) : base(container) { }
+
+		public List<StackGroup> StackGroups { get; } = new List<StackGroup>();
+		public FreeLayoutProperties FreeLayoutProperties { get; } = new FreeLayoutProperties();
+		public Tabbed.DockingContainer RootContainer { get; } = new Tabbed.DockingContainer();
+		public LayoutMode LayoutMode { get; set; }
+		public Orientation Orientation { get; set; }
+		public bool AllowDocumentStateChangeAnimation { get; set; }
+		public override BaseDocument ActiveDocument => _active;
+
+		internal override Control Host => _host ??= new TableLayoutPanel { Dock = DockStyle.Fill };
+
+		protected override BaseDocument CreateDocument(Control control) => new Document();
+		protected override void ShowDocument(BaseDocument document) => Relayout();
+		protected override void HideDocument(BaseDocument document)
+		{
+			if (document.Control?.Parent != null) document.Control.Parent.Controls.Remove(document.Control);
+			if (_active == document) _active = null;
+			Relayout();
+		}
+		protected override void ActivateCore(BaseDocument document)
+		{
+			if (_active == document) return;
+			RaiseDeactivated(_active);
+			_active = document;
+			document.Control?.Focus();
+			RaiseActivated(document);
+		}
+
+		void Relayout()
+		{
+			if (_host == null) return;
+			var docs = Documents.Where(d => d.Control != null).ToList();
+			var columns = StackGroups.Select(g => g.Items.Where(docs.Contains).Cast<BaseDocument>().ToList()).Where(c => c.Count > 0).ToList();
+			var rest = docs.Where(d => !columns.Any(c => c.Contains(d))).ToList();
+			if (rest.Count > 0) columns.Add(rest);
+			_host.SuspendLayout();
+			foreach (Control c in _host.Controls.Cast<Control>().ToArray()) { _host.Controls.Remove(c); }
+			_host.ColumnStyles.Clear();
+			_host.ColumnCount = Math.Max(1, columns.Count);
+			_host.RowCount = 1;
+			for (int i = 0; i < columns.Count; i++)
+			{
+				_host.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columns.Count));
+				var col = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1, RowCount = columns[i].Count, Margin = Padding.Empty };
+				foreach (var d in columns[i])
+				{
+					col.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / columns[i].Count));
+					col.Controls.Add(CreatePanel(d));
+				}
+				_host.Controls.Add(col, i, 0);
+			}
+			_host.ResumeLayout();
+		}
+
+		Control CreatePanel(BaseDocument d)
+		{
+			var panel = new Panel { Dock = DockStyle.Fill, BorderStyle = BorderStyle.FixedSingle, Margin = new Padding(2) };
+			var header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 24, FlowDirection = FlowDirection.LeftToRight, BackColor = SystemColors.ControlLight, WrapContents = false };
+			header.Controls.Add(new Label { Text = d.Caption, AutoSize = true, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold), Margin = new Padding(3, 5, 3, 0) });
+			foreach (var b in d.CustomHeaderButtons.Where(b => b.Properties.Visible))
+			{
+				var p = b.Properties;
+				var btn = p.Style == ButtonStyle.CheckButton
+					? (ButtonBase)new CheckBox { Appearance = Appearance.Button, Checked = p.Checked, AutoCheck = false }
+					: new Button();
+				btn.Text = p.Caption; btn.Image = p.Image; btn.AutoSize = true; btn.Height = 20; btn.Enabled = p.Enabled; btn.Margin = new Padding(1);
+				btn.Click += (s, e) => { d.RaiseButton(b); if (btn is CheckBox cb) cb.Checked = p.Checked; };
+				header.Controls.Add(btn);
+			}
+			panel.Controls.Add(d.Control);
+			panel.Controls.Add(header);
+			if (_hooked.Add(d)) d.Control.Enter += (s, e) => ActivateCore(d);
+			return panel;
+		}
+	}
+}
