@@ -1,0 +1,290 @@
+// Stand-in for DevExpress.XtraLayout (DevExpress WinForms suite): LayoutControl placing each item's control with its Text as caption.
+using System.ComponentModel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout.Utils
+{
+	public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+	public enum LayoutType { Horizontal, Vertical }
+
+	public struct Padding
+	{
+		public Padding(int all) : this(all, all, all, all) { }
+		public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
+		public int Left { get; set; }
+		public int Right { get; set; }
+		public int Top { get; set; }
+		public int Bottom { get; set; }
+		public int All { get => Left; set => Left = Right = Top = Bottom = value; }
+	}
+}
+
+namespace DevExpress.XtraLayout
+{
+	public enum SizeConstraintsType { Default, SupportHorzAlignment, SupportVertAlignment, Custom }
+	public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
+	public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+	public enum SimpleLabelAutoSizeMode { None, Horizontal, Vertical, Height = Vertical }
+	public enum Locations { Default, Left, Top, Right, Bottom }
+
+	public class OptionsItemText
+	{
+		public int TextToControlDistance { get; set; } = 5;
+		public TextAlignModeGroup TextAlignMode { get; set; }
+	}
+	public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } public bool ShowPropertyGrid { get; set; } }
+	public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } public bool ShareLookAndFeelWithChildren { get; set; } public bool DrawItemBorders { get; set; } }
+	public class OptionsFocus { public bool EnableAutoTabOrder { get; set; } = true; public bool ActivateSelectedControlOnGotFocus { get; set; } }
+	public class OptionsToolTip { public string ToolTip { get; set; } public string ToolTipTitle { get; set; } }
+
+	/// <summary>An item of the layout tree; Location/Size are in designer pixels inside the parent group's content area.</summary>
+	public abstract class BaseLayoutItem : Component, ISupportInitialize
+	{
+		LayoutVisibility visibility; string text; bool textVisible = true;
+		public string Name { get; set; }
+		public string Text { get => text; set { text = value; Owner?.Invalidate(); } }
+		public bool TextVisible { get => textVisible; set { textVisible = value; Owner?.PerformLayout(); } }
+		public Size TextSize { get; set; }
+		public Locations TextLocation { get; set; }
+		public TextAlignModeItem TextAlignMode { get; set; }
+		public Point Location { get; set; }
+		public Size Size { get; set; }
+		public Size MinSize { get; set; }
+		public Size MaxSize { get; set; }
+		public SizeConstraintsType SizeConstraintsType { get; set; }
+		public Utils.Padding Padding { get; set; }
+		public Utils.Padding Spacing { get; set; }
+		public LayoutVisibility Visibility { get => visibility; set { visibility = value; Owner?.PerformLayout(); } }
+		public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+		public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
+		public OptionsToolTip OptionsToolTip { get; } = new OptionsToolTip();
+		public bool AllowHotTrack { get; set; }
+		public bool AllowHtmlStringInCaption { get; set; }
+		public string CustomizationFormText { get; set; }
+		public ImageOptions ImageOptions { get; } = new ImageOptions();
+		public object Tag { get; set; }
+		public bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization;
+		public LayoutControlGroup Parent { get; internal set; }
+		internal LayoutControl Owner { get; set; }
+		public int Width { get => Size.Width; set => Size = new Size(value, Size.Height); }
+		public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
+		public void BeginInit() { }
+		public void EndInit() { }
+	}
+
+	public class ImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public Size SvgImageSize { get; set; } }
+
+	public class LayoutControlItem : BaseLayoutItem
+	{
+		Control control;
+		public LayoutControlItem() { }
+		public LayoutControlItem(LayoutControl layoutControl, Control control) { Control = control; layoutControl?.Root?.Items.Add(this); }
+		public Control Control { get => control; set { control = value; Owner?.PerformLayout(); } }
+		public HorzAlignment ContentHorzAlignment { get; set; }
+		public VertAlignment ContentVertAlignment { get; set; }
+		public ContentAlignment ControlAlignment { get; set; }
+		public bool ContentVisible { get; set; } = true;
+		public bool TrimClientAreaToControl { get; set; } = true;
+	}
+
+	public class EmptySpaceItem : BaseLayoutItem { }
+	public class SimpleSeparator : BaseLayoutItem { }
+	public class SplitterItem : BaseLayoutItem { }
+	public class SimpleLabelItem : BaseLayoutItem { public SimpleLabelAutoSizeMode AutoSizeMode { get; set; } }
+
+	public class LayoutGroupItemCollection : List<BaseLayoutItem>
+	{
+		public new void AddRange(IEnumerable<BaseLayoutItem> items) => base.AddRange(items);
+	}
+
+	public class LayoutControlGroup : LayoutControlItem
+	{
+		bool groupBordersVisible = true, expanded = true;
+		public LayoutControlGroup() { TextVisible = true; }
+		public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
+		public bool GroupBordersVisible { get => groupBordersVisible; set { groupBordersVisible = value; Owner?.PerformLayout(); } }
+		public bool Expanded { get => expanded; set { expanded = value; Owner?.PerformLayout(); } }
+		public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+		public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+		public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+		public LayoutType LayoutMode { get; set; }
+		public bool ExpandButtonVisible { get; set; }
+		public LayoutControlItem AddItem(string text, Control control) { var item = new LayoutControlItem { Text = text, Control = control }; Items.Add(item); Owner?.PerformLayout(); return item; }
+		public LayoutControlItem AddItem() { var item = new LayoutControlItem(); Items.Add(item); return item; }
+		public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
+		public void Clear() { Items.Clear(); Owner?.PerformLayout(); }
+	}
+
+	public class TabbedControlGroup : LayoutControlGroup
+	{
+		int selected;
+		public LayoutGroupItemCollection TabPages => Items;
+		public int SelectedTabPageIndex { get => selected; set { selected = value; Owner?.PerformLayout(); SelectedPageChanged?.Invoke(this, EventArgs.Empty); } }
+		public LayoutControlGroup SelectedTabPage { get => TabPages.ElementAtOrDefault(selected) as LayoutControlGroup; set => SelectedTabPageIndex = Math.Max(0, TabPages.IndexOf(value)); }
+		public event EventHandler SelectedPageChanged;
+		public LayoutControlGroup AddTabPage(string text) { var g = new LayoutControlGroup { Text = text }; TabPages.Add(g); return g; }
+	}
+
+	/// <summary>
+	/// Places every visible item's control at its Location/Size (stretched to the control's width and height when larger),
+	/// with the item's Text painted as a caption to its left; items without a Size flow vertically below the others.
+	/// </summary>
+	public class LayoutControl : Panel, ISupportInitialize, IStyleController
+	{
+		LayoutControlGroup root;
+		bool arranging;
+		readonly List<(Rectangle bounds, string text, bool group, bool bold)> captions = new List<(Rectangle, string, bool, bool)>();
+		readonly List<(Rectangle header, TabbedControlGroup tabs, int index)> tabHeaders = new List<(Rectangle, TabbedControlGroup, int)>();
+		public LayoutControl() { AutoScroll = true; DoubleBuffered = true; Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false, Name = "Root" }; }
+		public LayoutControlGroup Root { get => root; set { root = value; PerformLayout(); } }
+		public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+		public OptionsView OptionsView { get; } = new OptionsView();
+		public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
+		public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		public bool AllowCustomization { get; set; }
+		public LayoutControlItem AddItem(string text, Control control) => Root.AddItem(text, control);
+		public void BeginInit() { }
+		public void EndInit() => PerformLayout();
+		public void BeginUpdate() => SuspendLayout();
+		public void EndUpdate() { ResumeLayout(); PerformLayout(); }
+		public void BestFit() => PerformLayout();
+		public IEnumerable<BaseLayoutItem> Items => All(Root);
+		static IEnumerable<BaseLayoutItem> All(LayoutControlGroup g)
+		{
+			if (g == null) yield break;
+			foreach (var i in g.Items) { yield return i; if (i is LayoutControlGroup sub) foreach (var s in All(sub)) yield return s; }
+		}
+		public LayoutControlItem GetItemByControl(Control control) => Items.OfType<LayoutControlItem>().FirstOrDefault(i => !(i is LayoutControlGroup) && i.Control == control);
+
+		protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); Arrange(); }
+
+		void Arrange()
+		{
+			if (arranging || Root == null) return;
+			arranging = true;
+			try
+			{
+				captions.Clear();
+				tabHeaders.Clear();
+				var design = Root.Size.IsEmpty ? ClientSize : Root.Size;
+				float sx = Math.Max(1f, ClientSize.Width / (float)Math.Max(1, design.Width));
+				float sy = Math.Max(1f, ClientSize.Height / (float)Math.Max(1, design.Height));
+				Root.Owner = this;
+				var origin = AutoScrollPosition;
+				ArrangeGroup(Root, new RectangleF(origin.X, origin.Y, design.Width * sx, design.Height * sy), sx, sy, true, true);
+			}
+			finally { arranging = false; }
+			Invalidate();
+		}
+
+		void ArrangeGroup(LayoutControlGroup g, RectangleF r, float sx, float sy, bool visible, bool isRoot)
+		{
+			bool borders = g.GroupBordersVisible && !isRoot || g.GroupBordersVisible && isRoot && g.TextVisible;
+			bool tabbed = g is TabbedControlGroup;
+			if (visible && borders && !tabbed)
+			{
+				captions.Add((Rectangle.Round(r), g.TextVisible ? g.Text : null, true, true));
+			}
+			RectangleF content;
+			if (tabbed)
+			{
+				var t = (TabbedControlGroup)g;
+				float hx = r.X;
+				for (int i = 0; i < t.TabPages.Count; i++)
+				{
+					var page = t.TabPages[i];
+					if (page.IsHidden) continue;
+					var w = TextRenderer.MeasureText(page.Text ?? "", Font).Width + 16;
+					var hr = new Rectangle((int)hx, (int)r.Y, w, 22);
+					if (visible) { tabHeaders.Add((hr, t, i)); captions.Add((hr, page.Text, true, i == t.SelectedTabPageIndex)); }
+					hx += w;
+				}
+				content = new RectangleF(r.X + 2, r.Y + 24, r.Width - 4, r.Height - 26);
+			}
+			else if (borders) content = new RectangleF(r.X + 12 * sx, r.Y + (g.TextVisible ? 33 : 12) * sy, r.Width - 24 * sx, r.Height - (g.TextVisible ? 45 : 24) * sy);
+			else content = isRoot ? new RectangleF(r.X + 10 * sx, r.Y + 10 * sy, r.Width - 20 * sx, r.Height - 20 * sy) : r;
+			if (!g.Expanded) visible = false;
+			float flowY = g.Items.Where(i => !i.Size.IsEmpty).Select(i => (float)(i.Location.Y + i.Size.Height)).DefaultIfEmpty(0).Max();
+			for (int index = 0; index < g.Items.Count; index++)
+			{
+				var item = g.Items[index];
+				item.Parent = g;
+				item.Owner = this;
+				bool itemVisible = visible && !item.IsHidden && (!tabbed || index == ((TabbedControlGroup)g).SelectedTabPageIndex);
+				RectangleF ir;
+				if (tabbed) ir = content;
+				else if (!item.Size.IsEmpty) ir = new RectangleF(content.X + item.Location.X * sx, content.Y + item.Location.Y * sy, item.Size.Width * sx, item.Size.Height * sy);
+				else
+				{
+					var h = item is LayoutControlItem li && !(item is LayoutControlGroup) && li.Control != null ? li.Control.Height + 4 : 24;
+					ir = new RectangleF(content.X, content.Y + flowY * sy, content.Width, h);
+					if (itemVisible) flowY += h;
+				}
+				if (item is LayoutControlGroup sub) ArrangeGroup(sub, ir, sx, sy, itemVisible, false);
+				else if (item is LayoutControlItem lci) PlaceItem(lci, Rectangle.Round(ir), itemVisible);
+				else if (itemVisible && item is SimpleLabelItem) captions.Add((Rectangle.Round(ir), item.Text, false, false));
+				else if (itemVisible && item is SimpleSeparator) captions.Add((new Rectangle((int)ir.X, (int)(ir.Y + ir.Height / 2), (int)ir.Width, 0), null, true, false));
+			}
+		}
+
+		void PlaceItem(LayoutControlItem item, Rectangle r, bool visible)
+		{
+			var c = item.Control;
+			if (c == null) return;
+			if (c.Parent != this) Controls.Add(c);
+			c.Visible = visible && item.ContentVisible;
+			if (!visible) return;
+			r.Inflate(-2, -2);
+			if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
+			{
+				int tw = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
+				if (item.TextLocation == Locations.Top)
+				{
+					captions.Add((new Rectangle(r.X, r.Y, r.Width, Font.Height + 2), item.Text, false, false));
+					r = new Rectangle(r.X, r.Y + Font.Height + 4, r.Width, Math.Max(0, r.Height - Font.Height - 4));
+				}
+				else
+				{
+					captions.Add((new Rectangle(r.X, r.Y, tw, r.Height), item.Text, false, false));
+					int d = tw + (item.Parent?.OptionsItemText.TextToControlDistance ?? 5);
+					r = new Rectangle(r.X + d, r.Y, Math.Max(0, r.Width - d), r.Height);
+				}
+			}
+			bool fixedHeight = c is BaseEdit && !(c is MemoEdit) || c is CheckBox || c is ButtonBase || c is ComboBox || c is TextBox && !((TextBox)c).Multiline;
+			if (fixedHeight && r.Height > c.Height) r = new Rectangle(r.X, r.Y + (r.Height - c.Height) / 2, r.Width, c.Height);
+			if (c.MaximumSize.Width > 0 && r.Width > c.MaximumSize.Width) r.Width = c.MaximumSize.Width;
+			c.Bounds = r;
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			foreach (var (b, text, group, bold) in captions)
+			{
+				if (group)
+				{
+					if (b.Height == 0) { e.Graphics.DrawLine(SystemPens.ControlDark, b.Left, b.Top, b.Right, b.Top); continue; }
+					if (text == null || b.Height > 24) e.Graphics.DrawRectangle(SystemPens.ControlDark, b.X + 1, b.Y + 1, b.Width - 3, b.Height - 3);
+					if (!string.IsNullOrEmpty(text))
+					{
+						using var f = new Font(Font, bold ? FontStyle.Bold : FontStyle.Regular);
+						var tr = b.Height > 24 ? new Rectangle(b.X + 8, b.Y + 6, b.Width - 16, Font.Height + 4) : b;
+						TextRenderer.DrawText(e.Graphics, text.Replace("&&", "&"), f, tr, ForeColor, TextFormatFlags.VerticalCenter | (b.Height > 24 ? TextFormatFlags.Left : TextFormatFlags.HorizontalCenter) | TextFormatFlags.EndEllipsis);
+					}
+				}
+				else if (!string.IsNullOrEmpty(text))
+					TextRenderer.DrawText(e.Graphics, text, Font, b, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+			}
+		}
+
+		protected override void OnMouseClick(MouseEventArgs e)
+		{
+			base.OnMouseClick(e);
+			foreach (var (header, tabs, index) in tabHeaders)
+				if (header.Contains(e.Location)) { tabs.SelectedTabPageIndex = index; break; }
+		}
+	}
+}
