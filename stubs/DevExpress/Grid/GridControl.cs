@@ -1,0 +1,221 @@
+// Stand-in for DevExpress.XtraGrid (DevExpress WinForms suite): GridControl, a DataGridView host showing its MainView's rows.
+using System.Collections;
+using System.ComponentModel;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+	public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+
+	public class GridControl : UserControl, ISupportInitialize
+	{
+		public const int InvalidRowHandle = int.MinValue;
+		public const int NewItemRowHandle = int.MinValue + 1;
+		public const int AutoFilterRowHandle = int.MinValue + 2;
+
+		internal readonly GridDataGridView Grid;
+		object dataSource;
+		IBindingList boundList;
+		BaseView mainView;
+
+		public GridControl()
+		{
+			Grid = new GridDataGridView(this) { Dock = DockStyle.Fill };
+			Controls.Add(Grid);
+			ViewCollection = new ViewRepositoryCollection(this);
+		}
+
+		public event ViewOperationEventHandler ViewRegistered;
+		public event ViewOperationEventHandler ViewRemoved;
+
+		public object DataSource
+		{
+			get => dataSource;
+			set
+			{
+				if (boundList != null) boundList.ListChanged -= OnListChanged;
+				if (dataSource is BindingSource old) old.PositionChanged -= OnPositionChanged;
+				dataSource = value;
+				boundList = List as IBindingList;
+				if (boundList != null) boundList.ListChanged += OnListChanged;
+				if (dataSource is BindingSource bs) bs.PositionChanged += OnPositionChanged;
+				RefreshDataSource();
+			}
+		}
+
+		public string DataMember { get; set; } = "";
+
+		public BaseView MainView
+		{
+			get => mainView;
+			set
+			{
+				if (mainView == value) return;
+				mainView = value;
+				if (value != null)
+				{
+					value.GridControl = this;
+					if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+				}
+				RefreshDataSource();
+			}
+		}
+
+		public BaseView DefaultView => MainView;
+		public BaseView FocusedView => MainView;
+		public ViewRepositoryCollection ViewCollection { get; }
+		public List<object> RepositoryItems { get; } = new List<object>();
+		public object MenuManager { get; set; }
+		public object ToolTipController { get; set; }
+		public bool UseEmbeddedNavigator { get; set; }
+		public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+		public bool ShowOnlyPredefinedDetails { get; set; }
+		public object LookAndFeel { get; } = new object();
+
+		internal IList List
+		{
+			get
+			{
+				if (dataSource == null) return null;
+				try { return ListBindingHelper.GetList(dataSource, DataMember) as IList; } catch { return null; }
+			}
+		}
+
+		internal PropertyDescriptorCollection ItemProperties
+		{
+			get
+			{
+				if (dataSource == null) return PropertyDescriptorCollection.Empty;
+				try { return ListBindingHelper.GetListItemProperties(dataSource, DataMember, null); } catch { return PropertyDescriptorCollection.Empty; }
+			}
+		}
+
+		public void RefreshDataSource()
+		{
+			foreach (var v in ViewCollection.OfType<ColumnView>()) v.RefreshData();
+			if (MainView is ColumnView cv) Grid.Render(cv);
+		}
+
+		public void ForceInitialize() { }
+		public void BeginInit() { }
+		public void EndInit() => RefreshDataSource();
+		public void BeginUpdate() => Grid.SuspendLayout();
+		public void EndUpdate() { Grid.ResumeLayout(); RefreshDataSource(); }
+
+		internal void OnViewRegistered(BaseView v, bool added)
+		{
+			v.GridControl = this;
+			(added ? ViewRegistered : ViewRemoved)?.Invoke(this, new ViewOperationEventArgs(v));
+		}
+
+		void OnListChanged(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.ItemChanged && MainView is ColumnView cv) { Grid.Invalidate(); return; }
+			if (IsHandleCreated && InvokeRequired) BeginInvoke(new Action(RefreshDataSource)); else RefreshDataSource();
+		}
+
+		internal void RaiseMouseDown(MouseEventArgs e) => OnMouseDown(e);
+		internal void RaiseMouseUp(MouseEventArgs e) => OnMouseUp(e);
+		internal void RaiseMouseMove(MouseEventArgs e) => OnMouseMove(e);
+		internal void RaiseMouseClick(MouseEventArgs e) { OnClick(e); OnMouseClick(e); }
+		internal void RaiseDoubleClick(EventArgs e) => OnDoubleClick(e);
+		internal void RaiseKeyDown(KeyEventArgs e) => OnKeyDown(e);
+
+		internal bool SyncingPosition;
+
+		void OnPositionChanged(object sender, EventArgs e)
+		{
+			if (SyncingPosition || !(MainView is ColumnView cv) || !(dataSource is BindingSource bs)) return;
+			if (bs.Position >= 0 && bs.Position < bs.Count) cv.FocusedRowHandle = cv.GetRowHandle(bs.Position);
+		}
+
+		internal void SyncPosition(ColumnView view)
+		{
+			if (view != MainView || !(dataSource is BindingSource bs) || List != bs) return;
+			var idx = view.GetDataSourceRowIndex(view.FocusedRowHandle);
+			if (idx < 0 || idx >= bs.Count || bs.Position == idx) return;
+			SyncingPosition = true;
+			try { bs.Position = idx; } finally { SyncingPosition = false; }
+		}
+	}
+
+	public class ViewRepositoryCollection : CollectionBase
+	{
+		readonly GridControl owner;
+		internal ViewRepositoryCollection(GridControl owner) { this.owner = owner; }
+		public BaseView this[int index] => (BaseView)List[index];
+		public void Add(BaseView view) => List.Add(view);
+		public void AddRange(BaseView[] views) { foreach (var v in views) if (!List.Contains(v)) Add(v); }
+		public bool Contains(BaseView view) => List.Contains(view);
+		public void Remove(BaseView view) => List.Remove(view);
+		protected override void OnInsertComplete(int index, object value) => owner.OnViewRegistered((BaseView)value, true);
+		protected override void OnRemoveComplete(int index, object value) => owner.OnViewRegistered((BaseView)value, false);
+	}
+
+	public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
+
+	public class ViewOperationEventArgs : EventArgs
+	{
+		public ViewOperationEventArgs(BaseView view) { View = view; }
+		public BaseView View { get; }
+	}
+
+	public class GridControlNavigator
+	{
+		public NavigatorButtonsBag Buttons { get; } = new NavigatorButtonsBag();
+		public string TextStringFormat { get; set; }
+		public List<object> CustomButtons { get; } = new List<object>();
+		public object NavigatableControl { get; set; }
+	}
+
+	public class NavigatorButtonsBag
+	{
+		public NavigatorButtonBag First { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag Last { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag Next { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag Prev { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag NextPage { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag PrevPage { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag Append { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag Remove { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag Edit { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag EndEdit { get; } = new NavigatorButtonBag();
+		public NavigatorButtonBag CancelEdit { get; } = new NavigatorButtonBag();
+	}
+
+	public class NavigatorButtonBag
+	{
+		public bool Visible { get; set; } = true;
+		public bool Enabled { get; set; } = true;
+		public string Hint { get; set; }
+	}
+
+	/// Format rules are stored only; rows are drawn without them.
+	public class GridFormatRule : Component
+	{
+		public bool ApplyToRow { get; set; }
+		public Columns.GridColumn Column { get; set; }
+		public Columns.GridColumn ColumnApplyTo { get; set; }
+		public string Description { get; set; }
+		public string Name { get; set; }
+		public object Rule { get; set; }
+		public bool Enabled { get; set; } = true;
+		public bool StopIfTrue { get; set; }
+		public object Tag { get; set; }
+	}
+
+	public class GridFormatRuleCollection : List<GridFormatRule>
+	{
+	}
+
+	public class GridSplitContainer : SplitContainer
+	{
+		GridControl grid;
+		public GridControl Grid
+		{
+			get => grid;
+			set { grid = value; if (value != null && value.Parent != Panel1) { Panel1.Controls.Add(value); value.Dock = DockStyle.Fill; } }
+		}
+		public void Initialize() { Panel2Collapsed = true; }
+	}
+}

@@ -1,0 +1,285 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid (DevExpress WinForms suite): GridView, its hit info, menus and events.
+using System.ComponentModel;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+	public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+	public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+	public enum GroupDrawMode { Default, Standard, Office, Office2003 }
+	public enum NewItemRowPosition { None, Top, Bottom }
+	public enum GridMenuType { User, Summary, Column, Group, Row, AutoFilter }
+
+	public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+	public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+	public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+	public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+	public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+	public delegate void EditFormHiddenEventHandler(object sender, EditFormHiddenEventArgs e);
+
+	public class GridView : ColumnView
+	{
+		public GridView() { }
+		public GridView(IContainer container) { container?.Add(this); }
+
+		public OptionsViewBag OptionsView { get; } = new OptionsViewBag();
+		public OptionsCustomizationBag OptionsCustomization { get; } = new OptionsCustomizationBag();
+		public OptionsDetailBag OptionsDetail { get; } = new OptionsDetailBag();
+		public OptionsEditFormBag OptionsEditForm { get; } = new OptionsEditFormBag();
+		public OptionsMenuBag OptionsMenu { get; } = new OptionsMenuBag();
+		public OptionsPrintBag OptionsPrint { get; } = new OptionsPrintBag();
+		public OptionsNavigationBag OptionsNavigation { get; } = new OptionsNavigationBag();
+		public OptionsClipboardBag OptionsClipboard { get; } = new OptionsClipboardBag();
+		public DrawFocusRectStyle FocusRectStyle { get; set; }
+		public string PreviewFieldName { get; set; }
+		public int RowHeight { get; set; } = -1;
+		public int IndicatorWidth { get; set; } = -1;
+		public int LevelIndent { get; set; } = -1;
+		public int ColumnPanelRowHeight { get; set; } = -1;
+		public int GroupRowHeight { get; set; } = -1;
+		public int PreviewIndent { get; set; } = -1;
+		public int HorzScrollVisibility { get; set; }
+		public int VertScrollVisibility { get; set; }
+		public int TopRowIndex { get => 0; set { } }
+		public string GroupFormat { get; set; }
+		public GridColumnCollection GroupedColumns => Columns;
+
+		public event PopupMenuShowingEventHandler PopupMenuShowing;
+		public event RowClickEventHandler RowClick;
+		public event RowCellClickEventHandler RowCellClick;
+		public event RowCellStyleEventHandler RowCellStyle;
+		public event RowStyleEventHandler RowStyle;
+		public event RowCellCustomDrawEventHandler CustomDrawCell;
+		public event EditFormHiddenEventHandler EditFormHidden;
+		public event EventHandler ShowCustomizationForm, HideCustomizationForm;
+
+		public new GridHitInfo CalcHitInfo(Point pt) => GridControl?.Grid.HitInfo(this, pt) ?? new GridHitInfo { HitPoint = pt };
+		public new GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+		public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns();
+		public void BestFitColumns(bool fast) => BestFitColumns();
+		public void ShowCustomization() { }
+		public void HideCustomization() { }
+		public void ShowEditForm() { }
+		public void HideEditForm() => EditFormHidden?.Invoke(this, new EditFormHiddenEventArgs(FocusedRowHandle, EditFormResult.Cancel));
+		public void ExpandMasterRow(int handle) { }
+		public void CollapseMasterRow(int handle) { }
+		public int GetChildRowHandle(int handle, int index) => GridControl.InvalidRowHandle;
+		public int GetParentRowHandle(int handle) => GridControl.InvalidRowHandle;
+		public void CopyToClipboard() { var t = string.Join(Environment.NewLine, GetSelectedRows().Select(h => string.Join("\t", VisibleColumns.Select(c => GetRowCellDisplayText(h, c))))); if (t.Length > 0) Clipboard.SetText(t); }
+		public void SelectCell(int handle, GridColumn column) => SelectRow(handle);
+
+		internal bool RaisePopupMenuShowing(GridHitInfo hit, Point pt, PopupMenuShowingEventArgs e)
+		{
+			PopupMenuShowing?.Invoke(this, e);
+			return e.Allow && e.Menu.Items.Count > 0;
+		}
+
+		internal void RaiseRowClick(MouseEventArgs m, GridHitInfo hit)
+		{
+			if (!hit.InRow) return;
+			RowClick?.Invoke(this, new RowClickEventArgs(m, hit));
+			if (hit.Column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, hit, GetRowCellValue(hit.RowHandle, hit.Column)));
+		}
+
+		internal void RaiseStyles(int handle, GridColumn column, AppearanceBag a)
+		{
+			if (column == null) RowStyle?.Invoke(this, new RowStyleEventArgs(handle, a));
+			else RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(handle, column, GetRowCellValue(handle, column), a));
+		}
+	}
+
+	public class OptionsViewBag
+	{
+		public bool ShowGroupPanel { get; set; } = true;
+		public bool ShowColumnHeaders { get; set; } = true;
+		public bool ColumnAutoWidth { get; set; } = true;
+		public bool ShowIndicator { get; set; } = true;
+		public bool ShowAutoFilterRow { get; set; }
+		public bool ShowFooter { get; set; }
+		public bool ShowPreview { get; set; }
+		public bool ShowDetailButtons { get; set; } = true;
+		public bool ShowGroupedColumns { get; set; }
+		public bool ShowHorizontalLines { get; set; } = true;
+		public bool ShowVerticalLines { get; set; } = true;
+		public bool EnableAppearanceEvenRow { get; set; }
+		public bool EnableAppearanceOddRow { get; set; }
+		public bool RowAutoHeight { get; set; }
+		public bool ShowViewCaption { get; set; }
+		public bool ShowBands { get; set; } = true;
+		public bool ShowGroupExpandCollapseButtons { get; set; } = true;
+		public bool ShowButtonMode { get; set; }
+		public bool AllowCellMerge { get; set; }
+		public bool AllowHtmlDrawHeaders { get; set; }
+		public bool AllowHtmlDrawGroups { get; set; }
+		public bool ShowPreviewRowLines { get; set; } = true;
+		public bool AutoCalcPreviewLineCount { get; set; }
+		public int BestFitMaxRowCount { get; set; } = -1;
+		public GroupDrawMode GroupDrawMode { get; set; }
+		public NewItemRowPosition NewItemRowPosition { get; set; }
+		public object ShowFilterPanelMode { get; set; }
+		public object WaitAnimationOptions { get; set; }
+		public object GroupFooterShowMode { get; set; }
+	}
+
+	public class OptionsCustomizationBag
+	{
+		public bool AllowGroup { get; set; } = true;
+		public bool AllowFilter { get; set; } = true;
+		public bool AllowSort { get; set; } = true;
+		public bool AllowColumnMoving { get; set; } = true;
+		public bool AllowColumnResizing { get; set; } = true;
+		public bool AllowQuickHideColumns { get; set; } = true;
+		public bool AllowRowSizing { get; set; }
+		public bool AllowBandMoving { get; set; } = true;
+		public bool AllowBandResizing { get; set; } = true;
+		public bool AllowChangeColumnParent { get; set; }
+		public bool AllowChangeBandParent { get; set; }
+		public bool ShowBandsInCustomizationForm { get; set; } = true;
+	}
+
+	public class OptionsDetailBag
+	{
+		public bool EnableMasterViewMode { get; set; } = true;
+		public bool ShowDetailTabs { get; set; } = true;
+		public bool AllowExpandEmptyDetails { get; set; }
+		public bool SmartDetailExpand { get; set; } = true;
+	}
+
+	public class OptionsEditFormBag
+	{
+		public int EditFormColumnCount { get; set; } = 3;
+		public string FormCaptionFormat { get; set; }
+		public object ShowOnDoubleClick { get; set; }
+		public object ShowOnEnterKey { get; set; }
+		public object ShowOnF2Key { get; set; }
+		public object ActionOnModifiedRowChange { get; set; }
+		public object BindingMode { get; set; }
+		public object ShowUpdateCancelPanel { get; set; }
+		public int PopupEditFormWidth { get; set; }
+	}
+
+	public class OptionsMenuBag
+	{
+		public bool EnableColumnMenu { get; set; } = true;
+		public bool EnableGroupPanelMenu { get; set; } = true;
+		public bool EnableFooterMenu { get; set; } = true;
+		public bool ShowAutoFilterRowItem { get; set; } = true;
+		public bool ShowGroupSortSummaryItems { get; set; } = true;
+		public bool ShowConditionalFormattingItem { get; set; }
+		public bool ShowAddNewSummaryItem { get; set; }
+		public bool ShowSplitItem { get; set; } = true;
+	}
+
+	public class OptionsPrintBag
+	{
+		public bool AutoWidth { get; set; } = true;
+		public bool PrintHeader { get; set; } = true;
+		public bool PrintDetails { get; set; }
+		public bool PrintPreview { get; set; }
+		public bool EnableAppearanceEvenRow { get; set; }
+		public bool ExpandAllDetails { get; set; }
+	}
+
+	public class OptionsNavigationBag
+	{
+		public bool AutoFocusNewRow { get; set; }
+		public bool AutoMoveRowFocus { get; set; } = true;
+		public bool EnterMoveNextColumn { get; set; }
+		public bool UseTabKey { get; set; } = true;
+	}
+
+	public class OptionsClipboardBag
+	{
+		public object AllowCopy { get; set; }
+		public object CopyColumnHeaders { get; set; }
+		public object AllowHtmlFormat { get; set; }
+		public object AllowExcelFormat { get; set; }
+	}
+
+	public class PopupMenuShowingEventArgs : EventArgs
+	{
+		public PopupMenuShowingEventArgs(GridMenuType type, GridHitInfo hit, Point pt) { MenuType = type; HitInfo = hit; Point = pt; Menu = new Menu.GridViewMenu(hit.View); }
+		public GridMenuType MenuType { get; }
+		public GridHitInfo HitInfo { get; }
+		public Point Point { get; }
+		public Menu.GridViewMenu Menu { get; set; }
+		public bool Allow { get; set; } = true;
+	}
+
+	public class RowClickEventArgs : MouseEventArgs
+	{
+		public RowClickEventArgs(MouseEventArgs m, GridHitInfo hit) : base(m.Button, m.Clicks, m.X, m.Y, m.Delta) { HitInfo = hit; RowHandle = hit.RowHandle; }
+		public GridHitInfo HitInfo { get; }
+		public int RowHandle { get; }
+		public bool Handled { get; set; }
+	}
+
+	public class RowCellClickEventArgs : RowClickEventArgs
+	{
+		public RowCellClickEventArgs(MouseEventArgs m, GridHitInfo hit, object value) : base(m, hit) { Column = hit.Column; CellValue = value; }
+		public GridColumn Column { get; }
+		public object CellValue { get; }
+	}
+
+	public class RowStyleEventArgs : EventArgs
+	{
+		public RowStyleEventArgs(int handle, AppearanceBag a) { RowHandle = handle; Appearance = a; }
+		public int RowHandle { get; }
+		public AppearanceBag Appearance { get; }
+		public bool HighPriority { get; set; }
+	}
+
+	public class RowCellStyleEventArgs : RowStyleEventArgs
+	{
+		public RowCellStyleEventArgs(int handle, GridColumn column, object value, AppearanceBag a) : base(handle, a) { Column = column; CellValue = value; }
+		public GridColumn Column { get; }
+		public object CellValue { get; }
+	}
+
+	public enum EditFormResult { None, Update, Cancel }
+
+	public class EditFormHiddenEventArgs : EventArgs
+	{
+		public EditFormHiddenEventArgs(int handle, EditFormResult result) { RowHandle = handle; Result = result; }
+		public int RowHandle { get; }
+		public EditFormResult Result { get; }
+	}
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+	public enum GridHitTest { None, Row, RowCell, Column, ColumnPanel, EmptyRow, RowIndicator, GroupPanel, Footer, Band, RowPreview, VScrollBar, HScrollBar, CheckBoxSelector }
+
+	public class GridHitInfo : BaseHitInfo
+	{
+		public GridHitTest HitTest { get; set; }
+		public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+		public GridColumn Column { get; set; }
+		public ColumnView View { get; set; }
+		public bool InRow => HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.CheckBoxSelector || HitTest == GridHitTest.RowPreview;
+		public bool InRowCell => HitTest == GridHitTest.RowCell;
+		public bool InDataRow => InRow && RowHandle >= 0;
+		public bool InGroupRow => false;
+		public bool InColumn => HitTest == GridHitTest.Column;
+		public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
+		public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
+		public bool InFooter => HitTest == GridHitTest.Footer;
+		public bool InFilterPanel => false;
+		public bool InGroupColumn => false;
+		public bool InSelectionCheckBox => HitTest == GridHitTest.CheckBoxSelector;
+		public override bool IsValid => HitTest != GridHitTest.None;
+	}
+}
+
+namespace DevExpress.XtraGrid.Menu
+{
+	/// The menu a PopupMenuShowing handler may fill; the items are shown in a ContextMenuStrip.
+	public class GridViewMenu
+	{
+		public GridViewMenu(ColumnView view) { View = view; }
+		public ColumnView View { get; }
+		public List<object> Items { get; } = new List<object>();
+	}
+}
