@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -30,8 +31,9 @@ namespace DevExpress.XtraGrid.Views.Base
 		public void LayoutChanged() => RefreshData();
 		public void Invalidate() => GridControl?.Grid.Invalidate();
 		public virtual bool IsFocusedView => GridControl?.MainView == this;
-		public virtual BaseHitInfo CalcHitInfo(Point pt) => new BaseHitInfo();
-		public virtual BaseHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+		public BaseHitInfo CalcHitInfo(Point pt) => CalcHitInfoCore(pt);
+		public BaseHitInfo CalcHitInfo(int x, int y) => CalcHitInfoCore(new Point(x, y));
+		protected virtual BaseHitInfo CalcHitInfoCore(Point pt) => new BaseHitInfo { HitPoint = pt };
 
 		public void SaveLayoutToXml(string path) => LayoutSerializer.Save(this, path);
 		public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) LayoutSerializer.Restore(this, path); }
@@ -47,12 +49,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
 		internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
 		internal void RaiseFocus(bool got) => (got ? GotFocus : LostFocus)?.Invoke(this, EventArgs.Empty);
-	}
-
-	public class BaseHitInfo
-	{
-		public Point HitPoint { get; set; }
-		public virtual bool IsValid => true;
 	}
 
 	/// Row handles are positions in the current (filtered, sorted) order of the bound list.
@@ -83,7 +79,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public OptionsLayoutBag OptionsLayout { get; } = new OptionsLayoutBag();
 		public AppearanceBag Appearance { get; } = new AppearanceBag();
 		public object DataSource => GridControl?.DataSource;
-		public int GroupCount => SortInfo.GroupCount;
+		public int GroupCount { get => SortInfo.GroupCount; set { SortInfo.GroupCount = value; RefreshData(); } }
 		public bool IsEditing => GridControl?.Grid.IsCurrentCellInEditMode ?? false;
 		public override bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
 		public int RowCount => rows.Count;
@@ -104,6 +100,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event EventHandler ShownEditor, HiddenEditor, ColumnFilterChanged, DataSourceChanged;
 		public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
 		public event ValidateRowEventHandler ValidateRow;
+		public event RowAllowEventHandler BeforeLeaveRow;
 
 		public virtual GridColumn CreateColumn() => new GridColumn();
 
@@ -140,6 +137,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		internal void SetFocus(int handle, bool updateGrid)
 		{
+			if (handle != focused && IsValidRowHandle(focused) && BeforeLeaveRow != null)
+			{
+				var a = new RowAllowEventArgs(focused);
+				BeforeLeaveRow(this, a);
+				if (!a.Allow) { GridControl?.Grid.ShowFocus(this); return; }
+			}
 			if (!OptionsSelection.MultiSelect && IsValidRowHandle(handle) && !(selected.Count == 1 && selected.Contains(rows[handle])))
 			{
 				selected.Clear();
@@ -455,8 +458,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool Editable { get; set; } = true;
 		public bool ReadOnly { get; set; }
 		public bool AllowSmoothScrolling { get; set; }
-		public bool AllowDeleteRows { get; set; } = true;
-		public bool AllowAddRows { get; set; } = true;
+		public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+		public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
 		public bool AutoExpandAllGroups { get; set; }
 		public bool AllowIncrementalSearch { get; set; }
 		public bool AutoPopulateColumns { get; set; } = true;
@@ -549,6 +552,13 @@ namespace DevExpress.XtraGrid.Views.Base
 		public AppearanceBag Empty => this;
 		public AppearanceBag ItemFocused => this;
 		public AppearanceBag ItemNormal => this;
+		public AppearanceBag Normal => this;
+		public AppearanceBag Selected => this;
+		public AppearanceBag Hovered => this;
+		public AppearanceBag Pressed => this;
+		public AppearanceBag Focused => this;
+		public void BeginUpdate() { }
+		public void EndUpdate() { }
 		public AppearanceBag ItemSelected => this;
 		public AppearanceBag ItemHovered => this;
 		public AppearanceBag ItemPressed => this;
@@ -615,5 +625,14 @@ namespace DevExpress.XtraGrid.Views.Base
 			cv.SortInfo.ClearAndAddRange(sorts.ToArray(), cv.GroupCount);
 			cv.EndUpdate();
 		}
+	}
+}
+
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo
+{
+	public class BaseHitInfo
+	{
+		public Point HitPoint { get; set; }
+		public virtual bool IsValid => true;
 	}
 }

@@ -118,8 +118,9 @@ namespace DevExpress.XtraGrid.Columns
 
 	public class OptionsEditFormBag
 	{
-		public bool Visible { get; set; } = true;
+		public DevExpress.Utils.DefaultBoolean Visible { get; set; }
 		public int VisibleIndex { get; set; }
+		public object CaptionLocation { get; set; }
 		public int ColumnSpan { get; set; }
 		public int RowSpan { get; set; }
 		public string Caption { get; set; }
@@ -204,7 +205,8 @@ namespace DevExpress.XtraGrid.Columns
 		readonly ColumnView view;
 		internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
 
-		public int GroupCount { get; private set; }
+		int groupCount;
+		public int GroupCount { get => Math.Min(groupCount, Count); set => groupCount = Math.Max(0, value); }
 		public GridColumnSortInfo this[int index] => (GridColumnSortInfo)List[index];
 		public GridColumnSortInfo this[GridColumn column] => InnerList.Cast<GridColumnSortInfo>().FirstOrDefault(i => i.Column == column);
 		public int IndexOf(GridColumn column) { for (int i = 0; i < Count; i++) if (this[i].Column == column) return i; return -1; }
@@ -218,11 +220,11 @@ namespace DevExpress.XtraGrid.Columns
 		{
 			Clear();
 			foreach (var i in infos) Add(i);
-			GroupCount = Math.Min(groupCount, Count);
+			GroupCount = groupCount;
 			view.RefreshData();
 		}
 		protected override void OnInsertComplete(int index, object value) { var i = (GridColumnSortInfo)value; if (i.Column != null) i.Column.sortOrder = i.SortOrder; }
-		protected override void OnRemoveComplete(int index, object value) { var i = (GridColumnSortInfo)value; if (i.Column != null) i.Column.sortOrder = ColumnSortOrder.None; GroupCount = Math.Min(GroupCount, Count); }
+		protected override void OnRemoveComplete(int index, object value) { var i = (GridColumnSortInfo)value; if (i.Column != null) i.Column.sortOrder = ColumnSortOrder.None; }
 		protected override void OnClear() { foreach (GridColumnSortInfo i in InnerList) if (i.Column != null) i.Column.sortOrder = ColumnSortOrder.None; GroupCount = 0; }
 	}
 

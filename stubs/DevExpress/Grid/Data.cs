@@ -19,3 +19,15 @@ namespace DevExpress.Data
 		public int ControllerRow { get; }
 	}
 }
+
+namespace DevExpress.Data
+{
+	public delegate void RowDeletingEventHandler(object sender, RowDeletingEventArgs e);
+
+	public class RowDeletingEventArgs : CancelEventArgs
+	{
+		public RowDeletingEventArgs(int handle, object row) { RowHandle = handle; Row = row; }
+		public int RowHandle { get; }
+		public object Row { get; }
+	}
+}

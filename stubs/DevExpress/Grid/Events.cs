@@ -4,6 +4,8 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+	public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
 	public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 	public delegate void FocusedRowObjectChangedEventHandler(object sender, FocusedRowObjectChangedEventArgs e);
 	public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
@@ -12,6 +14,8 @@ namespace DevExpress.XtraGrid.Views.Base
 	public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 	public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 	public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+	public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+	public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 	public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
 	public class FocusedRowChangedEventArgs : EventArgs
@@ -80,6 +84,20 @@ namespace DevExpress.XtraGrid.Views.Base
 		public int RowHandle { get; }
 		public GridColumn Column { get; }
 		public object Value { get; }
+	}
+
+	public class RowAllowEventArgs : EventArgs
+	{
+		public RowAllowEventArgs(int handle) { RowHandle = handle; }
+		public int RowHandle { get; }
+		public bool Allow { get; set; } = true;
+	}
+
+	public class RowObjectEventArgs : EventArgs
+	{
+		public RowObjectEventArgs(int handle, object row) { RowHandle = handle; Row = row; }
+		public int RowHandle { get; }
+		public object Row { get; }
 	}
 
 	public class ValidateRowEventArgs : EventArgs

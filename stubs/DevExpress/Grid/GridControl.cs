@@ -164,12 +164,12 @@ namespace DevExpress.XtraGrid
 	{
 		public NavigatorButtonsBag Buttons { get; } = new NavigatorButtonsBag();
 		public string TextStringFormat { get; set; }
-		public List<object> CustomButtons { get; } = new List<object>();
 		public object NavigatableControl { get; set; }
 	}
 
 	public class NavigatorButtonsBag
 	{
+		public List<object> CustomButtons { get; } = new List<object>();
 		public NavigatorButtonBag First { get; } = new NavigatorButtonBag();
 		public NavigatorButtonBag Last { get; } = new NavigatorButtonBag();
 		public NavigatorButtonBag Next { get; } = new NavigatorButtonBag();

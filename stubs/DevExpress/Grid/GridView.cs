@@ -55,8 +55,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event EditFormHiddenEventHandler EditFormHidden;
 		public event EventHandler ShowCustomizationForm, HideCustomizationForm;
 
-		public new GridHitInfo CalcHitInfo(Point pt) => GridControl?.Grid.HitInfo(this, pt) ?? new GridHitInfo { HitPoint = pt };
+		public new GridHitInfo CalcHitInfo(Point pt) => (GridHitInfo)CalcHitInfoCore(pt);
 		public new GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+		protected override Base.ViewInfo.BaseHitInfo CalcHitInfoCore(Point pt) => GridControl?.Grid.HitInfo(this, pt) ?? NewHitInfo(pt);
+		internal virtual GridHitInfo NewHitInfo(Point pt) => new GridHitInfo { HitPoint = pt, View = this };
 		public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns();
 		public void BestFitColumns(bool fast) => BestFitColumns();
 		public void ShowCustomization() { }
@@ -109,7 +111,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowViewCaption { get; set; }
 		public bool ShowBands { get; set; } = true;
 		public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-		public bool ShowButtonMode { get; set; }
+		public ShowButtonModeEnum ShowButtonMode { get; set; }
 		public bool AllowCellMerge { get; set; }
 		public bool AllowHtmlDrawHeaders { get; set; }
 		public bool AllowHtmlDrawGroups { get; set; }
@@ -252,12 +254,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
 	public enum GridHitTest { None, Row, RowCell, Column, ColumnPanel, EmptyRow, RowIndicator, GroupPanel, Footer, Band, RowPreview, VScrollBar, HScrollBar, CheckBoxSelector }
 
-	public class GridHitInfo : BaseHitInfo
+	public class GridHitInfo : Base.ViewInfo.BaseHitInfo
 	{
+		public object RowInfo => InRow ? (object)RowHandle : null;
 		public GridHitTest HitTest { get; set; }
 		public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
 		public GridColumn Column { get; set; }
-		public ColumnView View { get; set; }
+		public GridView View { get; set; }
 		public bool InRow => HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.CheckBoxSelector || HitTest == GridHitTest.RowPreview;
 		public bool InRowCell => HitTest == GridHitTest.RowCell;
 		public bool InDataRow => InRow && RowHandle >= 0;

@@ -132,7 +132,7 @@ namespace DevExpress.XtraGrid
 
 		public GridHitInfo HitInfo(ColumnView v, Point pt)
 		{
-			var hi = new GridHitInfo { HitPoint = pt, View = v };
+			var hi = v is GridView gv ? gv.NewHitInfo(pt) : new GridHitInfo { HitPoint = pt };
 			if (v != view) return hi;
 			var t = HitTest(pt.X, pt.Y);
 			var c = t.ColumnIndex >= 0 && t.ColumnIndex < Columns.Count ? Columns[t.ColumnIndex].Tag as GridColumn : null;
@@ -213,9 +213,23 @@ namespace DevExpress.XtraGrid
 		void ShowMenu(Menu.GridViewMenu menu, Point pt)
 		{
 			var strip = new ContextMenuStrip();
-			foreach (var item in menu.Items)
-				if (item is ToolStripItem ti) strip.Items.Add(ti); else strip.Items.Add(Convert.ToString(item));
+			foreach (var item in menu.Items) strip.Items.Add(MenuItem(item));
 			strip.Show(this, pt);
+		}
+
+		// A caller's menu item is shown by its caption; a click raises its Click event.
+		static ToolStripItem MenuItem(object item)
+		{
+			if (item is ToolStripItem ti) return ti;
+			var t = item.GetType();
+			var caption = Convert.ToString(t.GetProperty("Caption")?.GetValue(item) ?? t.GetProperty("Text")?.GetValue(item) ?? item);
+			var mi = new ToolStripMenuItem(caption);
+			mi.Click += (s, e) =>
+			{
+				for (var bt = t; bt != null; bt = bt.BaseType)
+					if (bt.GetField("Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(item) is Delegate d) { d.DynamicInvoke(item, EventArgs.Empty); return; }
+			};
+			return mi;
 		}
 
 		protected override void OnMouseClick(MouseEventArgs e)
