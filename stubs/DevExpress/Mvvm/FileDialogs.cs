@@ -1,0 +1,54 @@
+// Stand-in for DevExpress.Mvvm (DevExpress MVVM framework): file and folder dialog service contracts.
+using System.ComponentModel;
+
+namespace DevExpress.Mvvm
+{
+	public interface IFileInfo
+	{
+		string Name { get; }
+		string DirectoryName { get; }
+		long Length { get; }
+		bool Exists { get; }
+		Stream OpenRead();
+		Stream Create();
+	}
+
+	public interface IFileDialogServiceBase
+	{
+		string Filter { get; set; }
+		int FilterIndex { get; set; }
+		string Title { get; set; }
+	}
+
+	public interface IOpenFileDialogService : IFileDialogServiceBase
+	{
+		bool Multiselect { get; set; }
+		IFileInfo File { get; }
+		IEnumerable<IFileInfo> Files { get; }
+		bool ShowDialog(Action<CancelEventArgs> fileOK = null, string directoryName = null);
+	}
+
+	public interface ISaveFileDialogService : IFileDialogServiceBase
+	{
+		string DefaultExt { get; set; }
+		string DefaultFileName { get; set; }
+		IFileInfo File { get; }
+		bool ShowDialog(Action<CancelEventArgs> fileOK = null, string directoryName = null, string fileName = null);
+	}
+
+	public interface IFolderBrowserDialogService
+	{
+		string Description { get; set; }
+		string StartPath { get; set; }
+		bool ShowNewFolderButton { get; set; }
+		string ResultPath { get; }
+		bool ShowDialog();
+	}
+
+	public static class FileDialogServiceExtensions
+	{
+		public static string GetFullFileName(this IOpenFileDialogService service) => service.File == null ? null : Path.Combine(service.File.DirectoryName, service.File.Name);
+
+		public static string GetFullFileName(this ISaveFileDialogService service) => service.File == null ? null : Path.Combine(service.File.DirectoryName, service.File.Name);
+	}
+}

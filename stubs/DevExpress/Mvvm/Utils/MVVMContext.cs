@@ -1,0 +1,170 @@
+// Stand-in for DevExpress.Utils.MVVM (DevExpress WinForms suite): MVVMContext, the link between a view and its view model.
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using DevExpress.Mvvm;
+
+namespace DevExpress.Utils.MVVM
+{
+	public delegate void ViewModelSetEventHandler(object sender, ViewModelSetEventArgs e);
+
+	public class ViewModelSetEventArgs : EventArgs
+	{
+		public ViewModelSetEventArgs(object viewModel) => ViewModel = viewModel;
+		public object ViewModel { get; }
+	}
+
+	public delegate void ViewModelCreateEventHandler(object sender, ViewModelCreateEventArgs e);
+
+	/// <summary>
+	/// Raised before the context creates its view model; a handler may supply ViewModel instead.
+	/// </summary>
+	public class ViewModelCreateEventArgs : EventArgs
+	{
+		public ViewModelCreateEventArgs(Type viewModelType) => ViewModelType = viewModelType;
+		public Type ViewModelType { get; }
+		public object ViewModel { get; set; }
+	}
+
+	/// <summary>
+	/// Holds the view model of its ContainerControl: one handed over by a service (SetViewModel), else
+	/// one it creates from ViewModelType on first use or when the container's handle is created.
+	/// Services registered here go into the view model's ServiceContainer.
+	/// </summary>
+	public class MVVMContext : Component, ISupportInitialize
+	{
+		private static readonly ConditionalWeakTable<Control, MVVMContext> _ByControl = new ConditionalWeakTable<Control, MVVMContext>();
+		private readonly List<(string Key, object Service)> _Services = new List<(string, object)>();
+		private Control _ContainerControl;
+		private object _ViewModel;
+
+		public MVVMContext() { }
+
+		public MVVMContext(IContainer container) : this() => container?.Add(this);
+
+		public event ViewModelSetEventHandler ViewModelSet;
+		public event ViewModelCreateEventHandler ViewModelCreate;
+
+		public Type ViewModelType { get; set; }
+
+		public bool IsDesignMode => DesignMode;
+
+		public Control ContainerControl
+		{
+			get => _ContainerControl;
+			set
+			{
+				if (_ContainerControl == value) return;
+				if (_ContainerControl != null) { _ByControl.Remove(_ContainerControl); _ContainerControl.HandleCreated -= Container_HandleCreated; }
+				_ContainerControl = value;
+				if (value == null) return;
+				_ByControl.Remove(value);
+				_ByControl.Add(value, this);
+				value.HandleCreated += Container_HandleCreated;
+			}
+		}
+
+		public bool IsViewModelCreated => _ViewModel != null;
+
+		/// <summary>
+		/// The context of a view: the one whose ContainerControl it is, else an MVVMContext field or component of the view.
+		/// </summary>
+		public static MVVMContext FromControl(Control view)
+		{
+			if (view == null) return null;
+			if (_ByControl.TryGetValue(view, out var context)) return context;
+			for (var t = view.GetType(); t != null && t != typeof(Control); t = t.BaseType)
+				foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+				{
+					if (typeof(MVVMContext).IsAssignableFrom(f.FieldType) && f.GetValue(view) is MVVMContext c) return c;
+					if (typeof(IContainer).IsAssignableFrom(f.FieldType) && f.GetValue(view) is IContainer container && container.Components.OfType<MVVMContext>().FirstOrDefault() is MVVMContext cc) return cc;
+				}
+			return null;
+		}
+
+		public MVVMContextFluentAPI<TViewModel> OfType<TViewModel>() where TViewModel : class => new MVVMContextFluentAPI<TViewModel>(this);
+
+		public TViewModel GetViewModel<TViewModel>() => (TViewModel)GetViewModel(typeof(TViewModel));
+
+		public object GetViewModel(Type viewModelType)
+		{
+			if (_ViewModel == null && !IsDesignMode)
+			{
+				var type = ViewModelType ?? viewModelType;
+				SetViewModel(type, CreateViewModel(type));
+			}
+			return _ViewModel;
+		}
+
+		internal object CurrentViewModel => _ViewModel;
+
+		/// <summary>
+		/// A new view model of type (ViewModelCreate may supply it), not yet set.
+		/// </summary>
+		internal object CreateViewModel(Type type)
+		{
+			var args = new ViewModelCreateEventArgs(type);
+			ViewModelCreate?.Invoke(this, args);
+			return args.ViewModel ?? (type == null ? null : Activator.CreateInstance(type));
+		}
+
+		/// <summary>
+		/// Hands the context a view model (document and dialog services do); raises ViewModelSet.
+		/// </summary>
+		public void SetViewModel(Type viewModelType, object viewModel)
+		{
+			if (ReferenceEquals(_ViewModel, viewModel)) return;
+			_ViewModel = viewModel;
+			if (viewModelType != null && ViewModelType == null) ViewModelType = viewModelType;
+			foreach (var s in _Services) Register(s.Key, s.Service);
+			ViewModelSet?.Invoke(this, new ViewModelSetEventArgs(viewModel));
+		}
+
+		public void RegisterService(object service) => AddService(null, service);
+
+		public void RegisterService(string key, object service) => AddService(key, service);
+
+		public void RegisterDefaultService(object service) => AddService(null, service);
+
+		public void RegisterDefaultService(string key, object service) => AddService(key, service);
+
+		private void AddService(string key, object service)
+		{
+			_Services.Add((key, service));
+			if (_ViewModel != null) Register(key, service);
+		}
+
+		private void Register(string key, object service)
+		{
+			if (service is Services.ViewServiceBase vs) vs.Context = this;
+			var container = (_ViewModel as ISupportServices)?.ServiceContainer;
+			if (container == null) return;
+			if (key == null) container.RegisterService(service);
+			else container.RegisterService(key, service);
+		}
+
+		/// <summary>
+		/// Runs action on the container's UI thread (view models may raise PropertyChanged from other threads).
+		/// </summary>
+		internal void OnUI(Action action)
+		{
+			var c = _ContainerControl;
+			if (c != null && c.IsHandleCreated && !c.IsDisposed && c.InvokeRequired) c.BeginInvoke(action);
+			else action();
+		}
+
+		private void Container_HandleCreated(object sender, EventArgs e)
+		{
+			if (_ViewModel == null && ViewModelType != null && !IsDesignMode) GetViewModel(ViewModelType);
+		}
+
+		void ISupportInitialize.BeginInit() { }
+
+		void ISupportInitialize.EndInit() { }
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) ContainerControl = null;
+			base.Dispose(disposing);
+		}
+	}
+}
