@@ -27,6 +27,8 @@ public sealed class PlantManagerFixture : IDisposable
 		_Server = new PlantServer($"http://127.0.0.1:{port}/", Store);
 		_Server.Start();
 		Parameters.PlantManagerEndpointAddress = $"http://127.0.0.1:{port}/";
+		// Settings the view models save go to a folder of the tests' own.
+		Parameters.ApplicationName = "dalleTia.Tests";
 	}
 
 	public PlantStore Store { get; }
@@ -37,6 +39,7 @@ public sealed class PlantManagerFixture : IDisposable
 	{
 		_Server.Dispose();
 		File.Delete(WorkingCopy);
+		if (Directory.Exists(Utils.ApplicationDataFolder)) Directory.Delete(Utils.ApplicationDataFolder, true);
 	}
 }
 

@@ -205,7 +205,13 @@ namespace dalleTia.Client.View.WinForms
                 default:
                     throw new Exception("Cannot determine company that provides data");
             }
-            if (!Parameters.PlantManagerEndpointAddress.EndsWith('/'))
+            // A configured endpoint (e.g. a plant manager on this machine) takes the place of the company's.
+            string endpoint = ConfigurationManager.AppSettings["PlantManagerEndpointAddress"];
+            if (!string.IsNullOrWhiteSpace(endpoint))
+            {
+                Parameters.PlantManagerEndpointAddress = endpoint;
+            }
+            if (!Parameters.PlantManagerEndpointAddress.EndsWith("/"))
             {
                 Parameters.PlantManagerEndpointAddress += "/";
             }

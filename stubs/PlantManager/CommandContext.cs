@@ -42,6 +42,41 @@ namespace PlantManager
 		}
 
 		/// <summary>
+		/// The database the request's working set has open; refuses a request without one.
+		/// </summary>
+		public int DatabaseID
+		{
+			get
+			{
+				var workingSetID = Request.Context?.WorkingSetID;
+				if (workingSetID == null || !Store.WorkingSets.TryGetValue(workingSetID.Value, out var databaseID))
+				{
+					throw new InvalidOperationException("No database is open.");
+				}
+				return databaseID;
+			}
+		}
+
+		/// <summary>
+		/// The rows of a table that belong to the open database.
+		/// </summary>
+		public DataTable DatabaseRows(string tableName) => Rows(tableName, $"DatabaseID = {DatabaseID}");
+
+		/// <summary>
+		/// A copy of the rows of a table that match the filter (DataTable.Select syntax).
+		/// </summary>
+		public DataTable Rows(string tableName, string filter)
+		{
+			var table = Store[tableName];
+			var copy = table.Clone();
+			foreach (var row in table.Select(filter))
+			{
+				copy.ImportRow(row);
+			}
+			return copy;
+		}
+
+		/// <summary>
 		/// Answers with a JSON parameter and, where given, tables as DataSet XML with its schema.
 		/// </summary>
 		public static RemoteResponse Reply(object parameter, params DataTable[] tables)

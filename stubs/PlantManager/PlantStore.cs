@@ -33,6 +33,11 @@ namespace PlantManager
 		/// </summary>
 		public Dictionary<Guid, string> Sessions { get; } = new Dictionary<Guid, string>();
 
+		/// <summary>
+		/// Open databases: working set id to database id.
+		/// </summary>
+		public Dictionary<Guid, int> WorkingSets { get; } = new Dictionary<Guid, int>();
+
 		public DataTable this[string tableName] => Data.Tables[tableName];
 
 		/// <summary>

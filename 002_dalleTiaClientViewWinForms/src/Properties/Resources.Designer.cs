@@ -1782,5 +1782,23 @@ namespace dalleTia.Client.View.WinForms.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Waiting....
+        /// </summary>
+        internal static string constWaiting {
+            get {
+                return ResourceManager.GetString("constWaiting", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Working....
+        /// </summary>
+        internal static string constWorking {
+            get {
+                return ResourceManager.GetString("constWorking", resourceCulture);
+            }
+        }
     }
 }

@@ -55,7 +55,7 @@ public class HtmlMessageBoxService : IHtmlMessageBoxService {
         }
         MessageBoxDefaultButton defaultResultEx = MessageBoxDefaultButton.Button1;
         // Listed values pass through unchanged. Any other value, such as an integer cast to the
-        // enum, becomes Button1.
+        // enum or Button4 (which .NET Framework lacks), becomes Button1.
         switch (defaultResult) {
             case MessageBoxDefaultButton.Button1:
                 defaultResultEx = MessageBoxDefaultButton.Button1;
@@ -65,9 +65,6 @@ public class HtmlMessageBoxService : IHtmlMessageBoxService {
                 break;
             case MessageBoxDefaultButton.Button3:
                 defaultResultEx = MessageBoxDefaultButton.Button3;
-                break;
-            case MessageBoxDefaultButton.Button4:
-                defaultResultEx = MessageBoxDefaultButton.Button4;
                 break;
             default:
                 defaultResultEx = MessageBoxDefaultButton.Button1;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using dalleTia.Client.Model.Enums;
 using dalleTia.Client.Model.Services;
 using dalleTia.Client.View.WinForms.Services.Editors;
 

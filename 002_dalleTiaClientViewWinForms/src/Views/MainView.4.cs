@@ -1,11 +1,9 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Localization;
-using DevExpress.XtraMap;
 using DevExpress.Utils.MVVM;
 using dalleTia.Client.Model.Models;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using dalleTia.Client.Model.Manuals;

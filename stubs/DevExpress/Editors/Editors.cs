@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors
 {
 	public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 	public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-	public enum FormBorderEffect { Default, None, Shadow, Glow }
+
 
 	/// <summary>Marks components that style editors (LayoutControl, StyleController).</summary>
 	public interface IStyleController { }

@@ -1,11 +1,11 @@
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.MVVM.UI;
-using dalleTia.Client.Model.Models.Startup;
-using Model = dalleTia.Client.Model.Models.Startup;
 
 namespace dalleTia.Client.View.WinForms.Views.Startup
 {
+    using Model = dalleTia.Client.Model.Models.Startup;
+
     [ViewType(typeof(Model.RateNotificationViewModel))]
     public partial class RateNotificationVew : DevExpress.XtraEditors.XtraUserControl
     {

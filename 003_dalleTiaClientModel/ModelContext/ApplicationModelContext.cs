@@ -1,0 +1,68 @@
+using dalleTia.Client.Model.DataSets.Lookups;
+using dalleTia.Common.Common;
+using dalleTia.Common.DataMapper;
+
+namespace dalleTia.Client.Model.ModelContext;
+
+/// <summary>
+/// What the program has open: the signed-in user, the database, its lookups and the order.
+/// </summary>
+public static class ApplicationModelContext
+{
+	public static User User { get; set; }
+
+	public static Database Database { get; set; }
+
+	public static DatabaseContext DatabaseContext { get; set; }
+
+	/// <summary>
+	/// The open order; null when none is open.
+	/// </summary>
+	public static object Order { get; set; }
+
+	public static bool IsLandman => User?.IsLandman == true;
+}
+
+public class User
+{
+	public string UserName { get; set; }
+	public string FullName { get; set; }
+	public UserRights Rights { get; set; }
+	public bool IsLandman { get; set; }
+}
+
+[DataMapperTable("Database")]
+public class Database
+{
+	[DataMapperColumn]
+	public int DatabaseID { get; set; }
+
+	[DataMapperColumn]
+	public string Name { get; set; }
+
+	[DataMapperColumn]
+	public string Description { get; set; }
+
+	[DataMapperColumn]
+	public bool HasRates { get; set; }
+
+	/// <summary>
+	/// The signed-in user's rights in this database.
+	/// </summary>
+	public UserRights Rights { get; set; }
+
+	public bool HasRights(UserRights rights) => (Rights & rights) == rights;
+}
+
+/// <summary>
+/// The lookups of the open database.
+/// </summary>
+public class DatabaseContext
+{
+	public List<RecordType> RecordTypes { get; set; } = new List<RecordType>();
+	public List<InstrumentType> InstrumentTypes { get; set; } = new List<InstrumentType>();
+	public List<Volume> Volumes { get; set; } = new List<Volume>();
+	public List<Subdivision> Subdivisions { get; set; } = new List<Subdivision>();
+	public List<Survey> Surveys { get; set; } = new List<Survey>();
+	public List<Township> Townships { get; set; } = new List<Township>();
+}

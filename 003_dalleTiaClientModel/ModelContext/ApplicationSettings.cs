@@ -1,0 +1,79 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+using dalleTia.Common;
+
+namespace dalleTia.Client.Model.ModelContext;
+
+/// <summary>
+/// The user's settings, kept in Settings.xml in the application data folder.
+/// </summary>
+public class ApplicationSettings
+{
+	public static ApplicationSettings Default { get; private set; } = new ApplicationSettings();
+
+	public static string SettingsFile => Path.Combine(Utils.ApplicationDataFolder, "Settings.xml");
+
+	[Category("Sign in"), Description("User signed in at start; blank for the system account.")]
+	public string UserName { get; set; }
+
+	[Category("Sign in"), Description("Database opened at start.")]
+	public string DatabaseName { get; set; }
+
+	[Category("Appearance")]
+	public string SkinName { get; set; }
+
+	[Category("Appearance")]
+	public RibbonStyle RibbonStyle { get; set; }
+
+	[Category("Appearance")]
+	public bool MaximizeAtStartup { get; set; } = true;
+
+	[Category("Appearance"), Description("Runsheet tab captions may hold HTML.")]
+	public bool FormatRunsheetHeaders { get; set; } = true;
+
+	[Category("Appearance")]
+	public bool ForceGdiPlus { get; set; }
+
+	/// <summary>
+	/// Loads the settings file; a missing file leaves the defaults.
+	/// </summary>
+	public static void LoadDefaultSettings()
+	{
+		if (!File.Exists(SettingsFile)) return;
+		using var stream = File.OpenRead(SettingsFile);
+		Default = (ApplicationSettings)new XmlSerializer(typeof(ApplicationSettings)).Deserialize(stream);
+	}
+
+	/// <summary>
+	/// Saves the settings file; with ignoreErrors a failure to write is dropped.
+	/// </summary>
+	public static void SaveDefaultSettings(bool ignoreErrors = false)
+	{
+		try
+		{
+			Utils.ForceDirectories(Utils.ApplicationDataFolder);
+			using var stream = File.Create(SettingsFile);
+			new XmlSerializer(typeof(ApplicationSettings)).Serialize(stream, Default);
+		}
+		catch (IOException) when (ignoreErrors)
+		{
+		}
+	}
+}
+
+/// <summary>
+/// Ribbon style; the values past Default equal the ribbon control's styles.
+/// </summary>
+public enum RibbonStyle
+{
+	Default = -1,
+	Office2007 = 0,
+	Office2010 = 1,
+	Office2013 = 2,
+	MacOffice = 3,
+	TabletOffice = 5,
+	OfficeUniversal = 6,
+	Office2019 = 7,
+	Office365 = 8,
+}

@@ -1,0 +1,157 @@
+using dalleTia.Client.Model.ModelContext;
+using dalleTia.Client.Model.Models;
+using dalleTia.Client.Model.Models.Startup;
+using DevExpress.Mvvm;
+
+namespace dalleTia.Tests;
+
+[Collection(PlantManagerCollection.Name)]
+public class MainViewModelTests
+{
+	public MainViewModelTests(PlantManagerFixture fixture)
+	{
+		ApplicationSettings.Default.UserName = "jsmith";
+		ApplicationSettings.Default.DatabaseName = "Harris County";
+	}
+
+	private static (MainViewModel, FakeDialogService, FakeMessageBoxService) CreateModel(Func<FakeDialogService.Shown, object> answer = null)
+	{
+		var model = new MainViewModel();
+		var dialogs = new FakeDialogService(answer);
+		var messages = new FakeMessageBoxService();
+		model.ServiceContainer.RegisterService(dialogs);
+		model.ServiceContainer.RegisterService(messages);
+		return (model, dialogs, messages);
+	}
+
+	[Fact]
+	public void StartSignsInOpensTheDatabaseOfTheSettingsAndLoadsLookups()
+	{
+		var (model, dialogs, _) = CreateModel();
+
+		model.InitializeBindings();
+
+		Assert.Equal(MainViewModel.ApplicationState.Loaded, model.ProgramState);
+		Assert.Contains("Harris County", model.ProgramTitle);
+		Assert.Contains("John Smith", model.CurrentDatabaseDescription);
+		Assert.Equal(new[] { "OPR", "DR" }, ApplicationModelContext.DatabaseContext.RecordTypes.Select(r => r.Name));
+		Assert.Empty(dialogs.Calls);
+	}
+
+	[Fact]
+	public void RefusedSignInLeavesTheProgramUnloadedWithTheServersMessage()
+	{
+		ApplicationSettings.Default.UserName = "intruder";
+		var (model, _, messages) = CreateModel();
+
+		model.InitializeBindings();
+
+		Assert.Equal(MainViewModel.ApplicationState.Failed, model.ProgramState);
+		Assert.Contains("'intruder' is not allowed", Assert.Single(messages.Texts));
+	}
+
+	[Theory]
+	[InlineData(MessageResult.OK, MainViewModel.ApplicationState.Loaded)]
+	[InlineData(MessageResult.Cancel, MainViewModel.ApplicationState.Failed)]
+	public void DatabaseWithRatesOpensOnlyAfterTheRateDialogIsContinued(MessageResult answer, MainViewModel.ApplicationState expected)
+	{
+		ApplicationSettings.Default.DatabaseName = "Fort Bend County";
+		var (model, dialogs, _) = CreateModel(shown => shown.Commands.First(c => Equals(c.Id, answer)));
+
+		model.InitializeBindings();
+
+		var rates = (RateNotificationViewModel)Assert.Single(dialogs.Calls).ViewModel;
+		Assert.Equal(("RateNotificationVew", "$2.50", "No"), (dialogs.Calls[0].DocumentType, rates.RatePerInterval, rates.PermitPrintImages));
+		Assert.Equal(expected, model.ProgramState);
+	}
+
+	[Fact]
+	public void ChangeDatabaseOpensTheChosenOneAndKeepsItInTheSettings()
+	{
+		var (model, dialogs, _) = CreateModel(shown => shown.Commands.FirstOrDefault(c => Equals(c.Caption, "Fort Bend County")) ?? shown.Commands.First());
+		model.InitializeBindings();
+
+		model.OpenDatabase();
+
+		Assert.Equal(new[] { "Change Database", "Rates of Fort Bend County" }, dialogs.Calls.Select(c => c.Title));
+		Assert.Contains("Fort Bend County", model.ProgramTitle);
+		Assert.Equal("Fort Bend County", ApplicationSettings.Default.DatabaseName);
+		Assert.Equal(new[] { "OPR", "OGL" }, ApplicationModelContext.DatabaseContext.RecordTypes.Select(r => r.Name));
+	}
+
+	[Fact]
+	public async Task ChangePasswordNeedsMatchingPasswordsAndTheRightOldOne()
+	{
+		var (model, _, _) = CreateModel();
+		model.InitializeBindings();
+		var messages = new FakeMessageBoxService();
+		var change = new ChangePasswordViewModel { ParentViewModel = model, OldPassword = "title1", NewPassword = "Secret#2026", ConfirmPassword = "Secret#2025" };
+		change.ServiceContainer.RegisterService(messages);
+
+		Assert.False(await change.UpdatePassword());
+		change.OldPassword = "wrong";
+		change.ConfirmPassword = "Secret#2026";
+		Assert.False(await change.UpdatePassword());
+		change.OldPassword = "title1";
+		Assert.True(await change.UpdatePassword());
+
+		Assert.Equal(2, messages.Texts.Count);
+		Assert.Contains("old password", messages.Texts[1]);
+	}
+
+	[Theory]
+	[InlineData("", ChangePasswordViewModel.PasswordScore.Blank)]
+	[InlineData("abc", ChangePasswordViewModel.PasswordScore.VeryWeak)]
+	[InlineData("abcdefgh1", ChangePasswordViewModel.PasswordScore.Medium)]
+	[InlineData("Abcdefghijk1!", ChangePasswordViewModel.PasswordScore.VeryStrong)]
+	public void PasswordStrengthCountsLengthDigitsCaseAndSymbols(string password, ChangePasswordViewModel.PasswordScore expected)
+	{
+		Assert.Equal(expected, ChangePasswordViewModel.CheckStrength(password));
+	}
+
+	[Fact]
+	public void SettingsSurviveSaveAndLoad()
+	{
+		ApplicationSettings.Default.SkinName = "The Bezier";
+		ApplicationSettings.SaveDefaultSettings();
+		ApplicationSettings.Default.SkinName = "changed";
+
+		ApplicationSettings.LoadDefaultSettings();
+
+		Assert.Equal(("The Bezier", "jsmith"), (ApplicationSettings.Default.SkinName, ApplicationSettings.Default.UserName));
+	}
+}
+
+public class FakeDialogService : IDialogService
+{
+	public class Shown
+	{
+		public List<UICommand> Commands;
+		public string Title, DocumentType;
+		public object ViewModel;
+	}
+
+	private readonly Func<Shown, object> _Answer;
+
+	public FakeDialogService(Func<Shown, object> answer) => _Answer = answer ?? (shown => shown.Commands.First());
+
+	public List<Shown> Calls { get; } = new List<Shown>();
+
+	public UICommand ShowDialog(IEnumerable<UICommand> dialogCommands, string title, string documentType, object viewModel, object parameter, object parentViewModel)
+	{
+		var shown = new Shown { Commands = dialogCommands.ToList(), Title = title, DocumentType = documentType, ViewModel = viewModel };
+		Calls.Add(shown);
+		return (UICommand)_Answer(shown);
+	}
+}
+
+public class FakeMessageBoxService : IMessageBoxService
+{
+	public List<string> Texts { get; } = new List<string>();
+
+	public MessageResult Show(string messageBoxText, string caption, MessageButton button, MessageIcon icon, MessageResult defaultResult)
+	{
+		Texts.Add(messageBoxText);
+		return MessageResult.OK;
+	}
+}
