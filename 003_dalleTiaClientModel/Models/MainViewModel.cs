@@ -19,7 +19,7 @@ namespace dalleTia.Client.Model.Models;
 /// <summary>
 /// The main window's view model: sign-in, the open database and the main window's commands.
 /// </summary>
-public class MainViewModel : ViewModelBase
+public partial class MainViewModel : ViewModelBase
 {
 	public enum ApplicationState { Starting, Loaded, Running, Failed, Exiting }
 
@@ -283,13 +283,10 @@ public class MainViewModel : ViewModelBase
 	public void ShowSearch() { }
 	public void ShowSearch2() { }
 	public void ShowSearch2_1() { }
-	public void SearchRunsheets() { }
 	public void MergeRunsheets() { }
 	public void NewOrder() { }
 	public void SelectOrder() { }
 	public void ShowMapViewer() { }
-	public void CloseRunsheet() { }
-	public void CloseAllRunsheets() { }
 	public void SelectBasketRunsheet(object parameter) { }
 	public void ShowBasketRunsheet() { }
 	public void SaveBasketRunsheet() { }
