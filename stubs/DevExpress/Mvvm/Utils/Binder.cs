@@ -53,7 +53,18 @@ namespace DevExpress.Utils.MVVM
 
 		public static readonly MethodInfo ConvertToMethod = typeof(Binder).GetMethod(nameof(ConvertTo));
 
-		public static PropertyInfo Property(object owner, string name) => owner?.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+		/// <summary>
+		/// The most derived property of that name (a property hidden with "new" is not ambiguous here).
+		/// </summary>
+		public static PropertyInfo Property(object owner, string name)
+		{
+			for (var t = owner?.GetType(); t != null; t = t.BaseType)
+			{
+				var p = t.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetIndexParameters().Length == 0);
+				if (p != null) return p;
+			}
+			return null;
+		}
 
 		public static object Get(object owner, string name) => Property(owner, name)?.GetValue(owner, null);
 

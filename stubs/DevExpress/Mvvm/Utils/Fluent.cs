@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.Utils.MVVM (DevExpress WinForms suite): the fluent API of MVVMContext (bindings, commands, events, keys).
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -17,7 +18,7 @@ namespace DevExpress.Utils.MVVM
 
 		/// <summary>
 		/// One-way from the view model (at bind time and on PropertyChanged); back to the view model when the
-		/// target raises &lt;Property&gt;Changed (or EditValueChanged for Text).
+		/// target raises &lt;Property&gt;Changed, else EditValueChanged (Text: both).
 		/// </summary>
 		public void SetBinding<TTarget, TTargetProperty, TSourceProperty>(TTarget target, Expression<Func<TTarget, TTargetProperty>> targetPropertySelector,
 			Expression<Func<TViewModel, TSourceProperty>> sourcePropertySelector, Func<TSourceProperty, TTargetProperty> convert = null, Func<TTargetProperty, TSourceProperty> convertBack = null)
@@ -27,7 +28,7 @@ namespace DevExpress.Utils.MVVM
 			var targetOwner = targetOwnerOf(target);
 			var getSource = sourcePropertySelector.Compile();
 			Action<object> setSource = null;
-			if (Binder.StripConvert(sourcePropertySelector.Body) is MemberExpression sm && (sm.Member is FieldInfo || (sm.Member is PropertyInfo sp && sp.CanWrite)))
+			if (Binder.StripConvert(sourcePropertySelector.Body) is MemberExpression sm && (sm.Member is FieldInfo || (sm.Member is PropertyInfo sp && sp.GetSetMethod() != null)))
 			{
 				var (sourceOwnerOf, sourceMember) = Binder.Split(sourcePropertySelector);
 				setSource = v =>
@@ -57,8 +58,7 @@ namespace DevExpress.Utils.MVVM
 				try { setSource(toSource(Binder.Get(targetOwner, targetMember))); }
 				finally { updating = false; }
 			}
-			Binder.Subscribe(targetOwner, targetMember.Name + "Changed", Back);
-			if (targetMember.Name == "Text") Binder.Subscribe(targetOwner, "EditValueChanged", Back);
+			if (!Binder.Subscribe(targetOwner, targetMember.Name + "Changed", Back) || targetMember.Name == "Text") Binder.Subscribe(targetOwner, "EditValueChanged", Back);
 		}
 
 		/// <summary>
@@ -69,11 +69,17 @@ namespace DevExpress.Utils.MVVM
 			var get = selectorExpression.Compile();
 			var itemType = typeof(TSource).GetInterfaces().Concat(new[] { typeof(TSource) })
 				.FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
+			INotifyCollectionChanged observed = null;
+			void Reset(object s, NotifyCollectionChangedEventArgs e) => _Context.OnUI(() => bindingSource.ResetBindings(false));
 			void Push() => _Context.OnUI(() =>
 			{
 				var value = Binder.SafeEval(() => get(ViewModel));
 				if (value != null && ReferenceEquals(bindingSource.DataSource, value)) bindingSource.ResetBindings(false);
 				else bindingSource.DataSource = value ?? (object)itemType;
+				// A list that is not an IBindingList tells BindingSource nothing of its changes.
+				if (observed != null) observed.CollectionChanged -= Reset;
+				observed = value is IBindingList ? null : value as INotifyCollectionChanged;
+				if (observed != null) observed.CollectionChanged += Reset;
 			});
 			Push();
 			OnPropertyChanged(Binder.MemberNames(selectorExpression.Body), Push);
@@ -92,7 +98,7 @@ namespace DevExpress.Utils.MVVM
 
 		public ViewModelCommand<TViewModel> WithCommand(Expression<Action<TViewModel>> commandSelector) => new ViewModelCommand<TViewModel>(this, commandSelector, null, false);
 
-		public EventBinding<TViewModel, TEventArgs> WithEvent<TEventArgs>(object source, string eventName) where TEventArgs : EventArgs
+		public EventBinding<TViewModel, TEventArgs> WithEvent<TEventArgs>(object source, string eventName)
 			=> new EventBinding<TViewModel, TEventArgs>(this, source, eventName);
 
 		public KeyBinding<TViewModel> WithKey(Control target, Keys keys) => new KeyBinding<TViewModel>(this, target, keys);
@@ -149,7 +155,8 @@ namespace DevExpress.Utils.MVVM
 			if (call.Object != m) _Target = Expression.Lambda<Func<TViewModel, object>>(Expression.Convert(call.Object, typeof(object)), m).Compile();
 			var count = call.Method.GetParameters().Length;
 			var can = call.Object.Type.GetMethods(BindingFlags.Instance | BindingFlags.Public)
-				.FirstOrDefault(x => x.Name == "Can" + _MethodName && x.ReturnType == typeof(bool) && (x.GetParameters().Length == 0 || x.GetParameters().Length == count));
+				.FirstOrDefault(x => x.Name == "Can" + _MethodName && x.ReturnType == typeof(bool) && (x.GetParameters().Length == 0
+					|| (x.GetParameters().Length == count && x.GetParameters().Zip(args, (cp, a) => cp.ParameterType.IsAssignableFrom(a.Type)).All(ok => ok))));
 			if (can != null)
 				_Can = Expression.Lambda<Func<TViewModel, object, bool>>(Expression.Call(call.Object, can, can.GetParameters().Length == 0 ? new List<Expression>() : args), m, p).Compile();
 		}
@@ -208,7 +215,7 @@ namespace DevExpress.Utils.MVVM
 		}
 	}
 
-	public class EventBinding<TViewModel, TEventArgs> where TViewModel : class where TEventArgs : EventArgs
+	public class EventBinding<TViewModel, TEventArgs> where TViewModel : class
 	{
 		private readonly MVVMContextFluentAPI<TViewModel> _Api;
 		private readonly object _Source;

@@ -54,12 +54,12 @@ namespace DevExpress.Utils.MVVM
 			set
 			{
 				if (_ContainerControl == value) return;
-				if (_ContainerControl != null) { _ByControl.Remove(_ContainerControl); _ContainerControl.HandleCreated -= Container_HandleCreated; }
+				if (_ContainerControl != null) { _ByControl.Remove(_ContainerControl); Hook(_ContainerControl, false); }
 				_ContainerControl = value;
 				if (value == null) return;
 				_ByControl.Remove(value);
 				_ByControl.Add(value, this);
-				value.HandleCreated += Container_HandleCreated;
+				Hook(value, true);
 			}
 		}
 
@@ -152,7 +152,20 @@ namespace DevExpress.Utils.MVVM
 			else action();
 		}
 
-		private void Container_HandleCreated(object sender, EventArgs e)
+		/// <summary>
+		/// The view model is made, if no service handed one over, when the container loads (forms and user
+		/// controls) or gets its handle (other controls).
+		/// </summary>
+		private void Hook(Control container, bool add)
+		{
+			EventHandler handler = Container_Loaded;
+			if (container is Form form) { if (add) form.Load += handler; else form.Load -= handler; }
+			else if (container is UserControl user) { if (add) user.Load += handler; else user.Load -= handler; }
+			else if (add) container.HandleCreated += handler;
+			else container.HandleCreated -= handler;
+		}
+
+		private void Container_Loaded(object sender, EventArgs e)
 		{
 			if (_ViewModel == null && ViewModelType != null && !IsDesignMode) GetViewModel(ViewModelType);
 		}
