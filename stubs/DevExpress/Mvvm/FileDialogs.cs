@@ -18,6 +18,9 @@ namespace DevExpress.Mvvm
 		string Filter { get; set; }
 		int FilterIndex { get; set; }
 		string Title { get; set; }
+		string InitialDirectory { get; set; }
+		/// <summary>Full path of the (first) chosen file.</summary>
+		string ResultFileName { get; }
 	}
 
 	public interface IOpenFileDialogService : IFileDialogServiceBase
@@ -47,8 +50,6 @@ namespace DevExpress.Mvvm
 
 	public static class FileDialogServiceExtensions
 	{
-		public static string GetFullFileName(this IOpenFileDialogService service) => service.File == null ? null : Path.Combine(service.File.DirectoryName, service.File.Name);
-
-		public static string GetFullFileName(this ISaveFileDialogService service) => service.File == null ? null : Path.Combine(service.File.DirectoryName, service.File.Name);
+		public static string GetFullFileName(this IFileDialogServiceBase service) => service.ResultFileName;
 	}
 }

@@ -48,6 +48,8 @@ namespace DevExpress.Utils.MVVM.Services
 		public string Filter { get; set; }
 		public int FilterIndex { get; set; } = 1;
 		public string Title { get; set; }
+		public string InitialDirectory { get; set; }
+		public string ResultFileName => File == null ? null : Path.Combine(File.DirectoryName, File.Name);
 		public IFileInfo File => Files.FirstOrDefault();
 		public IEnumerable<IFileInfo> Files { get; private set; } = Enumerable.Empty<IFileInfo>();
 
@@ -58,7 +60,7 @@ namespace DevExpress.Utils.MVVM.Services
 				dialog.Filter = Filter ?? string.Empty;
 				dialog.FilterIndex = FilterIndex;
 				dialog.Title = Title ?? string.Empty;
-				if (!string.IsNullOrEmpty(directoryName)) dialog.InitialDirectory = directoryName;
+				dialog.InitialDirectory = directoryName ?? InitialDirectory ?? string.Empty;
 				if (fileOK != null) dialog.FileOk += (s, e) => fileOK(e);
 				if (dialog.ShowDialog(OwnerWindow) != DialogResult.OK) return false;
 				FilterIndex = dialog.FilterIndex;
