@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm (DevExpress MVVM framework): DelegateCommand and AsyncCommand.
+// Stand-in for DevExpress.Mvvm (DevExpress WinForms suite): DelegateCommand and AsyncCommand.
 using System.ComponentModel;
 using System.Windows.Input;
 
@@ -45,9 +45,7 @@ namespace DevExpress.Mvvm
 			: base(_ => execute(), canExecute == null ? null : new Func<object, bool>(_ => canExecute())) { }
 	}
 
-	/// <summary>
-	/// Command whose work is a Task; it cannot run again while IsExecuting. Exceptions go to Application.OnThreadException.
-	/// </summary>
+	// Command whose work is a Task; it cannot run again while IsExecuting. Exceptions go to Application.OnThreadException.
 	public class AsyncCommand : ICommand, INotifyPropertyChanged
 	{
 		private readonly Func<Task> _Execute;

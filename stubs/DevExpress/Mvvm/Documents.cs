@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm (DevExpress MVVM framework): document and document manager service contracts.
+// Stand-in for DevExpress.Mvvm (DevExpress WinForms suite): document and document manager service contracts.
 using System.ComponentModel;
 
 namespace DevExpress.Mvvm

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm (DevExpress MVVM framework): file and folder dialog service contracts.
+// Stand-in for DevExpress.Mvvm (DevExpress WinForms suite): file and folder dialog service contracts.
 using System.ComponentModel;
 
 namespace DevExpress.Mvvm
@@ -19,7 +19,7 @@ namespace DevExpress.Mvvm
 		int FilterIndex { get; set; }
 		string Title { get; set; }
 		string InitialDirectory { get; set; }
-		/// <summary>Full path of the (first) chosen file.</summary>
+		// Full path of the (first) chosen file.
 		string ResultFileName { get; }
 	}
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm (DevExpress MVVM framework): message box and dialog service contracts, UICommand.
+// Stand-in for DevExpress.Mvvm (DevExpress WinForms suite): message box and dialog service contracts, UICommand.
 using System.Windows.Input;
 
 namespace DevExpress.Mvvm

@@ -6,9 +6,7 @@ namespace DevExpress.Utils.MVVM
 {
 	internal static class Binder
 	{
-		/// <summary>
-		/// Hooks the named event of source, whatever its delegate type; handler gets (sender, args).
-		/// </summary>
+		// Hooks the named event of source, whatever its delegate type; handler gets (sender, args).
 		public static bool Subscribe(object source, string eventName, Action<object, object> handler)
 		{
 			var ev = source?.GetType().GetEvent(eventName);
@@ -20,9 +18,6 @@ namespace DevExpress.Utils.MVVM
 			return true;
 		}
 
-		/// <summary>
-		/// Hooks the first of the named events that source has.
-		/// </summary>
 		public static void SubscribeFirst(object source, Action<object, object> handler, params string[] eventNames)
 		{
 			foreach (var name in eventNames)
@@ -53,9 +48,7 @@ namespace DevExpress.Utils.MVVM
 
 		public static readonly MethodInfo ConvertToMethod = typeof(Binder).GetMethod(nameof(ConvertTo));
 
-		/// <summary>
-		/// The most derived property of that name (a property hidden with "new" is not ambiguous here).
-		/// </summary>
+		// The most derived property of that name (a property hidden with "new" is not ambiguous here).
 		public static PropertyInfo Property(object owner, string name)
 		{
 			for (var t = owner?.GetType(); t != null; t = t.BaseType)
@@ -93,9 +86,6 @@ namespace DevExpress.Utils.MVVM
 
 		public static Expression StripConvert(Expression e) => e is UnaryExpression u && (u.NodeType == ExpressionType.Convert || u.NodeType == ExpressionType.ConvertChecked) ? StripConvert(u.Operand) : e;
 
-		/// <summary>
-		/// Names of the members along a selector path (m => m.A.B gives A, B).
-		/// </summary>
 		public static HashSet<string> MemberNames(Expression e)
 		{
 			var names = new HashSet<string>();
@@ -103,9 +93,7 @@ namespace DevExpress.Utils.MVVM
 			return names;
 		}
 
-		/// <summary>
-		/// The owner of the selected member (compiled from the selector's path) and the member itself.
-		/// </summary>
+		// The owner of the selected member (compiled from the selector's path) and the member itself.
 		public static (Func<object, object> Owner, MemberInfo Member) Split(LambdaExpression selector)
 		{
 			if (!(StripConvert(selector.Body) is MemberExpression m)) throw new ArgumentException("A property selector is expected.", nameof(selector));
@@ -121,9 +109,7 @@ namespace DevExpress.Utils.MVVM
 			catch (NullReferenceException) { return null; }
 		}
 
-		/// <summary>
-		/// Runs a view-model call; a returned Task is awaited. Failures go to Application.OnThreadException.
-		/// </summary>
+		// Runs a view-model call; a returned Task is awaited. Failures go to Application.OnThreadException.
 		public static async void Run(Func<object> call, Action after = null)
 		{
 			try

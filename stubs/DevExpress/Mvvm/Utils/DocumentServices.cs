@@ -7,9 +7,7 @@ namespace DevExpress.Utils.MVVM.Services
 {
 	public enum DefaultWindowedDocumentManagerServiceType { Form, XtraForm, RibbonForm }
 
-	/// <summary>
-	/// Documents created by name (see ViewLocator) with their view model; closed ones leave Documents.
-	/// </summary>
+	// Documents created by name (see ViewLocator) with their view model; closed ones leave Documents.
 	public abstract class DocumentManagerServiceBase : ViewServiceBase, IDocumentManagerService
 	{
 		private readonly List<DocumentBase> _Documents = new List<DocumentBase>();
@@ -91,9 +89,7 @@ namespace DevExpress.Utils.MVVM.Services
 
 		public abstract void Hide();
 
-		/// <summary>
-		/// force: close without asking IDocumentContent.OnClose.
-		/// </summary>
+		// force: close without asking IDocumentContent.OnClose.
 		public void Close(bool force = true)
 		{
 			_Forced = force;
@@ -113,10 +109,7 @@ namespace DevExpress.Utils.MVVM.Services
 		protected abstract void ApplyTitle(string title);
 	}
 
-	/// <summary>
-	/// Documents as tabs of a DevExpress.XtraBars.Docking2010 view (reached by reflection: AddDocument,
-	/// ActivateDocument, Controller.Close, DocumentActivated/Closing/Closed).
-	/// </summary>
+	// Documents as tabs of a Docking2010 view, reached by reflection (AddDocument, Controller.Close, Document* events).
 	public class DocumentManagerService : DocumentManagerServiceBase
 	{
 		private readonly Component _View;
@@ -139,9 +132,6 @@ namespace DevExpress.Utils.MVVM.Services
 			return document == null ? null : (TabDocument)Find(d => ((TabDocument)d).Is(document));
 		}
 
-		/// <summary>
-		/// Calls the named method, looked up on the declared type (interfaces too) and the runtime type.
-		/// </summary>
 		private static object Call(object target, Type declared, string name, params object[] args)
 		{
 			var method = new[] { declared, target.GetType() }.SelectMany(t => t.GetMethods())
@@ -191,9 +181,6 @@ namespace DevExpress.Utils.MVVM.Services
 		}
 	}
 
-	/// <summary>
-	/// Each document in its own window owned by the given owner.
-	/// </summary>
 	public class WindowedDocumentManagerService : DocumentManagerServiceBase
 	{
 		private readonly DefaultWindowedDocumentManagerServiceType _Type;

@@ -38,9 +38,7 @@ namespace DevExpress.Utils.MVVM.Services
 		public Stream Create() => _Info.Create();
 	}
 
-	/// <summary>
-	/// Runs a WinForms file dialog; File/Files hold the chosen paths after ShowDialog returned true.
-	/// </summary>
+	// Runs a WinForms file dialog; File/Files hold the chosen paths after ShowDialog returned true.
 	public abstract class FileDialogServiceBase : ViewServiceBase
 	{
 		protected FileDialogServiceBase(IWin32Window owner) : base(owner) { }

@@ -16,10 +16,7 @@ namespace DevExpress.Utils.MVVM
 
 		public TViewModel ViewModel => _Context.GetViewModel<TViewModel>();
 
-		/// <summary>
-		/// One-way from the view model (at bind time and on PropertyChanged); back to the view model when the
-		/// target raises &lt;Property&gt;Changed, else EditValueChanged (Text: both).
-		/// </summary>
+		// Pushes at bind time and on PropertyChanged; writes back on the target's <Property>Changed, else EditValueChanged.
 		public void SetBinding<TTarget, TTargetProperty, TSourceProperty>(TTarget target, Expression<Func<TTarget, TTargetProperty>> targetPropertySelector,
 			Expression<Func<TViewModel, TSourceProperty>> sourcePropertySelector, Func<TSourceProperty, TTargetProperty> convert = null, Func<TTargetProperty, TSourceProperty> convertBack = null)
 			where TTarget : class
@@ -61,9 +58,7 @@ namespace DevExpress.Utils.MVVM
 			if (!Binder.Subscribe(targetOwner, targetMember.Name + "Changed", Back) || targetMember.Name == "Text") Binder.Subscribe(targetOwner, "EditValueChanged", Back);
 		}
 
-		/// <summary>
-		/// Keeps bindingSource.DataSource on the selected collection (and, if given, Current on the selected item).
-		/// </summary>
+		// Keeps bindingSource.DataSource on the selected collection (and, if given, Current on the selected item).
 		public void SetObjectDataSourceBinding<TSource>(BindingSource bindingSource, Expression<Func<TViewModel, TSource>> selectorExpression, Expression<Func<TViewModel, object>> currentItemSelector = null)
 		{
 			var get = selectorExpression.Compile();
@@ -86,10 +81,7 @@ namespace DevExpress.Utils.MVVM
 			if (currentItemSelector != null) SetBinding(bindingSource, b => b.Current, currentItemSelector);
 		}
 
-		/// <summary>
-		/// Clicking target (its ItemClick, else Click event) calls the method; the parameter selector, if any, is
-		/// evaluated at click time and replaces the method's first argument.
-		/// </summary>
+		// Target's ItemClick (else Click) calls the method; the parameter, read at click time, replaces its first argument.
 		public void BindCommand(object target, Expression<Action<TViewModel>> commandSelector, Expression<Func<TViewModel, object>> commandParameterSelector = null)
 			=> new ViewModelCommand<TViewModel>(this, commandSelector, commandParameterSelector, commandParameterSelector != null).Bind(target);
 
@@ -105,9 +97,6 @@ namespace DevExpress.Utils.MVVM
 
 		internal MVVMContext Context => _Context;
 
-		/// <summary>
-		/// Calls action on PropertyChanged of the view model for one of names (any name when names is null).
-		/// </summary>
 		internal void OnPropertyChanged(HashSet<string> names, Action action)
 		{
 			if (ViewModel is INotifyPropertyChanged npc)
@@ -115,9 +104,7 @@ namespace DevExpress.Utils.MVVM
 		}
 	}
 
-	/// <summary>
-	/// A view-model method (or ICommand property) with its parameter, as bound to a control or an event.
-	/// </summary>
+	// A view-model method (or ICommand property) with its parameter, as bound to a control or an event.
 	public class ViewModelCommand<TViewModel> where TViewModel : class
 	{
 		private readonly MVVMContextFluentAPI<TViewModel> _Api;
@@ -165,9 +152,7 @@ namespace DevExpress.Utils.MVVM
 
 		public ViewModelCommand<TViewModel> After(Action after) { _After = after; return this; }
 
-		/// <summary>
-		/// Clicking target runs the command; its Enabled follows Can&lt;Method&gt; or ICommand.CanExecute.
-		/// </summary>
+		// Clicking target runs the command; its Enabled follows Can<Method> or ICommand.CanExecute.
 		public ViewModelCommand<TViewModel> Bind(object target)
 		{
 			Binder.SubscribeFirst(target, (s, e) => Execute(null, false), "ItemClick", "Click");
@@ -197,9 +182,7 @@ namespace DevExpress.Utils.MVVM
 			catch (NullReferenceException) { return false; }
 		}
 
-		/// <summary>
-		/// Runs the command with the event's parameter, or else the parameter selector's value.
-		/// </summary>
+		// Runs the command with the event's parameter, or else the parameter selector's value.
 		internal void Execute(object eventParameter, bool fromEvent)
 		{
 			var vm = _Api.ViewModel;
@@ -228,9 +211,6 @@ namespace DevExpress.Utils.MVVM
 			_EventName = eventName;
 		}
 
-		/// <summary>
-		/// The event runs the method; the converter, if given, turns the event args into its first argument.
-		/// </summary>
 		public void EventToCommand(Expression<Action<TViewModel>> commandSelector, Func<TEventArgs, object> eventArgsToCommandParameterConverter = null)
 		{
 			var command = new ViewModelCommand<TViewModel>(_Api, commandSelector, null, eventArgsToCommandParameterConverter != null);
@@ -255,9 +235,7 @@ namespace DevExpress.Utils.MVVM
 			_Keys = keys;
 		}
 
-		/// <summary>
-		/// The key pressed anywhere in the target (seen through its form's key preview) runs the method.
-		/// </summary>
+		// The key pressed anywhere in the target (seen through its form's key preview) runs the method.
 		public void KeyToCommand(Expression<Action<TViewModel>> commandSelector)
 		{
 			var command = new ViewModelCommand<TViewModel>(_Api, commandSelector, null, false);

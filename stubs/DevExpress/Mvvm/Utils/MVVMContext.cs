@@ -15,9 +15,7 @@ namespace DevExpress.Utils.MVVM
 
 	public delegate void ViewModelCreateEventHandler(object sender, ViewModelCreateEventArgs e);
 
-	/// <summary>
-	/// Raised before the context creates its view model; a handler may supply ViewModel instead.
-	/// </summary>
+	// Raised before the context creates its view model; a handler may supply ViewModel instead.
 	public class ViewModelCreateEventArgs : EventArgs
 	{
 		public ViewModelCreateEventArgs(Type viewModelType) => ViewModelType = viewModelType;
@@ -25,11 +23,7 @@ namespace DevExpress.Utils.MVVM
 		public object ViewModel { get; set; }
 	}
 
-	/// <summary>
-	/// Holds the view model of its ContainerControl: one handed over by a service (SetViewModel), else
-	/// one it creates from ViewModelType on first use or when the container's handle is created.
-	/// Services registered here go into the view model's ServiceContainer.
-	/// </summary>
+	// View model handed over by a service (SetViewModel), else made from ViewModelType on first use or when the container loads.
 	public class MVVMContext : Component, ISupportInitialize
 	{
 		private static readonly ConditionalWeakTable<Control, MVVMContext> _ByControl = new ConditionalWeakTable<Control, MVVMContext>();
@@ -63,11 +57,7 @@ namespace DevExpress.Utils.MVVM
 			}
 		}
 
-		public bool IsViewModelCreated => _ViewModel != null;
-
-		/// <summary>
-		/// The context of a view: the one whose ContainerControl it is, else an MVVMContext field or component of the view.
-		/// </summary>
+		// The context whose ContainerControl view is, else an MVVMContext field or component of view.
 		public static MVVMContext FromControl(Control view)
 		{
 			if (view == null) return null;
@@ -97,9 +87,6 @@ namespace DevExpress.Utils.MVVM
 
 		internal object CurrentViewModel => _ViewModel;
 
-		/// <summary>
-		/// A new view model of type (ViewModelCreate may supply it), not yet set.
-		/// </summary>
 		internal object CreateViewModel(Type type)
 		{
 			var args = new ViewModelCreateEventArgs(type);
@@ -107,9 +94,7 @@ namespace DevExpress.Utils.MVVM
 			return args.ViewModel ?? (type == null ? null : Activator.CreateInstance(type));
 		}
 
-		/// <summary>
-		/// Hands the context a view model (document and dialog services do); raises ViewModelSet.
-		/// </summary>
+		// Hands the context a view model (document and dialog services do); raises ViewModelSet.
 		public void SetViewModel(Type viewModelType, object viewModel)
 		{
 			if (ReferenceEquals(_ViewModel, viewModel)) return;
@@ -124,8 +109,6 @@ namespace DevExpress.Utils.MVVM
 		public void RegisterService(string key, object service) => AddService(key, service);
 
 		public void RegisterDefaultService(object service) => AddService(null, service);
-
-		public void RegisterDefaultService(string key, object service) => AddService(key, service);
 
 		private void AddService(string key, object service)
 		{
@@ -142,9 +125,6 @@ namespace DevExpress.Utils.MVVM
 			else container.RegisterService(key, service);
 		}
 
-		/// <summary>
-		/// Runs action on the container's UI thread (view models may raise PropertyChanged from other threads).
-		/// </summary>
 		internal void OnUI(Action action)
 		{
 			var c = _ContainerControl;
@@ -152,10 +132,7 @@ namespace DevExpress.Utils.MVVM
 			else action();
 		}
 
-		/// <summary>
-		/// The view model is made, if no service handed one over, when the container loads (forms and user
-		/// controls) or gets its handle (other controls).
-		/// </summary>
+		// Forms and user controls make the view model on Load, other controls when their handle is created.
 		private void Hook(Control container, bool add)
 		{
 			EventHandler handler = Container_Loaded;

@@ -5,9 +5,6 @@ using DevExpress.Utils.MVVM.UI;
 
 namespace DevExpress.Utils.MVVM.Services
 {
-	/// <summary>
-	/// Base of the view services; Context is the MVVMContext they were registered in.
-	/// </summary>
 	public abstract class ViewServiceBase
 	{
 		private readonly IWin32Window _Owner;
@@ -18,9 +15,7 @@ namespace DevExpress.Utils.MVVM.Services
 
 		protected object OwnerViewModel => Context?.CurrentViewModel;
 
-		/// <summary>
-		/// The window that dialogs are owned by: the given owner's form, else the registering view's form.
-		/// </summary>
+		// The window that dialogs are owned by: the given owner's form, else the registering view's form.
 		protected IWin32Window OwnerWindow
 		{
 			get
@@ -33,9 +28,7 @@ namespace DevExpress.Utils.MVVM.Services
 		}
 	}
 
-	/// <summary>
-	/// Finds views by name (class name or ViewType) or by view-model type, creates them and hands them their view model.
-	/// </summary>
+	// Finds views by name (class name or ViewType) or by view-model type, creates them and hands them their view model.
 	internal static class ViewLocator
 	{
 		private static List<Type> _Views;
@@ -60,9 +53,7 @@ namespace DevExpress.Utils.MVVM.Services
 			return (Control)Activator.CreateInstance(type);
 		}
 
-		/// <summary>
-		/// Gives view the view model (or the one its MVVMContext creates), with parent and parameter set first.
-		/// </summary>
+		// Gives view the view model (or the one its MVVMContext creates), with parent and parameter set first.
 		public static object Attach(Control view, object viewModel, object parameter, object parentViewModel)
 		{
 			var context = MVVMContext.FromControl(view);
@@ -75,9 +66,6 @@ namespace DevExpress.Utils.MVVM.Services
 			return viewModel;
 		}
 
-		/// <summary>
-		/// Makes a Form usable as a child control.
-		/// </summary>
 		public static void Embed(Control view)
 		{
 			if (!(view is Form form)) return;
@@ -135,10 +123,7 @@ namespace DevExpress.Utils.MVVM.Services
 		}
 	}
 
-	/// <summary>
-	/// Shows a view modally in a dialog form (XtraDialogForm when present), the view and one button per
-	/// UICommand being direct children of the form.
-	/// </summary>
+	// The view and one button per UICommand as direct children of a modal XtraDialogForm (plain Form when absent).
 	public class DialogService : ViewServiceBase, IDialogService
 	{
 		private readonly string _Title;
