@@ -28,7 +28,7 @@ namespace DevExpress.Utils.MVVM
 		{
 			result = null;
 			var underlying = Nullable.GetUnderlyingType(type) ?? type;
-			if (value == null || value is DBNull || (value is string s && s.Length == 0 && underlying != typeof(string)))
+			if (value == null || value is DBNull || (value is string s && s.Length == 0 && !type.IsAssignableFrom(typeof(string))))
 			{
 				if (type.IsValueType && underlying == type) result = Activator.CreateInstance(type);
 				return true;

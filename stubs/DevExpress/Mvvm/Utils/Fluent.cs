@@ -114,7 +114,7 @@ namespace DevExpress.Utils.MVVM
 		private readonly Func<TViewModel, ICommand> _Command;
 		private readonly Func<TViewModel, object> _Parameter;
 		private readonly string _MethodName;
-		private Action _Before, _After;
+		private Action _After;
 
 		internal ViewModelCommand(MVVMContextFluentAPI<TViewModel> api, Expression<Func<TViewModel, ICommand>> commandSelector, Expression<Func<TViewModel, object>> parameterSelector)
 		{
@@ -147,8 +147,6 @@ namespace DevExpress.Utils.MVVM
 			if (can != null)
 				_Can = Expression.Lambda<Func<TViewModel, object, bool>>(Expression.Call(call.Object, can, can.GetParameters().Length == 0 ? new List<Expression>() : args), m, p).Compile();
 		}
-
-		public ViewModelCommand<TViewModel> Before(Action before) { _Before = before; return this; }
 
 		public ViewModelCommand<TViewModel> After(Action after) { _After = after; return this; }
 
@@ -188,7 +186,6 @@ namespace DevExpress.Utils.MVVM
 			var vm = _Api.ViewModel;
 			var parameter = fromEvent ? eventParameter : CurrentParameter(vm);
 			if (!CanExecute(parameter)) return;
-			_Before?.Invoke();
 			Binder.Run(() =>
 			{
 				if (_Command == null) return _Call(vm, parameter);

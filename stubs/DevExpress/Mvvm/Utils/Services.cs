@@ -43,9 +43,10 @@ namespace DevExpress.Utils.MVVM.Services
 		public static Control CreateView(string documentType, object viewModel)
 		{
 			var vmType = viewModel?.GetType();
-			var candidates = string.IsNullOrEmpty(documentType)
-				? Views.Where(t => t.GetCustomAttributes<ViewTypeAttribute>().Any(a => a.ViewModelType != null && a.ViewModelType.IsAssignableFrom(vmType))).ToList()
-				: Views.Where(t => t.Name == documentType || t.FullName == documentType || t.GetCustomAttributes<ViewTypeAttribute>().Any(a => a.ViewType == documentType)).ToList();
+			var candidates = Views.Where(t => !string.IsNullOrEmpty(documentType) && (t.Name == documentType || t.FullName == documentType
+				|| t.GetCustomAttributes<ViewTypeAttribute>().Any(a => a.ViewType == documentType))).ToList();
+			if (candidates.Count == 0 && vmType != null)
+				candidates = Views.Where(t => t.GetCustomAttributes<ViewTypeAttribute>().Any(a => a.ViewModelType != null && a.ViewModelType.IsAssignableFrom(vmType))).ToList();
 			// Two views of one name: prefer the one whose namespace ends like the view model's.
 			var vmSpace = vmType?.Namespace?.Split('.').Last();
 			var type = candidates.OrderBy(t => vmSpace != null && t.Namespace?.Split('.').Last() == vmSpace ? 0 : 1).FirstOrDefault()
