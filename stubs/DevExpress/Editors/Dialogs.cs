@@ -48,13 +48,12 @@ namespace DevExpress.XtraEditors
 				MessageBoxButtons.AbortRetryIgnore => new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore },
 				_ => new[] { DialogResult.OK }
 			};
-			int x = ClientSize.Width - 10;
-			foreach (var r in results.Reverse())
+			int x = ClientSize.Width - 10 - results.Length * 88 + 8;
+			foreach (var r in results)
 			{
 				var b = new SimpleButton { Text = r.ToString(), DialogResult = r, Size = new Size(80, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-				x -= b.Width;
 				b.Location = new Point(x, ClientSize.Height - bar + 9);
-				x -= 8;
+				x += 88;
 				Controls.Add(b);
 				if (r == DialogResult.OK || r == DialogResult.Yes) AcceptButton = b;
 				if (r == DialogResult.Cancel || r == DialogResult.No && !results.Contains(DialogResult.Cancel)) CancelButton = b;

@@ -211,7 +211,7 @@ namespace DevExpress.XtraEditors
 			foreach (var eb in Properties.Buttons)
 			{
 				if (!eb.Visible) continue;
-				var b = new Button { Text = eb.DisplayText, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled && Enabled, Margin = Padding.Empty, TabStop = false, FlatStyle = FlatStyle.System, Tag = eb };
+				var b = new Label { Text = eb.DisplayText, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled && Enabled, Margin = Padding.Empty, Tag = eb, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter, BackColor = SystemColors.Control, Cursor = Cursors.Hand };
 				b.Size = new Size(eb.Width > 0 ? eb.Width : Math.Max(22, TextRenderer.MeasureText(b.Text, Font).Width + 10), Math.Max(16, Height));
 				b.Click += (s, e) => eb.PerformClick();
 				(eb.IsLeft ? left : right).Controls.Add(b);
@@ -363,7 +363,20 @@ namespace DevExpress.XtraEditors
 		public bool LineVisible { get; set; }
 		public event HyperlinkClickEventHandler HyperlinkClick;
 		public override string Text { get => rawText ?? base.Text; set { rawText = value; base.Text = AllowHtmlString ? Html.Strip(value) : value; } }
-		protected override void OnClick(EventArgs e) { base.OnClick(e); }
+		/// <summary>Applies the Appearance font deltas, colours and horizontal alignment once the label is created.</summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			var a = Appearance;
+			if (a.Font != null) Font = a.Font;
+			if (a.FontSizeDelta != 0 || a.FontStyleDelta != FontStyle.Regular) Font = new Font(Font.FontFamily, Math.Max(6, Font.Size + a.FontSizeDelta), Font.Style | a.FontStyleDelta);
+			if (a.Options.UseBackColor && !a.BackColor.IsEmpty) BackColor = a.BackColor;
+			if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
+			if (BorderStyle == BorderStyles.Simple) base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			var h = a.TextOptions.HAlignment; var v = a.TextOptions.VAlignment;
+			TextAlign = (ContentAlignment)((h == HorzAlignment.Center ? 2 : h == HorzAlignment.Far ? 4 : 1) * (v == VertAlignment.Top ? 1 : v == VertAlignment.Bottom ? 256 : 16));
+			if (AutoSizeMode == LabelAutoSizeMode.Default || AutoSizeMode == LabelAutoSizeMode.Horizontal) AutoSize = Parent is not DevExpress.XtraLayout.LayoutControl;
+		}
 	}
 
 	public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }

@@ -272,7 +272,7 @@ namespace DevExpress.XtraLayout
 					{
 						using var f = new Font(Font, bold ? FontStyle.Bold : FontStyle.Regular);
 						var tr = b.Height > 24 ? new Rectangle(b.X + 8, b.Y + 6, b.Width - 16, Font.Height + 4) : b;
-						TextRenderer.DrawText(e.Graphics, text.Replace("&&", "&"), f, tr, ForeColor, TextFormatFlags.VerticalCenter | (b.Height > 24 ? TextFormatFlags.Left : TextFormatFlags.HorizontalCenter) | TextFormatFlags.EndEllipsis);
+						TextRenderer.DrawText(e.Graphics, text.Replace("&&", "&"), f, tr, ForeColor, TextFormatFlags.VerticalCenter | (b.Height > 24 ? TextFormatFlags.Left : TextFormatFlags.HorizontalCenter) | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
 					}
 				}
 				else if (!string.IsNullOrEmpty(text))
