@@ -202,6 +202,7 @@ namespace DevExpress.XtraEditors
 		public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
 		public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
 		public void PerformClick(EditorButton button) => button?.PerformClick();
+		public bool EditorContainsFocus => ContainsFocus;
 		protected override void ApplyProperties()
 		{
 			base.ApplyProperties();

@@ -65,6 +65,10 @@ namespace DevExpress.XtraLayout
 		public string CustomizationFormText { get; set; }
 		public ImageOptions ImageOptions { get; } = new ImageOptions();
 		public object Tag { get; set; }
+		public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
+		public bool IsDisposing { get; private set; }
+		protected override void Dispose(bool disposing) { IsDisposing = true; base.Dispose(disposing); }
+		public bool Visible => !IsHidden && (Parent == null || Parent.Visible);
 		public bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization;
 		public LayoutControlGroup Parent { get; internal set; }
 		internal LayoutControl Owner { get; set; }
@@ -73,6 +77,8 @@ namespace DevExpress.XtraLayout
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
+
+	public class OptionsTableLayoutItem { public int ColumnIndex { get; set; } public int RowIndex { get; set; } public int ColumnSpan { get; set; } = 1; public int RowSpan { get; set; } = 1; }
 
 	public class ImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public Size SvgImageSize { get; set; } }
 
@@ -111,6 +117,8 @@ namespace DevExpress.XtraLayout
 		public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
 		public LayoutType LayoutMode { get; set; }
 		public bool ExpandButtonVisible { get; set; }
+		public bool ExpandOnDoubleClick { get; set; }
+		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
 		public LayoutControlItem AddItem(string text, Control control) { var item = new LayoutControlItem { Text = text, Control = control }; Items.Add(item); Owner?.PerformLayout(); return item; }
 		public LayoutControlItem AddItem() { var item = new LayoutControlItem(); Items.Add(item); return item; }
 		public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
@@ -124,6 +132,11 @@ namespace DevExpress.XtraLayout
 		public int SelectedTabPageIndex { get => selected; set { selected = value; Owner?.PerformLayout(); SelectedPageChanged?.Invoke(this, EventArgs.Empty); } }
 		public LayoutControlGroup SelectedTabPage { get => TabPages.ElementAtOrDefault(selected) as LayoutControlGroup; set => SelectedTabPageIndex = Math.Max(0, TabPages.IndexOf(value)); }
 		public event EventHandler SelectedPageChanged;
+		public DefaultBoolean MultiLine { get; set; }
+		public DefaultBoolean HeaderAutoFill { get; set; }
+		public List<DevExpress.XtraTab.Buttons.CustomHeaderButton> CustomHeaderButtons { get; } = new List<DevExpress.XtraTab.Buttons.CustomHeaderButton>();
+		public event DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventHandler CustomHeaderButtonClick;
+		public void RaiseCustomHeaderButtonClick(DevExpress.XtraTab.Buttons.CustomHeaderButton button) => CustomHeaderButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventArgs(button));
 		public LayoutControlGroup AddTabPage(string text) { var g = new LayoutControlGroup { Text = text }; TabPages.Add(g); return g; }
 	}
 
@@ -287,4 +300,27 @@ namespace DevExpress.XtraLayout
 				if (header.Contains(e.Location)) { tabs.SelectedTabPageIndex = index; break; }
 		}
 	}
+}
+
+namespace DevExpress.XtraTab.Buttons
+{
+	/// <summary>A button in a tab header; hosts call their group's RaiseCustomHeaderButtonClick.</summary>
+	public class CustomHeaderButton : DevExpress.XtraEditors.Controls.EditorButton
+	{
+		public CustomHeaderButton() { }
+		public CustomHeaderButton(DevExpress.XtraEditors.Controls.ButtonPredefines kind, string caption, int width, bool enabled, bool visible, DevExpress.XtraEditors.Controls.EditorButtonImageOptions imageOptions,
+			SerializableAppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip)
+			: base(kind, caption, width, enabled, visible, false, imageOptions, KeyShortcut.Empty, appearance, null, null, null, toolTip, tag, superTip, ToolTipAnchor.Default) { }
+	}
+}
+
+namespace DevExpress.XtraTab.ViewInfo
+{
+	public class CustomHeaderButtonEventArgs : EventArgs
+	{
+		public CustomHeaderButtonEventArgs(DevExpress.XtraTab.Buttons.CustomHeaderButton button) { Button = button; }
+		public DevExpress.XtraTab.Buttons.CustomHeaderButton Button { get; }
+		public object ActivePage { get; set; }
+	}
+	public delegate void CustomHeaderButtonEventHandler(object sender, CustomHeaderButtonEventArgs e);
 }

@@ -223,6 +223,7 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemMarqueeProgressBar : RepositoryItem
 	{
 		public bool Stopped { get; set; }
+		public bool Paused { get; set; }
 		public bool ShowTitle { get; set; }
 		public int MarqueeAnimationSpeed { get; set; } = 100;
 	}

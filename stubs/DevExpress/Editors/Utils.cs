@@ -6,6 +6,37 @@ namespace DevExpress.Utils
 	public enum FormatType { None, Numeric, DateTime, Custom }
 	public enum ToolTipAnchor { Default, Object, Cursor }
 	public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+	public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+
+	public class ToolTipControlInfo
+	{
+		public ToolTipControlInfo() { }
+		public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
+		public object Object { get; set; }
+		public string Text { get; set; }
+		public string Title { get; set; }
+		public SuperToolTip SuperTip { get; set; }
+	}
+
+	public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+	{
+		public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, Point position) { SelectedControl = control; ControlMousePosition = position; }
+		public Control SelectedControl { get; }
+		public Point ControlMousePosition { get; }
+		public ToolTipControlInfo Info { get; set; }
+	}
+	public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
+	public class ToolTipControllerShowEventArgs : EventArgs
+	{
+		public string ToolTip { get; set; }
+		public string Title { get; set; }
+		public SuperToolTip SuperTip { get; set; }
+		public Control SelectedControl { get; set; }
+		public object SelectedObject { get; set; }
+		public bool AllowHtmlText { get; set; }
+	}
+	public delegate void ToolTipControllerBeforeShowEventHandler(object sender, ToolTipControllerShowEventArgs e);
 	public enum BeakPanelBeakLocation { Default, Left, Top, Right, Bottom, Center }
 
 	public class TextOptions
@@ -50,7 +81,7 @@ namespace DevExpress.Utils
 		public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
 		public string Text { get; set; }
 		public int LeftIndent { get; set; }
-		public bool AllowHtmlText { get; set; }
+		public DefaultBoolean AllowHtmlText { get; set; }
 		public Image Image { get; set; }
 	}
 
@@ -106,6 +137,18 @@ namespace DevExpress.Utils
 		public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
 		public ToolTipType ToolTipType { get; set; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		public event ToolTipControllerBeforeShowEventHandler BeforeShow;
+		public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+		/// <summary>Asks GetActiveObjectInfo handlers for the tooltip at a point of a control and shows it (BeforeShow may change it).</summary>
+		public void ShowHintFor(Control control, Point position)
+		{
+			var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, position);
+			GetActiveObjectInfo?.Invoke(this, e);
+			if (e.Info == null) { tip.Hide(control); return; }
+			var show = new ToolTipControllerShowEventArgs { ToolTip = e.Info.Text, Title = e.Info.Title, SuperTip = e.Info.SuperTip, SelectedControl = control, SelectedObject = e.Info.Object };
+			BeforeShow?.Invoke(this, show);
+			tip.Show(show.ToolTip ?? show.SuperTip?.ToString(), control, position.X + 12, position.Y + 18, 4000);
+		}
 		public void SetToolTip(Control control, string text) => tip.SetToolTip(control, text);
 		public void SetSuperTip(Control control, SuperToolTip superTip) => tip.SetToolTip(control, superTip?.ToString());
 		public void HideHint() { }
