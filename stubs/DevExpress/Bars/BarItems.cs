@@ -128,7 +128,7 @@ namespace DevExpress.XtraBars
 		protected void Update(Action<ToolStripItem> change)
 		{
 			_views.RemoveAll(v => v.IsDisposed);
-			foreach (var v in _views.ToArray()) change(v);
+			foreach (var v in _views.ToArray()) { change(v); v.Owner?.PerformLayout(); v.Owner?.Invalidate(); }
 		}
 
 		/// <summary>Creates a ToolStrip item that shows this bar item; <paramref name="inMenu"/> when it sits in a drop-down.</summary>
@@ -474,13 +474,16 @@ namespace DevExpress.XtraBars
 		{
 			ItemLinks = new BarItemLinkCollection(this);
 			Menu = new ContextMenuStrip();
+			// A placeholder keeps the menu openable where an empty drop-down would not open; the real items are built on opening.
+			Menu.Items.Add(new ToolStripMenuItem(" "));
 			Menu.Opening += (s, e) =>
 			{
 				var args = new CancelEventArgs();
 				BeforePopup?.Invoke(this, args);
-				Menu.Items.Clear();
+				global::DevExpress.XtraBars.Ribbon.Views.Dispose(Menu.Items);
 				Menu.Items.AddRange(ItemLinks.CreateViews(true));
 				e.Cancel = args.Cancel || Menu.Items.Count == 0;
+				if (Menu.Items.Count == 0) Menu.Items.Add(new ToolStripMenuItem(" "));
 				if (!e.Cancel) Popup?.Invoke(this, EventArgs.Empty);
 			};
 			Menu.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);

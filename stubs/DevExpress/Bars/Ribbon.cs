@@ -276,6 +276,14 @@ namespace DevExpress.XtraBars.Ribbon
 		public bool RibbonVisibility { get; set; } = true;
 		public bool AllowMdiChildButtons { get; set; }
 
+		/// <summary>The ribbon and the status bar span the whole width: they dock before the other controls.</summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			if (StatusBar?.Parent == this) StatusBar.SendToBack();
+			if (Ribbon?.Parent == this) Ribbon.SendToBack();
+			base.OnLoad(e);
+		}
+
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			if (Ribbon != null)
