@@ -84,6 +84,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public override bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
 		public int RowCount => rows.Count;
 		public int DataRowCount => rows.Count;
+		public int FixedLineWidth { get; set; } = 2;
+		public int DetailHeight { get; set; } = 350;
 		public int SelectedRowsCount => selected.Count;
 
 		public List<GridColumn> VisibleColumns =>
@@ -155,6 +157,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			focused = handle;
 			if (updateGrid) GridControl?.Grid.ShowFocus(this);
 			GridControl?.SyncPosition(this);
+			GridControl?.EmbeddedNavigator.UpdateText();
 			FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, handle));
 			FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(handle, GetRow(handle)));
 		}
@@ -170,11 +173,15 @@ namespace DevExpress.XtraGrid.Views.Base
 		public int GetDataSourceRowIndex(int handle) => IsValidRowHandle(handle) ? rows[handle] : GridControl.InvalidRowHandle;
 		public object GetRow(int handle) => IsValidRowHandle(handle) && list != null && rows[handle] < list.Count ? list[rows[handle]] : null;
 		public object GetFocusedRow() => GetRow(focused);
+		public object FocusedRowObject => GetRow(focused);
+		public void Focus() => GridControl?.Grid.Focus();
+		public bool IsFindPanelVisible => OptionsFind.AlwaysVisible || findPanel;
 		public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
 		public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
 		public string GetFocusedDisplayText() => focusedColumn == null ? "" : GetRowCellDisplayText(focused, focusedColumn);
 		public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focused, column, value);
 		public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focused, fieldName, value);
+		public void FocusRow(int handle, GridColumn column) { FocusedRowHandle = handle; if (column != null) FocusedColumn = column; }
 		public void FocusRow(int handle, string columnName) { FocusedRowHandle = handle; var c = Columns[columnName]; if (c != null) FocusedColumn = c; }
 		public void MoveFirst() => FocusedRowHandle = 0;
 		public void MoveLast() => FocusedRowHandle = rows.Count - 1;
@@ -186,8 +193,9 @@ namespace DevExpress.XtraGrid.Views.Base
 		public void CloseEditor() => GridControl?.Grid.EndEdit();
 		public bool PostEditor() => GridControl?.Grid.EndEdit() ?? true;
 		public bool UpdateCurrentRow() => PostEditor();
-		public void ShowFindPanel() => OptionsFind.AlwaysVisible = true;
-		public void HideFindPanel() { }
+		bool findPanel;
+		public void ShowFindPanel() { findPanel = true; GridControl?.UpdateFindPanel(); }
+		public void HideFindPanel() { findPanel = false; ApplyFindFilter(""); GridControl?.UpdateFindPanel(); }
 		public void ExpandAllGroups() { }
 		public void CollapseAllGroups() { }
 		public void ClearGrouping() { SortInfo.ClearAndAddRange(SortInfo.Cast<GridColumnSortInfo>().Skip(GroupCount).ToArray(), 0); }
@@ -512,6 +520,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool AllowColumnMRUFilterList { get; set; } = true;
 		public bool AllowMRUFilterList { get; set; } = true;
 		public object DefaultFilterEditorView { get; set; }
+		public bool UseNewCustomFilterDialog { get; set; }
+		public Columns.ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
 		public bool ShowAllTableValuesInFilterPopup { get; set; }
 	}
 

@@ -32,7 +32,8 @@ namespace DevExpress.XtraGrid.Columns
 		public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
 		public ColumnSortMode SortMode { get; set; }
 		public int GroupIndex { get; set; } = -1;
-		public object Fixed { get; set; }
+		public FixedStyle Fixed { get; set; }
+		public Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
 		public OptionsColumnBag OptionsColumn { get; } = new OptionsColumnBag();
 		public OptionsColumnFilterBag OptionsFilter { get; } = new OptionsColumnFilterBag();
 		public OptionsEditFormBag OptionsEditForm { get; } = new OptionsEditFormBag();
@@ -114,6 +115,7 @@ namespace DevExpress.XtraGrid.Columns
 		public bool AllowFilter { get; set; } = true;
 		public bool AllowAutoFilter { get; set; } = true;
 		public bool AllowFilterModeChanging { get; set; } = true;
+		public string InHeaderSearchPrompt { get; set; }
 	}
 
 	public class OptionsEditFormBag

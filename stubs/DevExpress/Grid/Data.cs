@@ -31,3 +31,8 @@ namespace DevExpress.Data
 		public object Row { get; }
 	}
 }
+
+namespace DevExpress.Data
+{
+	public enum SummaryMode { Mixed, AllRows, Selection }
+}

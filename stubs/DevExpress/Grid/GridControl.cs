@@ -14,6 +14,7 @@ namespace DevExpress.XtraGrid
 		public const int AutoFilterRowHandle = int.MinValue + 2;
 
 		internal readonly GridDataGridView Grid;
+		readonly Controls.FindControl findControl;
 		object dataSource;
 		IBindingList boundList;
 		BaseView mainView;
@@ -22,6 +23,10 @@ namespace DevExpress.XtraGrid
 		{
 			Grid = new GridDataGridView(this) { Dock = DockStyle.Fill };
 			Controls.Add(Grid);
+			findControl = new Controls.FindControl(this) { Visible = false };
+			Controls.Add(findControl);
+			EmbeddedNavigator = new GridControlNavigator(this);
+			Controls.Add(EmbeddedNavigator);
 			ViewCollection = new ViewRepositoryCollection(this);
 		}
 
@@ -67,8 +72,8 @@ namespace DevExpress.XtraGrid
 		public List<object> RepositoryItems { get; } = new List<object>();
 		public object MenuManager { get; set; }
 		public object ToolTipController { get; set; }
-		public bool UseEmbeddedNavigator { get; set; }
-		public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
+		public bool UseEmbeddedNavigator { get => EmbeddedNavigator.Visible; set { EmbeddedNavigator.Visible = value; EmbeddedNavigator.UpdateText(); } }
+		public GridControlNavigator EmbeddedNavigator { get; }
 		public bool ShowOnlyPredefinedDetails { get; set; }
 		public object LookAndFeel { get; } = new object();
 
@@ -94,7 +99,10 @@ namespace DevExpress.XtraGrid
 		{
 			foreach (var v in ViewCollection.OfType<ColumnView>()) v.RefreshData();
 			if (MainView is ColumnView cv) Grid.Render(cv);
+			UpdateFindPanel();
 		}
+
+		internal void UpdateFindPanel() { findControl.Visible = MainView is ColumnView cv && cv.IsFindPanelVisible; EmbeddedNavigator.UpdateText(); }
 
 		public void ForceInitialize() { }
 		public void BeginInit() { }
@@ -160,9 +168,42 @@ namespace DevExpress.XtraGrid
 		public BaseView View { get; }
 	}
 
-	public class GridControlNavigator
+	/// The record navigator under the grid: first/previous/next/last buttons and a "{0} of {1}" text.
+	public class GridControlNavigator : FlowLayoutPanel
 	{
+		readonly GridControl grid;
+		readonly Label text = new Label { AutoSize = true, Margin = new Padding(6, 6, 6, 0) };
+
+		internal GridControlNavigator(GridControl grid)
+		{
+			this.grid = grid;
+			Dock = DockStyle.Bottom;
+			Height = 28;
+			Visible = false;
+			Add("|<", Buttons.First, v => v.MoveFirst());
+			Add("<", Buttons.Prev, v => v.MovePrev());
+			Controls.Add(text);
+			Add(">", Buttons.Next, v => v.MoveNext());
+			Add(">|", Buttons.Last, v => v.MoveLast());
+		}
+
+		void Add(string caption, NavigatorButtonBag bag, Action<ColumnView> act)
+		{
+			var b = new Button { Text = caption, Width = 30, Height = 22, Margin = new Padding(1) };
+			b.Click += (s, e) => { if (grid.MainView is ColumnView v) { act(v); UpdateText(); } };
+			bag.Control = b;
+			Controls.Add(b);
+		}
+
+		internal void UpdateText()
+		{
+			var v = grid.MainView as ColumnView;
+			text.Text = string.Format(TextStringFormat ?? "Record {0} of {1}", v == null || v.FocusedRowHandle < 0 ? 0 : v.FocusedRowHandle + 1, v?.RowCount ?? 0);
+			foreach (var bag in new[] { Buttons.First, Buttons.Prev, Buttons.Next, Buttons.Last }) if (bag.Control != null) bag.Control.Visible = bag.Visible;
+		}
+
 		public NavigatorButtonsBag Buttons { get; } = new NavigatorButtonsBag();
+		public List<object> CustomButtons => Buttons.CustomButtons;
 		public string TextStringFormat { get; set; }
 		public object NavigatableControl { get; set; }
 	}
@@ -185,6 +226,7 @@ namespace DevExpress.XtraGrid
 
 	public class NavigatorButtonBag
 	{
+		internal Control Control;
 		public bool Visible { get; set; } = true;
 		public bool Enabled { get; set; } = true;
 		public string Hint { get; set; }

@@ -54,6 +54,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event RowCellCustomDrawEventHandler CustomDrawCell;
 		public event EditFormHiddenEventHandler EditFormHidden;
 		public event EventHandler ShowCustomizationForm, HideCustomizationForm;
+		public event EditFormPreparedEventHandler EditFormPrepared;
+		public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
+		public event RowObjectEventHandler RowUpdated;
+		public GridColumn AutoFillColumn { get; set; }
+
+		/// Removes the selected rows from the bound list (RowDeleting may cancel each).
+		public void DeleteSelectedRows()
+		{
+			var list = GridControl?.List;
+			if (list == null || list.IsReadOnly || list.IsFixedSize) return;
+			foreach (var h in GetSelectedRows().OrderByDescending(h => GetDataSourceRowIndex(h)))
+			{
+				var e = new DevExpress.Data.RowDeletingEventArgs(h, GetRow(h));
+				RowDeleting?.Invoke(this, e);
+				if (!e.Cancel) list.RemoveAt(GetDataSourceRowIndex(h));
+			}
+			GridControl.RefreshDataSource();
+		}
+
+		internal void RaiseRowUpdated(int handle) => RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle)));
 
 		public new GridHitInfo CalcHitInfo(Point pt) => (GridHitInfo)CalcHitInfoCore(pt);
 		public new GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
@@ -103,6 +123,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowPreview { get; set; }
 		public bool ShowDetailButtons { get; set; } = true;
 		public bool ShowGroupedColumns { get; set; }
+		public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
+		public bool ShowChildrenInGroupPanel { get; set; }
 		public bool ShowHorizontalLines { get; set; } = true;
 		public bool ShowVerticalLines { get; set; } = true;
 		public bool EnableAppearanceEvenRow { get; set; }
@@ -120,7 +142,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public int BestFitMaxRowCount { get; set; } = -1;
 		public GroupDrawMode GroupDrawMode { get; set; }
 		public NewItemRowPosition NewItemRowPosition { get; set; }
-		public object ShowFilterPanelMode { get; set; }
+		public Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
 		public object WaitAnimationOptions { get; set; }
 		public object GroupFooterShowMode { get; set; }
 	}

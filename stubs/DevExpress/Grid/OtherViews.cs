@@ -43,7 +43,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 		public int RowCount { get; set; } = 1;
 		public int MinWidth { get; set; }
 		public object Tag { get; set; }
-		public object Fixed { get; set; }
+		public FixedStyle Fixed { get; set; }
 		public GridBand ParentBand { get; internal set; }
 		public GridBandCollection Children { get; }
 		public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
@@ -180,6 +180,7 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public bool Visible { get; set; } = true;
 		public bool AnchorAlignment { get; set; }
 		public object AnchorElement { get; set; }
+		public int AnchorElementIndex { get; set; } = -1;
 		public object AnchorIndent { get; set; }
 		public bool AllowHtmlText { get; set; }
 		public object MaxWidth { get; set; }

@@ -13,6 +13,7 @@ namespace DevExpress.XtraGrid
 		readonly GridControl owner;
 		ColumnView view;
 		List<GridColumn> shown = new List<GridColumn>();
+		List<Type> shownTypes = new List<Type>();
 		bool checkCol, syncing;
 
 		public GridDataGridView(GridControl owner)
@@ -39,17 +40,19 @@ namespace DevExpress.XtraGrid
 				if (IsCurrentCellInEditMode) CancelEdit();
 				view = v;
 				var cols = v.VisibleColumns;
+				var types = cols.Select(c => Nullable.GetUnderlyingType(c.ColumnType) ?? c.ColumnType).ToList();
 				bool check = v.OptionsSelection.CheckBoxes;
-				if (!cols.SequenceEqual(shown) || check != checkCol || Columns.Count != cols.Count + (check ? 1 : 0))
+				if (!cols.SequenceEqual(shown) || !types.SequenceEqual(shownTypes) || check != checkCol || Columns.Count != cols.Count + (check ? 1 : 0))
 				{
+					shownTypes = types;
 					Rows.Clear();
 					Columns.Clear();
 					shown = cols;
 					checkCol = check;
-					if (check) Columns.Add(new DataGridViewCheckBoxColumn { Name = "__selector", HeaderText = "", Width = Math.Max(24, v.OptionsSelection.CheckBoxSelectorColumnWidth), ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable });
+					if (check) Columns.Add(new DataGridViewCheckBoxColumn { Name = "__selector", HeaderText = "", Width = Math.Max(24, v.OptionsSelection.CheckBoxSelectorColumnWidth), ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, Resizable = DataGridViewTriState.False });
 					foreach (var c in cols)
 					{
-						var t = Nullable.GetUnderlyingType(c.ColumnType) ?? c.ColumnType;
+						var t = types[shown.IndexOf(c)];
 						DataGridViewColumn dc = t == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
 						dc.HeaderText = c.OptionsColumn.ShowCaption ? c.Caption : "";
 						dc.Width = Math.Max(20, c.Width);
@@ -71,8 +74,8 @@ namespace DevExpress.XtraGrid
 				}
 				Rows.Clear();
 				for (int h = 0; h < v.RowCount; h++) Rows.Add(RowValues(h));
-				ApplySelection();
 				ApplyFocus(v.FocusedRowHandle);
+				ApplySelection();
 			}
 			finally { syncing = false; }
 		}
@@ -166,8 +169,8 @@ namespace DevExpress.XtraGrid
 		{
 			base.OnSelectionChanged(e);
 			if (syncing || view == null) return;
-			if (checkCol && ModifierKeys == Keys.None && Control.MouseButtons == MouseButtons.None) return;
-			view.SetSelectionFromGrid(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+			// With check boxes only the ticks select; otherwise the rows the user selected are the selection.
+			if (!checkCol) view.SetSelectionFromGrid(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
 			syncing = true;
 			try { ApplySelection(); } finally { syncing = false; }
 		}
@@ -274,6 +277,7 @@ namespace DevExpress.XtraGrid
 			base.OnCellValueChanged(e);
 			if (syncing || view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex].Tag is GridColumn c)) return;
 			view.SetRowCellValue(e.RowIndex, c, Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+			(view as GridView)?.RaiseRowUpdated(e.RowIndex);
 		}
 
 		protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
@@ -283,6 +287,13 @@ namespace DevExpress.XtraGrid
 		}
 
 		protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.Cancel = true; }
+
+		protected override void Dispose(bool disposing)
+		{
+			// Mono's DataGridView fails when its columns are cleared on dispose while rows remain.
+			if (disposing) { syncing = true; try { Rows.Clear(); } catch (InvalidOperationException) { } }
+			base.Dispose(disposing);
+		}
 
 		void Forward(MouseEventArgs e, Action<MouseEventArgs> toView, Action<MouseEventArgs> toGrid) { toView?.Invoke(e); toGrid(e); }
 	}

@@ -19,6 +19,10 @@ namespace DevExpress.XtraTreeList
 		}
 
 		public TreeListColumnCollection Columns { get; }
+		public new TreeListNodes Nodes => new TreeListNodes(base.Nodes);
+		public TreeListMultiSelection Selection => new TreeListMultiSelection(SelectedNode as TreeListNode);
+		public string ChildListFieldName { get; set; } = "";
+		public DevExpress.XtraGrid.Views.Base.AppearanceBag Appearance { get; } = new DevExpress.XtraGrid.Views.Base.AppearanceBag();
 		public string KeyFieldName { get; set; } = "ID";
 		public string ParentFieldName { get; set; } = "ParentID";
 		public string TreeViewFieldName { get; set; }
@@ -33,6 +37,8 @@ namespace DevExpress.XtraTreeList
 		public TreeListOptionsBehavior OptionsFind { get; } = new TreeListOptionsBehavior();
 
 		public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+		public event EventHandler SelectionChanged;
+		public event RowClickEventHandler RowClick;
 
 		public object DataSource
 		{
@@ -63,15 +69,21 @@ namespace DevExpress.XtraTreeList
 			BeginUpdate();
 			try
 			{
-				Nodes.Clear();
+				base.Nodes.Clear();
 				var list = List;
 				if (list == null) return;
+				if (!string.IsNullOrEmpty(ChildListFieldName) && list.Count > 0 && TypeDescriptor.GetProperties(list[0])[ChildListFieldName] != null)
+				{
+					for (int i = 0; i < list.Count; i++) base.Nodes.Add(BuildChildren(new TreeListNode(this, i, list[i])));
+					ApplySort();
+					return;
+				}
 				var nodes = new Dictionary<object, TreeListNode>();
 				var all = new List<(TreeListNode node, object parent)>();
 				for (int i = 0; i < list.Count; i++)
 				{
 					var row = list[i];
-					var node = new TreeListNode(this, i, row) { Text = Convert.ToString(GetValue(row, TextField)) };
+					var node = new TreeListNode(this, i, row) { Text = NodeText(row) };
 					var key = GetValue(row, KeyFieldName);
 					if (key != null && !nodes.ContainsKey(key)) nodes[key] = node;
 					all.Add((node, GetValue(row, ParentFieldName)));
@@ -79,12 +91,53 @@ namespace DevExpress.XtraTreeList
 				foreach (var (node, parent) in all)
 				{
 					if (parent != null && !Equals(parent, RootValue) && nodes.TryGetValue(parent, out var p) && p != node) p.Nodes.Add(node);
-					else Nodes.Add(node);
+					else base.Nodes.Add(node);
 				}
+				ApplySort();
 			}
 			finally { EndUpdate(); syncing = false; }
 			OnPositionChanged(this, EventArgs.Empty);
 		}
+
+		TreeListNode BuildChildren(TreeListNode node)
+		{
+			node.Text = NodeText(node.Row);
+			if (GetValue(node.Row, ChildListFieldName) is System.Collections.IEnumerable children)
+				foreach (var c in children) node.Nodes.Add(BuildChildren(new TreeListNode(this, node.ListIndex, c)));
+			return node;
+		}
+
+		int sortLock;
+		public void BeginSort() => sortLock++;
+		public void EndSort() { if (sortLock > 0 && --sortLock == 0) ApplySort(); }
+
+		internal void ApplySort()
+		{
+			if (sortLock > 0) return;
+			var c = Columns.FirstOrDefault(x => x.SortOrder != SortOrder.None);
+			if (c == null) return;
+			int sign = c.SortOrder == SortOrder.Descending ? -1 : 1;
+			TreeViewNodeSorter = Comparer<object>.Create((a, b) => sign * string.Compare(((TreeNode)a).Text, ((TreeNode)b).Text, StringComparison.CurrentCulture));
+			Sort();
+		}
+
+		public void ClearSelection() => SelectedNode = null;
+
+		public TreeListHitInfo CalcHitInfo(Point pt)
+		{
+			var n = GetNodeAt(pt) as TreeListNode;
+			bool onText = n != null && n.Bounds.Contains(pt);
+			return new TreeListHitInfo { Node = n, Column = n != null ? Columns.FirstOrDefault(c => c.Visible) : null, InRowCell = onText, InRow = n != null };
+		}
+
+		protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
+		{
+			base.OnNodeMouseClick(e);
+			var hit = CalcHitInfo(e.Location);
+			RowClick?.Invoke(this, new RowClickEventArgs(e, hit));
+		}
+
+		string NodeText(object row) => row != null && TypeDescriptor.GetProperties(row)[TextField] == null ? Convert.ToString(row) : Convert.ToString(GetValue(row, TextField));
 
 		string TextField => !string.IsNullOrEmpty(TreeViewFieldName) ? TreeViewFieldName : Columns.FirstOrDefault(c => c.Visible)?.FieldName ?? "";
 
@@ -96,9 +149,9 @@ namespace DevExpress.XtraTreeList
 		}
 
 		public object GetDataRecordByNode(TreeListNode node) => node?.Row;
-		public TreeListNode FindNodeByKeyID(object key) => AllNodes(Nodes).FirstOrDefault(n => Equals(GetValue(n.Row, KeyFieldName), key));
-		public TreeListNode FindNodeByFieldValue(string field, object value) => AllNodes(Nodes).FirstOrDefault(n => Equals(GetValue(n.Row, field), value));
-		static IEnumerable<TreeListNode> AllNodes(TreeNodeCollection nodes) => nodes.OfType<TreeListNode>().SelectMany(n => new[] { n }.Concat(AllNodes(n.Nodes)));
+		public TreeListNode FindNodeByKeyID(object key) => AllNodes(base.Nodes).FirstOrDefault(n => Equals(GetValue(n.Row, KeyFieldName), key));
+		public TreeListNode FindNodeByFieldValue(string field, object value) => AllNodes(base.Nodes).FirstOrDefault(n => Equals(GetValue(n.Row, field), value));
+		internal static IEnumerable<TreeListNode> AllNodes(TreeNodeCollection nodes) => nodes.OfType<TreeListNode>().SelectMany(n => new[] { n }.Concat(AllNodes(n.Nodes)));
 		public void ForceInitialize() { }
 		public void BeginInit() { }
 		public void EndInit() => RefreshDataSource();
@@ -108,8 +161,8 @@ namespace DevExpress.XtraTreeList
 		{
 			if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0)
 			{
-				var n = AllNodes(Nodes).FirstOrDefault(x => x.ListIndex == e.NewIndex);
-				if (n != null) { n.Text = Convert.ToString(GetValue(List[e.NewIndex], TextField)); return; }
+				var n = AllNodes(base.Nodes).FirstOrDefault(x => x.ListIndex == e.NewIndex);
+				if (n != null) { n.Text = NodeText(List[e.NewIndex]); return; }
 			}
 			RefreshDataSource();
 		}
@@ -117,7 +170,7 @@ namespace DevExpress.XtraTreeList
 		void OnPositionChanged(object sender, EventArgs e)
 		{
 			if (syncing || !(dataSource is BindingSource bs) || bs.Position < 0) return;
-			var n = AllNodes(Nodes).FirstOrDefault(x => x.ListIndex == bs.Position);
+			var n = AllNodes(base.Nodes).FirstOrDefault(x => x.ListIndex == bs.Position);
 			if (n != null && SelectedNode != n) { syncing = true; try { SelectedNode = n; } finally { syncing = false; } }
 		}
 
@@ -127,7 +180,42 @@ namespace DevExpress.XtraTreeList
 			var n = e.Node as TreeListNode;
 			if (!syncing && n != null && dataSource is BindingSource bs && n.ListIndex < bs.Count) { syncing = true; try { bs.Position = n.ListIndex; } finally { syncing = false; } }
 			FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(n));
+			SelectionChanged?.Invoke(this, EventArgs.Empty);
 		}
+	}
+
+	public class TreeListNodes : IEnumerable<TreeListNode>
+	{
+		readonly TreeNodeCollection nodes;
+		internal TreeListNodes(TreeNodeCollection nodes) { this.nodes = nodes; }
+		public int Count => nodes.Count;
+		public TreeListNode this[int index] => (TreeListNode)nodes[index];
+		public TreeListNode FirstNode => Count > 0 ? this[0] : null;
+		public IEnumerator<TreeListNode> GetEnumerator() => nodes.OfType<TreeListNode>().GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+	}
+
+	public class TreeListMultiSelection : List<TreeListNode>
+	{
+		internal TreeListMultiSelection(TreeListNode node) { if (node != null) Add(node); }
+	}
+
+	public class TreeListHitInfo
+	{
+		public TreeListNode Node { get; set; }
+		public TreeListColumn Column { get; set; }
+		public bool InRow { get; set; }
+		public bool InRowCell { get; set; }
+	}
+
+	public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+	public class RowClickEventArgs : MouseEventArgs
+	{
+		public RowClickEventArgs(MouseEventArgs m, TreeListHitInfo hit) : base(m.Button, m.Clicks, m.X, m.Y, m.Delta) { HitInfo = hit; Node = hit.Node; }
+		public TreeListHitInfo HitInfo { get; }
+		public TreeListNode Node { get; }
+		public bool Handled { get; set; }
 	}
 
 	public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -163,6 +251,7 @@ namespace DevExpress.XtraTreeList
 	{
 		public bool MultiSelect { get; set; }
 		public bool EnableAppearanceFocusedCell { get; set; } = true;
+		public bool KeepSelectedOnClick { get; set; }
 	}
 }
 
@@ -178,13 +267,17 @@ namespace DevExpress.XtraTreeList.Columns
 		public int Width { get; set; }
 		public object ColumnEdit { get; set; }
 		public object Tag { get; set; }
+		public SortOrder SortOrder { get => sortOrder; set { sortOrder = value; TreeList?.ApplySort(); } }
+		SortOrder sortOrder;
+		public TreeList TreeList { get; internal set; }
 	}
 
 	public class TreeListColumnCollection : List<TreeListColumn>
 	{
 		readonly TreeList owner;
 		internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
-		public new void AddRange(IEnumerable<TreeListColumn> columns) { base.AddRange(columns); owner.RefreshDataSource(); }
+		public new void AddRange(IEnumerable<TreeListColumn> columns) { foreach (var c in columns) c.TreeList = owner; base.AddRange(columns); owner.RefreshDataSource(); }
+		public TreeListColumn AddVisible(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName, Visible = true, VisibleIndex = Count, TreeList = owner }; Add(c); return c; }
 		public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
 		public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
 	}
@@ -202,7 +295,10 @@ namespace DevExpress.XtraTreeList.Nodes
 		public bool HasChildren => Nodes.Count > 0;
 		public TreeListNode ParentNode => Parent as TreeListNode;
 		public bool Expanded { get => IsExpanded; set { if (value) Expand(); else Collapse(); } }
+		public void CollapseAll() { foreach (TreeNode n in Nodes) (n as TreeListNode)?.CollapseAll(); Collapse(); }
+		public string GetDisplayText(int columnIndex) => TreeList.Columns.Count > columnIndex && columnIndex >= 0 ? GetDisplayText(TreeList.Columns[columnIndex]) : Text;
+		public string GetDisplayText(TreeListColumn column) => column == null ? Text : GetDisplayText(column.FieldName);
 		public object GetValue(string fieldName) => fieldName == null || Row == null ? null : TypeDescriptor.GetProperties(Row)[fieldName]?.GetValue(Row);
-		public string GetDisplayText(string fieldName) => Convert.ToString(GetValue(fieldName));
+		public string GetDisplayText(string fieldName) => TypeDescriptor.GetProperties(Row)[fieldName ?? ""] == null ? Text : Convert.ToString(GetValue(fieldName));
 	}
 }
