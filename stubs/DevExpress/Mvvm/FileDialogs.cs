@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm (DevExpress MVVM framework): file and folder dialog service contracts.
+// Stand-in for DevExpress.Mvvm (DevExpress WinForms suite): file and folder dialog service contracts.
 using System.ComponentModel;
 
 namespace DevExpress.Mvvm
@@ -18,6 +18,9 @@ namespace DevExpress.Mvvm
 		string Filter { get; set; }
 		int FilterIndex { get; set; }
 		string Title { get; set; }
+		string InitialDirectory { get; set; }
+		// Full path of the (first) chosen file.
+		string ResultFileName { get; }
 	}
 
 	public interface IOpenFileDialogService : IFileDialogServiceBase
@@ -47,8 +50,6 @@ namespace DevExpress.Mvvm
 
 	public static class FileDialogServiceExtensions
 	{
-		public static string GetFullFileName(this IOpenFileDialogService service) => service.File == null ? null : Path.Combine(service.File.DirectoryName, service.File.Name);
-
-		public static string GetFullFileName(this ISaveFileDialogService service) => service.File == null ? null : Path.Combine(service.File.DirectoryName, service.File.Name);
+		public static string GetFullFileName(this IFileDialogServiceBase service) => service.ResultFileName;
 	}
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.Utils.MVVM (DevExpress WinForms suite): the fluent API of MVVMContext (bindings, commands, events, keys).
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -15,10 +16,7 @@ namespace DevExpress.Utils.MVVM
 
 		public TViewModel ViewModel => _Context.GetViewModel<TViewModel>();
 
-		/// <summary>
-		/// One-way from the view model (at bind time and on PropertyChanged); back to the view model when the
-		/// target raises &lt;Property&gt;Changed (or EditValueChanged for Text).
-		/// </summary>
+		// Pushes at bind time and on PropertyChanged; writes back on the target's <Property>Changed, else EditValueChanged.
 		public void SetBinding<TTarget, TTargetProperty, TSourceProperty>(TTarget target, Expression<Func<TTarget, TTargetProperty>> targetPropertySelector,
 			Expression<Func<TViewModel, TSourceProperty>> sourcePropertySelector, Func<TSourceProperty, TTargetProperty> convert = null, Func<TTargetProperty, TSourceProperty> convertBack = null)
 			where TTarget : class
@@ -27,7 +25,7 @@ namespace DevExpress.Utils.MVVM
 			var targetOwner = targetOwnerOf(target);
 			var getSource = sourcePropertySelector.Compile();
 			Action<object> setSource = null;
-			if (Binder.StripConvert(sourcePropertySelector.Body) is MemberExpression sm && (sm.Member is FieldInfo || (sm.Member is PropertyInfo sp && sp.CanWrite)))
+			if (Binder.StripConvert(sourcePropertySelector.Body) is MemberExpression sm && (sm.Member is FieldInfo || (sm.Member is PropertyInfo sp && sp.GetSetMethod() != null)))
 			{
 				var (sourceOwnerOf, sourceMember) = Binder.Split(sourcePropertySelector);
 				setSource = v =>
@@ -57,33 +55,33 @@ namespace DevExpress.Utils.MVVM
 				try { setSource(toSource(Binder.Get(targetOwner, targetMember))); }
 				finally { updating = false; }
 			}
-			Binder.Subscribe(targetOwner, targetMember.Name + "Changed", Back);
-			if (targetMember.Name == "Text") Binder.Subscribe(targetOwner, "EditValueChanged", Back);
+			if (!Binder.Subscribe(targetOwner, targetMember.Name + "Changed", Back) || targetMember.Name == "Text") Binder.Subscribe(targetOwner, "EditValueChanged", Back);
 		}
 
-		/// <summary>
-		/// Keeps bindingSource.DataSource on the selected collection (and, if given, Current on the selected item).
-		/// </summary>
+		// Keeps bindingSource.DataSource on the selected collection (and, if given, Current on the selected item).
 		public void SetObjectDataSourceBinding<TSource>(BindingSource bindingSource, Expression<Func<TViewModel, TSource>> selectorExpression, Expression<Func<TViewModel, object>> currentItemSelector = null)
 		{
 			var get = selectorExpression.Compile();
 			var itemType = typeof(TSource).GetInterfaces().Concat(new[] { typeof(TSource) })
 				.FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
+			INotifyCollectionChanged observed = null;
+			void Reset(object s, NotifyCollectionChangedEventArgs e) => _Context.OnUI(() => bindingSource.ResetBindings(false));
 			void Push() => _Context.OnUI(() =>
 			{
 				var value = Binder.SafeEval(() => get(ViewModel));
 				if (value != null && ReferenceEquals(bindingSource.DataSource, value)) bindingSource.ResetBindings(false);
 				else bindingSource.DataSource = value ?? (object)itemType;
+				// A list that is not an IBindingList tells BindingSource nothing of its changes.
+				if (observed != null) observed.CollectionChanged -= Reset;
+				observed = value is IBindingList ? null : value as INotifyCollectionChanged;
+				if (observed != null) observed.CollectionChanged += Reset;
 			});
 			Push();
 			OnPropertyChanged(Binder.MemberNames(selectorExpression.Body), Push);
 			if (currentItemSelector != null) SetBinding(bindingSource, b => b.Current, currentItemSelector);
 		}
 
-		/// <summary>
-		/// Clicking target (its ItemClick, else Click event) calls the method; the parameter selector, if any, is
-		/// evaluated at click time and replaces the method's first argument.
-		/// </summary>
+		// Target's ItemClick (else Click) calls the method; the parameter, read at click time, replaces its first argument.
 		public void BindCommand(object target, Expression<Action<TViewModel>> commandSelector, Expression<Func<TViewModel, object>> commandParameterSelector = null)
 			=> new ViewModelCommand<TViewModel>(this, commandSelector, commandParameterSelector, commandParameterSelector != null).Bind(target);
 
@@ -92,16 +90,13 @@ namespace DevExpress.Utils.MVVM
 
 		public ViewModelCommand<TViewModel> WithCommand(Expression<Action<TViewModel>> commandSelector) => new ViewModelCommand<TViewModel>(this, commandSelector, null, false);
 
-		public EventBinding<TViewModel, TEventArgs> WithEvent<TEventArgs>(object source, string eventName) where TEventArgs : EventArgs
+		public EventBinding<TViewModel, TEventArgs> WithEvent<TEventArgs>(object source, string eventName)
 			=> new EventBinding<TViewModel, TEventArgs>(this, source, eventName);
 
 		public KeyBinding<TViewModel> WithKey(Control target, Keys keys) => new KeyBinding<TViewModel>(this, target, keys);
 
 		internal MVVMContext Context => _Context;
 
-		/// <summary>
-		/// Calls action on PropertyChanged of the view model for one of names (any name when names is null).
-		/// </summary>
 		internal void OnPropertyChanged(HashSet<string> names, Action action)
 		{
 			if (ViewModel is INotifyPropertyChanged npc)
@@ -109,9 +104,7 @@ namespace DevExpress.Utils.MVVM
 		}
 	}
 
-	/// <summary>
-	/// A view-model method (or ICommand property) with its parameter, as bound to a control or an event.
-	/// </summary>
+	// A view-model method (or ICommand property) with its parameter, as bound to a control or an event.
 	public class ViewModelCommand<TViewModel> where TViewModel : class
 	{
 		private readonly MVVMContextFluentAPI<TViewModel> _Api;
@@ -121,7 +114,7 @@ namespace DevExpress.Utils.MVVM
 		private readonly Func<TViewModel, ICommand> _Command;
 		private readonly Func<TViewModel, object> _Parameter;
 		private readonly string _MethodName;
-		private Action _Before, _After;
+		private Action _After;
 
 		internal ViewModelCommand(MVVMContextFluentAPI<TViewModel> api, Expression<Func<TViewModel, ICommand>> commandSelector, Expression<Func<TViewModel, object>> parameterSelector)
 		{
@@ -149,18 +142,15 @@ namespace DevExpress.Utils.MVVM
 			if (call.Object != m) _Target = Expression.Lambda<Func<TViewModel, object>>(Expression.Convert(call.Object, typeof(object)), m).Compile();
 			var count = call.Method.GetParameters().Length;
 			var can = call.Object.Type.GetMethods(BindingFlags.Instance | BindingFlags.Public)
-				.FirstOrDefault(x => x.Name == "Can" + _MethodName && x.ReturnType == typeof(bool) && (x.GetParameters().Length == 0 || x.GetParameters().Length == count));
+				.FirstOrDefault(x => x.Name == "Can" + _MethodName && x.ReturnType == typeof(bool) && (x.GetParameters().Length == 0
+					|| (x.GetParameters().Length == count && x.GetParameters().Zip(args, (cp, a) => cp.ParameterType.IsAssignableFrom(a.Type)).All(ok => ok))));
 			if (can != null)
 				_Can = Expression.Lambda<Func<TViewModel, object, bool>>(Expression.Call(call.Object, can, can.GetParameters().Length == 0 ? new List<Expression>() : args), m, p).Compile();
 		}
 
-		public ViewModelCommand<TViewModel> Before(Action before) { _Before = before; return this; }
-
 		public ViewModelCommand<TViewModel> After(Action after) { _After = after; return this; }
 
-		/// <summary>
-		/// Clicking target runs the command; its Enabled follows Can&lt;Method&gt; or ICommand.CanExecute.
-		/// </summary>
+		// Clicking target runs the command; its Enabled follows Can<Method> or ICommand.CanExecute.
 		public ViewModelCommand<TViewModel> Bind(object target)
 		{
 			Binder.SubscribeFirst(target, (s, e) => Execute(null, false), "ItemClick", "Click");
@@ -190,15 +180,12 @@ namespace DevExpress.Utils.MVVM
 			catch (NullReferenceException) { return false; }
 		}
 
-		/// <summary>
-		/// Runs the command with the event's parameter, or else the parameter selector's value.
-		/// </summary>
+		// Runs the command with the event's parameter, or else the parameter selector's value.
 		internal void Execute(object eventParameter, bool fromEvent)
 		{
 			var vm = _Api.ViewModel;
 			var parameter = fromEvent ? eventParameter : CurrentParameter(vm);
 			if (!CanExecute(parameter)) return;
-			_Before?.Invoke();
 			Binder.Run(() =>
 			{
 				if (_Command == null) return _Call(vm, parameter);
@@ -208,7 +195,7 @@ namespace DevExpress.Utils.MVVM
 		}
 	}
 
-	public class EventBinding<TViewModel, TEventArgs> where TViewModel : class where TEventArgs : EventArgs
+	public class EventBinding<TViewModel, TEventArgs> where TViewModel : class
 	{
 		private readonly MVVMContextFluentAPI<TViewModel> _Api;
 		private readonly object _Source;
@@ -221,9 +208,6 @@ namespace DevExpress.Utils.MVVM
 			_EventName = eventName;
 		}
 
-		/// <summary>
-		/// The event runs the method; the converter, if given, turns the event args into its first argument.
-		/// </summary>
 		public void EventToCommand(Expression<Action<TViewModel>> commandSelector, Func<TEventArgs, object> eventArgsToCommandParameterConverter = null)
 		{
 			var command = new ViewModelCommand<TViewModel>(_Api, commandSelector, null, eventArgsToCommandParameterConverter != null);
@@ -248,9 +232,7 @@ namespace DevExpress.Utils.MVVM
 			_Keys = keys;
 		}
 
-		/// <summary>
-		/// The key pressed anywhere in the target (seen through its form's key preview) runs the method.
-		/// </summary>
+		// The key pressed anywhere in the target (seen through its form's key preview) runs the method.
 		public void KeyToCommand(Expression<Action<TViewModel>> commandSelector)
 		{
 			var command = new ViewModelCommand<TViewModel>(_Api, commandSelector, null, false);

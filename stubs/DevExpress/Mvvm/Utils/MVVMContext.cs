@@ -15,9 +15,7 @@ namespace DevExpress.Utils.MVVM
 
 	public delegate void ViewModelCreateEventHandler(object sender, ViewModelCreateEventArgs e);
 
-	/// <summary>
-	/// Raised before the context creates its view model; a handler may supply ViewModel instead.
-	/// </summary>
+	// Raised before the context creates its view model; a handler may supply ViewModel instead.
 	public class ViewModelCreateEventArgs : EventArgs
 	{
 		public ViewModelCreateEventArgs(Type viewModelType) => ViewModelType = viewModelType;
@@ -25,11 +23,7 @@ namespace DevExpress.Utils.MVVM
 		public object ViewModel { get; set; }
 	}
 
-	/// <summary>
-	/// Holds the view model of its ContainerControl: one handed over by a service (SetViewModel), else
-	/// one it creates from ViewModelType on first use or when the container's handle is created.
-	/// Services registered here go into the view model's ServiceContainer.
-	/// </summary>
+	// View model handed over by a service (SetViewModel), else made from ViewModelType on first use or when the container loads.
 	public class MVVMContext : Component, ISupportInitialize
 	{
 		private static readonly ConditionalWeakTable<Control, MVVMContext> _ByControl = new ConditionalWeakTable<Control, MVVMContext>();
@@ -54,20 +48,16 @@ namespace DevExpress.Utils.MVVM
 			set
 			{
 				if (_ContainerControl == value) return;
-				if (_ContainerControl != null) { _ByControl.Remove(_ContainerControl); _ContainerControl.HandleCreated -= Container_HandleCreated; }
+				if (_ContainerControl != null) { _ByControl.Remove(_ContainerControl); Hook(_ContainerControl, false); }
 				_ContainerControl = value;
 				if (value == null) return;
 				_ByControl.Remove(value);
 				_ByControl.Add(value, this);
-				value.HandleCreated += Container_HandleCreated;
+				Hook(value, true);
 			}
 		}
 
-		public bool IsViewModelCreated => _ViewModel != null;
-
-		/// <summary>
-		/// The context of a view: the one whose ContainerControl it is, else an MVVMContext field or component of the view.
-		/// </summary>
+		// The context whose ContainerControl view is, else an MVVMContext field or component of view.
 		public static MVVMContext FromControl(Control view)
 		{
 			if (view == null) return null;
@@ -97,9 +87,6 @@ namespace DevExpress.Utils.MVVM
 
 		internal object CurrentViewModel => _ViewModel;
 
-		/// <summary>
-		/// A new view model of type (ViewModelCreate may supply it), not yet set.
-		/// </summary>
 		internal object CreateViewModel(Type type)
 		{
 			var args = new ViewModelCreateEventArgs(type);
@@ -107,9 +94,7 @@ namespace DevExpress.Utils.MVVM
 			return args.ViewModel ?? (type == null ? null : Activator.CreateInstance(type));
 		}
 
-		/// <summary>
-		/// Hands the context a view model (document and dialog services do); raises ViewModelSet.
-		/// </summary>
+		// Hands the context a view model (document and dialog services do); raises ViewModelSet.
 		public void SetViewModel(Type viewModelType, object viewModel)
 		{
 			if (ReferenceEquals(_ViewModel, viewModel)) return;
@@ -124,8 +109,6 @@ namespace DevExpress.Utils.MVVM
 		public void RegisterService(string key, object service) => AddService(key, service);
 
 		public void RegisterDefaultService(object service) => AddService(null, service);
-
-		public void RegisterDefaultService(string key, object service) => AddService(key, service);
 
 		private void AddService(string key, object service)
 		{
@@ -142,9 +125,6 @@ namespace DevExpress.Utils.MVVM
 			else container.RegisterService(key, service);
 		}
 
-		/// <summary>
-		/// Runs action on the container's UI thread (view models may raise PropertyChanged from other threads).
-		/// </summary>
 		internal void OnUI(Action action)
 		{
 			var c = _ContainerControl;
@@ -152,7 +132,17 @@ namespace DevExpress.Utils.MVVM
 			else action();
 		}
 
-		private void Container_HandleCreated(object sender, EventArgs e)
+		// Forms and user controls make the view model on Load, other controls when their handle is created.
+		private void Hook(Control container, bool add)
+		{
+			EventHandler handler = Container_Loaded;
+			if (container is Form form) { if (add) form.Load += handler; else form.Load -= handler; }
+			else if (container is UserControl user) { if (add) user.Load += handler; else user.Load -= handler; }
+			else if (add) container.HandleCreated += handler;
+			else container.HandleCreated -= handler;
+		}
+
+		private void Container_Loaded(object sender, EventArgs e)
 		{
 			if (_ViewModel == null && ViewModelType != null && !IsDesignMode) GetViewModel(ViewModelType);
 		}
