@@ -3,6 +3,7 @@ using DevExpress.Utils.DPI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.Security;
 using dalleTia.Client.Model;
+using ModelContext = dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.View.WinForms.Code;
 using dalleTia.Client.View.WinForms.DialogUtils;
 using dalleTia.Client.View.WinForms.Views;

@@ -4,6 +4,7 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Ribbon;
 using dalleTia.Client.Model;
+using ModelContext = dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Manuals;
 using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Runsheets;

@@ -20,6 +20,7 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
 
 using dalleTia.Client.Model;
+using ModelContext = dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Manuals;
 using dalleTia.Common;

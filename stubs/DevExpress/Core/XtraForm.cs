@@ -23,6 +23,7 @@ namespace DevExpress.XtraEditors
 		public Icon Icon { get; set; }
 		public Image Image { get; set; }
 		public object SvgImage { get; set; }
+		public bool ShowIcon { get; set; } = true;
 	}
 
 	public class XtraUserControl : UserControl

@@ -98,6 +98,7 @@ namespace DevExpress.Utils
 
 	public class ToolTipSetupArgs
 	{
+		public DefaultBoolean AllowHtmlText { get; set; }
 		public string Text { get; set; }
 		public Image Image { get; set; }
 	}

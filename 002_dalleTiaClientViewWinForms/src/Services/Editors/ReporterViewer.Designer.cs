@@ -1,8 +1,4 @@
-using dalleTia.Client.Model.Commands.Reporters;
 using dalleTia.Client.View.WinForms.DialogUtils;
-using dalleTia.Common;
-using dalleTia.Common.DataMapper;
-using static dalleTia.Client.View.WinForms.Extensions.SplashScreenManagerExtensions;
 
 namespace dalleTia.Client.View.WinForms.Services.Editors {
     partial class ReporterViewer {
