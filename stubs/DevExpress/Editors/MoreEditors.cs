@@ -337,4 +337,14 @@ namespace DevExpress.XtraWaitForm
 		public bool AutoHeight { get; set; }
 		public string ImageLookAndFeel { get; set; }
 	}
+
+	/// <summary>The base of wait forms: a form showing a progress panel.</summary>
+	public class WaitForm : DevExpress.XtraEditors.XtraForm
+	{
+		readonly ProgressPanel panel = new ProgressPanel { Dock = DockStyle.Fill, Caption = "Please wait", Description = "Loading..." };
+		public WaitForm() { Controls.Add(panel); ClientSize = new Size(250, 70); ControlBox = false; }
+		public virtual void SetCaption(string caption) => panel.Caption = caption;
+		public virtual void SetDescription(string description) => panel.Description = description;
+		public virtual void ProcessCommand(Enum cmd, object arg) { }
+	}
 }
