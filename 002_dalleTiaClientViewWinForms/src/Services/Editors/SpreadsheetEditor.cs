@@ -84,7 +84,7 @@ public partial class SpreadsheetEditor : RibbonForm
         }
         if (worksheetName.Length > 31)
         {
-            worksheetName = worksheetName[..31];
+            worksheetName = worksheetName.Substring(0, 31);
         }
         foreach (char ch in @"\/?:*[]")
         {
