@@ -136,17 +136,19 @@ namespace DevExpress.Utils.MVVM.Services
 		public UICommand ShowDialog(IEnumerable<UICommand> dialogCommands, string title, string documentType, object viewModel, object parameter, object parentViewModel)
 		{
 			var commands = (dialogCommands ?? UICommand.GenerateFromMessageButton(MessageButton.OKCancel)).ToList();
-			var view = ViewLocator.CreateView(documentType, viewModel);
-			var vm = ViewLocator.Attach(view, viewModel, parameter, parentViewModel ?? OwnerViewModel);
+			// Without a document type the dialog is its title and buttons alone.
+			var view = documentType == null ? new Control() : ViewLocator.CreateView(documentType, viewModel);
+			var vm = documentType == null ? viewModel : ViewLocator.Attach(view, viewModel, parameter, parentViewModel ?? OwnerViewModel);
 			using var form = ViewLocator.CreateByName<Form>("DevExpress.XtraEditors.XtraDialogForm") ?? new Form();
 			form.Text = title ?? _Title ?? (vm as IDocumentContent)?.Title?.ToString() ?? string.Empty;
 			form.StartPosition = FormStartPosition.CenterParent;
 			form.MinimizeBox = form.MaximizeBox = false;
 			form.ShowInTaskbar = false;
 			ViewLocator.Embed(view);
-			const int pad = 8, buttonWidth = 80, buttonHeight = 26;
+			const int pad = 8, buttonHeight = 26;
+			int Width(UICommand c) => Math.Max(80, TextRenderer.MeasureText(c.Caption?.ToString() ?? string.Empty, SystemFonts.DefaultFont).Width + 20);
 			var viewSize = view.Size;
-			form.ClientSize = new Size(Math.Max(viewSize.Width, commands.Count * (buttonWidth + pad) + pad), viewSize.Height + buttonHeight + 2 * pad);
+			form.ClientSize = new Size(Math.Max(viewSize.Width, commands.Sum(c => Width(c) + pad) + pad), viewSize.Height + buttonHeight + 2 * pad);
 			view.Bounds = new Rectangle(0, 0, form.ClientSize.Width, viewSize.Height);
 			view.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			form.Controls.Add(view);
@@ -155,8 +157,8 @@ namespace DevExpress.Utils.MVVM.Services
 			foreach (var command in Enumerable.Reverse(commands))
 			{
 				var button = ViewLocator.CreateByName<Button>("DevExpress.XtraEditors.SimpleButton") ?? new Button();
-				x -= buttonWidth + pad;
-				button.Bounds = new Rectangle(x, viewSize.Height + pad, buttonWidth, buttonHeight);
+				x -= Width(command) + pad;
+				button.Bounds = new Rectangle(x, viewSize.Height + pad, Width(command), buttonHeight);
 				button.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 				button.Text = command.Caption?.ToString();
 				button.DialogResult = ToDialogResult(command);
