@@ -339,7 +339,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			if (Documents.Contains(document)) return;
 			document.View = this;
 			Documents.List.Add(document);
-			if (Host.Parent != null) { EnsureControl(document); ShowDocument(document); }
+			if (Host.IsHandleCreated) EnsureControl(document);
+			if (Host.Parent != null) ShowDocument(document);
 			DocumentAdded?.Invoke(this, new DocumentEventArgs(document));
 		}
 		internal void RemoveDocumentCore(BaseDocument document)
@@ -386,17 +387,22 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			ControlLoaded?.Invoke(this, new DeferredControlLoadEventArgs(document, e.Control));
 		}
 
+		/// <summary>Puts the host into the parent; the documents' controls are requested once the host has a handle (the form is shown).</summary>
 		internal void AttachTo(Control parent)
 		{
-			if (Host.Parent != parent)
+			if (!_hooked)
 			{
-				parent.Controls.Add(Host);
-				parent.HandleCreated += (s, e) => { if (Host.Parent == parent) Host.BringToFront(); };
+				_hooked = true;
+				Host.HandleCreated += (s, e) => { Host.BringToFront(); LoadAll(); };
 			}
-			foreach (var d in Documents.ToArray()) { EnsureControl(d); ShowDocument(d); }
+			if (Host.Parent != parent) parent.Controls.Add(Host);
+			foreach (var d in Documents.ToArray()) ShowDocument(d);
 			Host.Visible = true;
 			Host.BringToFront();
+			if (Host.IsHandleCreated) LoadAll();
 		}
+		bool _hooked;
+		void LoadAll() { foreach (var d in Documents.ToArray()) if (d.Control == null) { EnsureControl(d); ShowDocument(d); } }
 		internal void Detach() { Host.Parent?.Controls.Remove(Host); }
 
 		internal void ReleaseControls()

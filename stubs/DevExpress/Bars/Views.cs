@@ -140,15 +140,18 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		protected override void ShowDocument(BaseDocument document)
 		{
 			Host.GetType();
-			if (_tabs.TabPages.Cast<TabPage>().Any(p => p.Tag == document)) return;
-			if (document is Document d && !DocumentGroups.Any(g => g.Items.Contains(d)))
+			var page = _tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == document);
+			if (page == null)
 			{
-				if (DocumentGroups.Count == 0) DocumentGroups.Add(new DocumentGroup());
-				DocumentGroups[0].Items.Add(d);
+				if (document is Document d && !DocumentGroups.Any(g => g.Items.Contains(d)))
+				{
+					if (DocumentGroups.Count == 0) DocumentGroups.Add(new DocumentGroup());
+					DocumentGroups[0].Items.Add(d);
+				}
+				page = new TabPage(document.Caption) { Tag = document };
+				_tabs.TabPages.Add(page);
 			}
-			var page = new TabPage(document.Caption) { Tag = document };
-			if (document.Control != null) page.Controls.Add(document.Control);
-			_tabs.TabPages.Add(page);
+			if (document.Control != null && document.Control.Parent != page) page.Controls.Add(document.Control);
 			if (_tabs.TabCount == 1) OnSelected();
 		}
 
