@@ -13,39 +13,30 @@ namespace DevExpress.XtraBars.Ribbon
 		public BackstageViewItemBase Item { get; }
 	}
 
-	public class BackstageViewItemImageState { public Image Image { get; set; } public object SvgImage { get; set; } }
+	public class BackstageViewItemImageState { public Image Image { get; set; } }
 	public class BackstageViewItemImageOptions
 	{
 		public BackstageViewItemImageState ItemNormal { get; } = new BackstageViewItemImageState();
-		public BackstageViewItemImageState ItemHovered { get; } = new BackstageViewItemImageState();
-		public BackstageViewItemImageState ItemPressed { get; } = new BackstageViewItemImageState();
-		public BackstageViewItemImageState ItemDisabled { get; } = new BackstageViewItemImageState();
-		public Image Image { get => ItemNormal.Image; set => ItemNormal.Image = value; }
 	}
 
 	public class BackstageViewItemBase : Component
 	{
 		public string Name { get; set; }
-		public object Tag { get; set; }
 		public bool Visible { get; set; } = true;
 		public bool Enabled { get; set; } = true;
 		public object SuperTip { get; set; }
-		public object Appearance { get; set; }
 		public BackstageViewItemImageOptions ImageOptions { get; } = new BackstageViewItemImageOptions();
-		public BackstageViewControl Control { get; internal set; }
+		internal BackstageViewControl Control { get; set; }
 	}
 
 	public class BackstageViewItem : BackstageViewItemBase
 	{
 		public string Caption { get; set; }
-		public string Description { get; set; }
-		public Image Glyph { get => ImageOptions.ItemNormal.Image; set => ImageOptions.ItemNormal.Image = value; }
 	}
 
 	public class BackstageViewButtonItem : BackstageViewItem
 	{
 		public event BackstageViewItemEventHandler ItemClick;
-		public void PerformClick() => RaiseClick();
 		internal void RaiseClick()
 		{
 			var e = new BackstageViewItemEventArgs(this);
@@ -74,10 +65,6 @@ namespace DevExpress.XtraBars.Ribbon
 		public int Count => _items.Count;
 		public BackstageViewItemBase this[int index] => _items[index];
 		public void Add(BackstageViewItemBase item) { item.Control = _owner; _items.Add(item); }
-		public void AddRange(BackstageViewItemBase[] items) { foreach (var i in items) Add(i); }
-		public void Insert(int index, BackstageViewItemBase item) { item.Control = _owner; _items.Insert(index, item); }
-		public void Remove(BackstageViewItemBase item) => _items.Remove(item);
-		public void Clear() => _items.Clear();
 		public int IndexOf(BackstageViewItemBase item) => _items.IndexOf(item);
 		public IEnumerator<BackstageViewItemBase> GetEnumerator() => _items.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
@@ -99,15 +86,12 @@ namespace DevExpress.XtraBars.Ribbon
 		}
 
 		public BackstageViewItemCollection Items { get; }
-		public RibbonControl Ribbon { get => OwnerControl as RibbonControl; set => OwnerControl = value; }
 		public Control OwnerControl { get; set; }
 		public BackstageViewShowRibbonItems BackstageViewShowRibbonItems { get; set; }
-		public object Style { get; set; }
-		public bool IsShown => Visible;
 		public BackstageViewTabItem SelectedTab
 		{
 			get => _selectedTab;
-			set { _selectedTab = value; if (Visible) ShowContent(); SelectedTabChanged?.Invoke(this, EventArgs.Empty); }
+			set { _selectedTab = value; if (Visible) ShowContent(); }
 		}
 		public int SelectedTabIndex
 		{
@@ -116,9 +100,6 @@ namespace DevExpress.XtraBars.Ribbon
 		}
 
 		public event BackstageViewItemEventHandler ItemClick;
-		public event EventHandler SelectedTabChanged;
-		public event EventHandler Shown;
-		public event EventHandler Hidden;
 		internal void RaiseItemClick(BackstageViewItemEventArgs e) => ItemClick?.Invoke(this, e);
 
 		public void BeginInit() { }
@@ -144,14 +125,12 @@ namespace DevExpress.XtraBars.Ribbon
 			ShowContent();
 			Visible = true;
 			BringToFront();
-			Shown?.Invoke(this, EventArgs.Empty);
 		}
 
 		public void Close()
 		{
 			if (!Visible) return;
 			Visible = false;
-			Hidden?.Invoke(this, EventArgs.Empty);
 		}
 
 		void ShowContent()

@@ -26,7 +26,6 @@ namespace DevExpress.XtraBars
 	public class BarShortcut
 	{
 		public BarShortcut(Keys key) { Key = key; }
-		public BarShortcut(Keys key1, Keys key2) { Key = key1; }
 		public Keys Key { get; }
 		public bool IsExist => Key != Keys.None;
 		public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
@@ -38,11 +37,6 @@ namespace DevExpress.XtraBars
 		public Image Image { get; set; }
 		public Image LargeImage { get; set; }
 		public object SvgImage { get; set; }
-		public object LargeSvgImage { get; set; }
-		public Size SvgImageSize { get; set; }
-		public int ImageIndex { get; set; } = -1;
-		public int LargeImageIndex { get; set; } = -1;
-		public bool AllowGlyphSkinning { get; set; }
 	}
 
 	public class BarManager : Component
@@ -51,7 +45,6 @@ namespace DevExpress.XtraBars
 		public BarManager(IContainer container) { container?.Add(this); }
 		public BarItems Items { get; } = new BarItems();
 		public Control Form { get; set; }
-		public object Controller { get; set; }
 		public event ItemClickEventHandler ItemClick;
 		internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
 	}
@@ -59,8 +52,6 @@ namespace DevExpress.XtraBars
 	public class BarItems : List<BarItem>
 	{
 		public new void Add(BarItem item) { if (!Contains(item)) base.Add(item); }
-		public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-		public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
 	}
 
 	/// <summary>Base of all bar items; each item keeps the ToolStrip items that show it and updates them when it changes.</summary>
@@ -70,7 +61,6 @@ namespace DevExpress.XtraBars
 		string _caption = string.Empty;
 		BarItemVisibility _visibility;
 		bool _enabled = true;
-		Image _glyph;
 		BarManager _manager;
 
 		public BarItem() { }
@@ -91,14 +81,8 @@ namespace DevExpress.XtraBars
 		public BarItemLinkAlignment Alignment { get; set; }
 		public BarItemPaintStyle PaintStyle { get; set; }
 		public RibbonItemStyles RibbonStyle { get; set; }
-		public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
-		public Image Glyph { get => _glyph ?? ImageOptions.Image; set => _glyph = value; }
-		public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
-		public bool CausesValidation { get; set; }
-		public int MergeOrder { get; set; }
-		public object Appearance { get; set; }
-		public object ItemAppearance { get; set; }
-		public BarItemLinkCollection Links { get; } = new BarItemLinkCollection(null);
+		internal Image Glyph => ImageOptions.Image;
+		internal BarItemLinkCollection Links { get; } = new BarItemLinkCollection(null);
 
 		public virtual string Caption { get => _caption; set { _caption = value ?? string.Empty; Update(v => v.Text = DisplayText); } }
 		public BarItemVisibility Visibility { get => _visibility; set { _visibility = value; Update(v => v.Available = IsVisible); } }
@@ -107,18 +91,14 @@ namespace DevExpress.XtraBars
 		internal string DisplayText => System.Text.RegularExpressions.Regex.Replace(_caption, "<[^>]*>", string.Empty);
 
 		public event ItemClickEventHandler ItemClick;
-		public event ItemClickEventHandler ItemPress;
-		public event ItemClickEventHandler ItemDoubleClick;
 
 		public void PerformClick() => OnClick(null);
 		protected internal virtual BarItemLink CreateLink(bool beginGroup) => new BarItemLink(this, beginGroup);
-		public virtual void Refresh() { Update(v => { v.Text = DisplayText; v.Available = IsVisible; v.Enabled = _enabled; }); }
 
 		protected internal virtual void OnClick(BarItemLink link)
 		{
 			if (!_enabled) return;
 			var e = new ItemClickEventArgs(this, link);
-			ItemPress?.Invoke(this, e);
 			ItemClick?.Invoke(this, e);
 			Manager?.RaiseItemClick(e);
 			RibbonOwner?.RaiseItemClick(e);
@@ -158,24 +138,19 @@ namespace DevExpress.XtraBars
 	{
 		public BarButtonItem() { }
 		public BarButtonItem(BarManager manager, string caption) : base(manager, caption) { }
-		public BarButtonItem(BarManager manager, string caption, int imageIndex) : base(manager, caption) { ImageIndex = imageIndex; }
 		bool _down;
 		public BarButtonStyle ButtonStyle { get; set; }
 		public PopupControl DropDownControl { get; set; }
 		public bool ActAsDropDown { get; set; }
 		public bool AllowDrawArrow { get; set; } = true;
 		public bool AllowDrawArrowInMenu { get; set; } = true;
-		public bool DropDownEnabled { get; set; } = true;
-		public bool AllowAllUp { get; set; }
-		public int GroupIndex { get; set; }
-		public bool Down { get => _down; set { _down = value; Update(v => { if (v is ToolStripButton b) b.Checked = value; else if (v is ToolStripMenuItem m) m.Checked = value; }); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-		public event ItemClickEventHandler DownChanged;
+		public bool Down { get => _down; set { _down = value; Update(v => { if (v is ToolStripButton b) b.Checked = value; else if (v is ToolStripMenuItem m) m.Checked = value; }); } }
 		protected internal override BarItemLink CreateLink(bool beginGroup) => new BarButtonItemLink(this, beginGroup);
 
 		protected override ToolStripItem CreateViewCore(bool inMenu)
 		{
 			var popup = DropDownControl as PopupMenu;
-			if (ButtonStyle == BarButtonStyle.DropDown && popup != null && DropDownEnabled)
+			if (ButtonStyle == BarButtonStyle.DropDown && popup != null)
 			{
 				if (inMenu)
 				{
@@ -190,19 +165,17 @@ namespace DevExpress.XtraBars
 			if (ButtonStyle == BarButtonStyle.Check)
 			{
 				ToolStripItem c = inMenu ? new ToolStripMenuItem(DisplayText) { Checked = _down } : new ToolStripButton(DisplayText) { Checked = _down, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
-				c.Click += (s, e) => { if (!(AllowAllUp == false && GroupIndex != 0 && _down)) Down = !_down; OnClick(null); };
+				c.Click += (s, e) => { Down = !_down; OnClick(null); };
 				return c;
 			}
 			return base.CreateViewCore(inMenu);
 		}
 	}
 
-	public class BarLargeButtonItem : BarButtonItem { }
 
 	public class BarCheckItem : BarItem
 	{
 		public BarCheckItem() { }
-		public BarCheckItem(BarManager manager, bool check) : base(manager) { Checked = check; }
 		bool _checked;
 		public bool Checked
 		{
@@ -215,10 +188,8 @@ namespace DevExpress.XtraBars
 				CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null));
 			}
 		}
-		public int GroupIndex { get; set; }
 		public bool BindableChecked { get => Checked; set => Checked = value; }
 		public CheckBoxVisibility CheckBoxVisibility { get; set; }
-		public CheckStyles CheckStyle { get; set; }
 		public event ItemClickEventHandler CheckedChanged;
 		protected override ToolStripItem CreateViewCore(bool inMenu)
 		{
@@ -227,19 +198,14 @@ namespace DevExpress.XtraBars
 			return v;
 		}
 	}
-	public enum CheckStyles { Standard, Radio }
 
 	public class BarStaticItem : BarItem
 	{
-		public bool AutoSize { get; set; }
-		public int Width { get; set; }
-		public StringAlignment TextAlignment { get; set; }
 		protected override ToolStripItem CreateViewCore(bool inMenu) => new ToolStripLabel(DisplayText);
 	}
 
 	public class BarHeaderItem : BarItem
 	{
-		public int MultiColumn { get; set; }
 		protected override ToolStripItem CreateViewCore(bool inMenu) => inMenu ? new ToolStripMenuItem(DisplayText) { Enabled = false, Font = new Font(SystemFonts.MenuFont, FontStyle.Bold) } : new ToolStripLabel(DisplayText) { Font = new Font(SystemFonts.MenuFont, FontStyle.Bold) };
 	}
 
@@ -249,8 +215,6 @@ namespace DevExpress.XtraBars
 		public BarItemLinkCollection ItemLinks { get; }
 		public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
 		public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-		public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-		public void ClearLinks() => ItemLinks.Clear();
 		public event EventHandler Popup;
 		public event EventHandler GetItemData;
 		protected override ToolStripItem CreateViewCore(bool inMenu)
@@ -271,17 +235,12 @@ namespace DevExpress.XtraBars
 	public class BarSubItem : BarLinkContainerItem
 	{
 		public BarSubItem() { }
-		public BarSubItem(BarManager manager, string caption) { Manager = manager; Caption = caption; }
-		public MenuDrawMode MenuDrawMode { get; set; }
 	}
-	public enum MenuDrawMode { Default, SmallImagesText, LargeImagesText, LargeImagesTextDescription }
 
 	public class BarListItem : BarItem
 	{
 		public System.Collections.Specialized.StringCollection Strings { get; } = new System.Collections.Specialized.StringCollection();
-		public int ItemIndex { get; set; } = -1;
-		public int DataIndex { get => ItemIndex; set => ItemIndex = value; }
-		public bool ShowChecks { get; set; }
+		public int DataIndex { get; set; } = -1;
 		public event ListItemClickEventHandler ListItemClick;
 		protected override ToolStripItem CreateViewCore(bool inMenu)
 		{
@@ -293,8 +252,8 @@ namespace DevExpress.XtraBars
 				for (int i = 0; i < Strings.Count; i++)
 				{
 					int index = i;
-					var mi = new ToolStripMenuItem(Strings[i]) { Checked = ShowChecks && i == ItemIndex };
-					mi.Click += (s2, e2) => { ItemIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)); };
+					var mi = new ToolStripMenuItem(Strings[i]) { Checked = i == DataIndex };
+					mi.Click += (s2, e2) => { DataIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(this, index)); };
 					v.DropDownItems.Add(mi);
 				}
 			};
@@ -315,11 +274,8 @@ namespace DevExpress.XtraBars
 		object _value;
 		public object Edit { get; set; }
 		public int EditWidth { get; set; } = 100;
-		public int EditHeight { get; set; }
 		public object EditValue { get => _value; set { _value = value; Update(v => { if (v is ToolStripTextBox t) t.Text = Convert.ToString(value); }); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
 		public event EventHandler EditValueChanged;
-		public event EventHandler ShownEditor;
-		public event EventHandler HiddenEditor;
 
 		object EditProp(string name) => Edit?.GetType().GetProperty(name)?.GetValue(Edit);
 
@@ -370,9 +326,6 @@ namespace DevExpress.XtraBars
 		public BarItem Item { get; }
 		public bool BeginGroup { get; set; }
 		public bool Visible { get; set; } = true;
-		public string Caption { get => Item.Caption; set => Item.Caption = value; }
-		public object Data { get; set; }
-		public BarItemLinkCollection Links => null;
 	}
 
 	/// <summary>Ordered links to bar items; raises Changed so a host can rebuild its buttons.</summary>
@@ -382,8 +335,6 @@ namespace DevExpress.XtraBars
 		internal BarItemLinkCollection(object owner) { Owner = owner; }
 		internal object Owner { get; }
 		internal event EventHandler Changed;
-		public int Count => _links.Count;
-		public BarItemLink this[int index] => _links[index];
 		public BarItemLink Add(BarItem item) => Add(item, false);
 		public BarItemLink Add(BarItem item, bool beginGroup)
 		{
@@ -393,20 +344,8 @@ namespace DevExpress.XtraBars
 			Changed?.Invoke(this, EventArgs.Empty);
 			return link;
 		}
-		public BarItemLink Add(BarItem item, string keyTip) => Add(item);
-		public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-		public BarItemLink Insert(int index, BarItem item)
-		{
-			var link = item.CreateLink(false);
-			_links.Insert(Math.Min(Math.Max(0, index), _links.Count), link);
-			Changed?.Invoke(this, EventArgs.Empty);
-			return link;
-		}
 		internal void AddLink(BarItemLink link) => _links.Add(link);
-		public void Remove(BarItem item) { _links.RemoveAll(l => l.Item == item); Changed?.Invoke(this, EventArgs.Empty); }
-		public void Remove(BarItemLink link) { _links.Remove(link); Changed?.Invoke(this, EventArgs.Empty); }
 		public void Clear() { _links.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
-		public bool Contains(BarItem item) => _links.Any(l => l.Item == item);
 		public IEnumerator<BarItemLink> GetEnumerator() => _links.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _links.GetEnumerator();
 
@@ -432,12 +371,9 @@ namespace DevExpress.XtraBars
 	public class LinkPersistInfo
 	{
 		public LinkPersistInfo(BarItem item) { Item = item; }
-		public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
 		public BarItem Item { get; }
 		public bool BeginGroup { get; }
 	}
-	[Flags] public enum BarLinkUserDefines { None = 0, PaintStyle = 1, Caption = 2, Width = 4 }
 
 	/// <summary>Designer view over a link collection: AddRange adds real links.</summary>
 	public class LinksInfo
@@ -445,7 +381,6 @@ namespace DevExpress.XtraBars
 		readonly BarItemLinkCollection _links;
 		internal LinksInfo(BarItemLinkCollection links) { _links = links; }
 		public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) _links.Add(i.Item, i.BeginGroup); }
-		public void Add(LinkPersistInfo info) => _links.Add(info.Item, info.BeginGroup);
 	}
 
 	public class PopupMenuMultiColumnOptions
@@ -453,7 +388,6 @@ namespace DevExpress.XtraBars
 		public int ColumnCount { get; set; }
 		public object ItemDisplayMode { get; set; }
 		public DefaultBoolean ShowItemText { get; set; }
-		public DefaultBoolean UseMultiColumn { get; set; }
 	}
 
 	public class PopupControl : Component
@@ -466,9 +400,7 @@ namespace DevExpress.XtraBars
 	public class PopupMenu : PopupControl, ISupportInitialize
 	{
 		BarManager _manager;
-		public PopupMenu() { Init(); }
 		public PopupMenu(IContainer container) : base(container) { Init(); }
-		public PopupMenu(BarManager manager) { Manager = manager; Init(); }
 
 		void Init()
 		{
@@ -486,30 +418,21 @@ namespace DevExpress.XtraBars
 				if (Menu.Items.Count == 0) Menu.Items.Add(new ToolStripMenuItem(" "));
 				if (!e.Cancel) Popup?.Invoke(this, EventArgs.Empty);
 			};
-			Menu.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
 		}
 
 		internal ContextMenuStrip Menu { get; private set; }
 		public BarItemLinkCollection ItemLinks { get; private set; }
-		public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
 		public string Name { get; set; }
 		public string MenuCaption { get; set; }
 		public PopupMenuMultiColumnOptions OptionsMultiColumn { get; } = new PopupMenuMultiColumnOptions();
-		public bool ShowCaption { get; set; }
-		public MenuDrawMode MenuDrawMode { get; set; }
 		public Ribbon.RibbonControl Ribbon { get; set; }
 		public BarManager Manager { get => _manager ?? Ribbon?.Manager; set => _manager = value; }
-		public bool Visible => Menu.Visible;
 		public event CancelEventHandler BeforePopup;
 		public event EventHandler Popup;
-		public event EventHandler CloseUp;
 
 		public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-		public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
 		public void ClearLinks() => ItemLinks.Clear();
 		public void ShowPopup(Point screenPoint) => Menu.Show(screenPoint);
-		public void ShowPopup(BarManager manager, Point screenPoint) => Menu.Show(screenPoint);
-		public void HidePopup() => Menu.Close();
 		public void BeginInit() { }
 		public void EndInit() { }
 		protected override void Dispose(bool disposing) { if (disposing) Menu.Dispose(); base.Dispose(disposing); }

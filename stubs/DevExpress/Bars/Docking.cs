@@ -43,11 +43,8 @@ namespace DevExpress.XtraBars.Docking2010
 		public DocumentManager(IContainer container) : this() { container?.Add(this); }
 		public BaseViewCollection ViewCollection { get; }
 		public object MenuManager { get; set; }
-		public object BarAndDockingController { get; set; }
-		public bool ShowThumbnailsInTaskBar { get; set; }
 		public Form MdiParent { get => _mdiParent as Form; set { _mdiParent = value; Attach(); } }
 		public ContainerControl ContainerControl { get => _container as ContainerControl; set { _container = value; Attach(); } }
-		public Control ClientControl { get => _container; set { _container = value; Attach(); } }
 		public BaseView View
 		{
 			get => _view;
@@ -59,10 +56,8 @@ namespace DevExpress.XtraBars.Docking2010
 				if (value != null && !ViewCollection.Contains(value)) ViewCollection.Add(value);
 				old?.Detach();
 				Attach();
-				ViewChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
-		public event EventHandler ViewChanged;
 		public void BeginInit() { }
 		public void EndInit() { }
 		void Attach()
@@ -72,20 +67,15 @@ namespace DevExpress.XtraBars.Docking2010
 		}
 	}
 
-	public class BaseViewCollection : IEnumerable<BaseView>
+	public class BaseViewCollection
 	{
 		readonly List<BaseView> _views = new List<BaseView>();
 		readonly DocumentManager _manager;
 		internal BaseViewCollection(DocumentManager manager) { _manager = manager; }
-		public int Count => _views.Count;
-		public BaseView this[int index] => _views[index];
 		public void Add(BaseView view) { if (_views.Contains(view)) return; view.Manager = _manager; _views.Add(view); }
 		public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
 		public bool Contains(BaseView view) => _views.Contains(view);
-		public void Remove(BaseView view) { view.ReleaseControls(); _views.Remove(view); }
 		public void Clear() { foreach (var v in _views.ToArray()) v.ReleaseControls(); _views.Clear(); }
-		public IEnumerator<BaseView> GetEnumerator() => _views.GetEnumerator();
-		IEnumerator IEnumerable.GetEnumerator() => _views.GetEnumerator();
 	}
 }
 
@@ -96,7 +86,6 @@ namespace DevExpress.XtraBars.Docking
 		public Image Image { get; set; }
 		public object SvgImage { get; set; }
 		public Size SvgImageSize { get; set; }
-		public int ImageIndex { get; set; } = -1;
 	}
 
 	public class CustomHeaderButton : DevExpress.XtraBars.Docking2010.IButton, DevExpress.XtraBars.Docking2010.IButtonProperties
@@ -106,7 +95,7 @@ namespace DevExpress.XtraBars.Docking
 		public CustomHeaderButton(string caption, bool isChecked, CustomHeaderButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int width, bool enabled, object superTip, bool useCaption, bool isLeft, bool visible, object appearance, object tag, int visibleIndex)
 		{
 			Caption = caption; Checked = isChecked; ImageOptions = imageOptions ?? new CustomHeaderButtonImageOptions(); Style = style; ToolTip = toolTip;
-			Enabled = enabled; UseCaption = useCaption; Visible = visible; Tag = tag; SuperTip = superTip;
+			Enabled = enabled; Visible = visible; Tag = tag;
 		}
 		public string Caption { get; set; }
 		public object Tag { get; set; }
@@ -114,7 +103,6 @@ namespace DevExpress.XtraBars.Docking
 		public bool Checked { get; set; }
 		public bool Visible { get; set; } = true;
 		public bool Enabled { get; set; } = true;
-		public bool UseCaption { get; set; } = true;
 		public string ToolTip { get; set; }
 		public object SuperTip { get; set; }
 		public CustomHeaderButtonImageOptions ImageOptions { get; private set; } = new CustomHeaderButtonImageOptions();
@@ -155,10 +143,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
 	public interface IBaseViewController
 	{
 		bool Close(BaseDocument document);
-		bool Activate(BaseDocument document);
 		bool Dock(BaseDocument document);
-		bool Float(BaseDocument document);
-		void CloseAll();
 	}
 
 	public class BaseDocumentCollection : IEnumerable<BaseDocument>
@@ -167,11 +152,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		readonly BaseView _view;
 		internal BaseDocumentCollection(BaseView view) { _view = view; }
 		public int Count => _docs.Count;
-		public BaseDocument this[int index] => _docs[index];
 		public bool Contains(BaseDocument document) => _docs.Contains(document);
 		public void Add(BaseDocument document) => _view?.AddDocumentCore(document);
 		public void AddRange(BaseDocument[] documents) { foreach (var d in documents) Add(d); }
-		public void Remove(BaseDocument document) => _view?.RemoveDocumentCore(document);
 		internal List<BaseDocument> List => _docs;
 		public BaseDocument[] ToArray() => _docs.ToArray();
 		public IEnumerator<BaseDocument> GetEnumerator() => _docs.GetEnumerator();
@@ -183,21 +166,13 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		public bool AllowClose { get; set; } = true;
 		public bool AllowFloat { get; set; } = true;
 		public bool AllowFloatOnDoubleClick { get; set; } = true;
-		public bool AllowActivate { get; set; } = true;
 		public bool ShowCloseButton { get; set; } = true;
-		public bool AllowPin { get; set; }
-		public bool AllowHtmlDraw { get; set; }
-		public bool UseFormIconAsDocumentImage { get; set; }
 	}
 	public class BaseDocumentProperties
 	{
 		public DefaultBoolean AllowClose { get; set; }
 		public DefaultBoolean AllowFloat { get; set; }
-		public DefaultBoolean AllowFloatOnDoubleClick { get; set; }
-		public DefaultBoolean AllowActivate { get; set; }
 		public DefaultBoolean ShowCloseButton { get; set; }
-		public DefaultBoolean AllowPin { get; set; }
-		public DefaultBoolean AllowHtmlDraw { get; set; }
 	}
 
 	public abstract class BaseDocument : Component, ISupportInitialize
@@ -211,15 +186,10 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		public string ControlName { get; set; }
 		public string ControlTypeName { get; set; }
 		public object SuperTip { get; set; }
-		public object ImageOptions { get; } = new Docking.CustomHeaderButtonImageOptions();
-		public Image Image { get; set; }
 		public string Header { get; set; }
-		public string Footer { get; set; }
 		public Point FloatLocation { get; set; }
 		public Size FloatSize { get; set; }
-		public bool IsFloating => false;
 		public bool IsVisible => Control != null && Control.Visible;
-		public bool IsActive => View?.ActiveDocument == this;
 		public BaseDocumentProperties Properties { get; } = new BaseDocumentProperties();
 		public BaseView View { get; internal set; }
 		public Docking2010.ButtonCollection CustomHeaderButtons { get; } = new Docking2010.ButtonCollection();
@@ -276,21 +246,13 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		public DefaultBoolean ShowDockGuidesOnPressingShift { get; set; }
 		public DefaultBoolean ShowDocumentSelectorMenuOnCtrlAltDownArrow { get; set; }
 		public DocumentSelectorProperties DocumentSelectorProperties { get; } = new DocumentSelectorProperties();
-		public object AppearanceCaption { get; set; }
-		public string Caption { get; set; }
-		public bool IsEmpty => Documents.Count == 0;
 
 		public event DocumentEventHandler DocumentActivated;
-		public event DocumentEventHandler DocumentDeactivated;
-		public event DocumentEventHandler DocumentAdded;
-		public event DocumentEventHandler DocumentRemoved;
 		public event DocumentEventHandler DocumentClosed;
 		public event DocumentCancelEventHandler DocumentClosing;
 		public event QueryControlEventHandler QueryControl;
 		public event DeferredControlLoadEventHandler ControlLoaded;
 		public event DeferredControlLoadEventHandler ControlReleased;
-		public event EventHandler Layout;
-		public event EventHandler LayoutRestored;
 
 		public void BeginInit() { }
 		public void EndInit() { }
@@ -309,7 +271,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			ActivateDocument(control);
 			return doc;
 		}
-		public BaseDocument AddDocument(Control control, string caption) { var d = AddDocument(control); d.Caption = caption; return d; }
 		public void ActivateDocument(Control control)
 		{
 			var doc = Documents.FirstOrDefault(d => d.Control == control);
@@ -321,9 +282,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
 				Documents.Select(d => new System.Xml.Linq.XElement("Document", new System.Xml.Linq.XAttribute("Caption", d.Caption), new System.Xml.Linq.XAttribute("ControlName", d.ControlName ?? string.Empty))));
 			xml.Save(path);
 		}
-		public void SaveLayoutToXml(Stream stream) { }
-		public void RestoreLayoutFromXml(string path) => LayoutRestored?.Invoke(this, EventArgs.Empty);
-		public void RestoreLayoutFromXml(Stream stream) => LayoutRestored?.Invoke(this, EventArgs.Empty);
+		public void RestoreLayoutFromXml(Stream stream) { }
 		public void BeginUpdate() { }
 		public void EndUpdate() { }
 
@@ -341,17 +300,14 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			Documents.List.Add(document);
 			if (Host.IsHandleCreated) EnsureControl(document);
 			if (Host.Parent != null) ShowDocument(document);
-			DocumentAdded?.Invoke(this, new DocumentEventArgs(document));
 		}
 		internal void RemoveDocumentCore(BaseDocument document)
 		{
 			if (!Documents.List.Remove(document)) return;
 			HideDocument(document);
-			DocumentRemoved?.Invoke(this, new DocumentEventArgs(document));
 		}
 
 		internal void RaiseActivated(BaseDocument document) { if (document != null) DocumentActivated?.Invoke(this, new DocumentEventArgs(document)); }
-		internal void RaiseDeactivated(BaseDocument document) { if (document != null) DocumentDeactivated?.Invoke(this, new DocumentEventArgs(document)); }
 
 		internal bool CloseCore(BaseDocument document)
 		{
@@ -412,6 +368,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		}
 	}
 
+
 	public class DocumentSelectorProperties { public DefaultBoolean AllowHtmlDraw { get; set; } }
 
 	class Controller : IBaseViewController
@@ -419,9 +376,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		readonly BaseView _view;
 		public Controller(BaseView view) { _view = view; }
 		public bool Close(BaseDocument document) => _view.CloseCore(document);
-		public bool Activate(BaseDocument document) { if (document?.Control == null) return false; _view.ActivateDocument(document.Control); return true; }
 		public bool Dock(BaseDocument document) { _view.FloatDocuments.List.Remove(document); return true; }
-		public bool Float(BaseDocument document) => false;
-		public void CloseAll() { foreach (var d in _view.Documents.ToArray()) _view.Controller.Close(d); }
 	}
 }

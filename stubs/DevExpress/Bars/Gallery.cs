@@ -7,9 +7,7 @@ namespace DevExpress.XtraBars
 	public class RibbonGalleryBarItem : BarItem
 	{
 		public RibbonGalleryBarItem() { }
-		public RibbonGalleryBarItem(BarManager manager) : base(manager) { }
 		public RibbonGalleryBarItemGallery Gallery { get; } = new RibbonGalleryBarItemGallery();
-		public GalleryDropDown GalleryDropDown { get; set; }
 		public event GalleryItemClickEventHandler GalleryItemClick;
 
 		protected virtual void PrepareGallery() { }
@@ -27,7 +25,7 @@ namespace DevExpress.XtraBars
 					if (!string.IsNullOrEmpty(group.Caption)) v.DropDownItems.Add(new ToolStripMenuItem(group.Caption) { Enabled = false, Font = new Font(SystemFonts.MenuFont, FontStyle.Bold) });
 					foreach (var item in group.Items.Where(i => i.Visible))
 					{
-						var mi = new ToolStripMenuItem(item.Caption, item.ImageOptions.Image) { Checked = item.Checked, Enabled = item.Enabled, ToolTipText = item.Hint ?? item.Description };
+						var mi = new ToolStripMenuItem(item.Caption, item.ImageOptions.Image) { Checked = item.Checked, ToolTipText = item.Hint ?? item.Description };
 						mi.Click += (s2, e2) => OnGalleryItemClick(item);
 						v.DropDownItems.Add(mi);
 					}
@@ -69,8 +67,6 @@ namespace DevExpress.XtraBars
 	}
 
 	public class SkinPaletteRibbonGalleryBarItem : RibbonGalleryBarItem { }
-	public class SkinDropDownButtonItem : SkinRibbonGalleryBarItem { }
-	public class SkinPaletteDropDownButtonItem : SkinPaletteRibbonGalleryBarItem { }
 }
 
 namespace DevExpress.XtraBars.Helpers
@@ -86,7 +82,5 @@ namespace DevExpress.XtraBars.Helpers
 	{
 		public static event GalleryItemGroupEventHandler CustomizeGalleryItemGroup;
 		internal static void RaiseCustomize(GalleryItemGroup group) => CustomizeGalleryItemGroup?.Invoke(null, new GalleryItemGroupEventArgs(group));
-		public static void InitSkinGallery(RibbonGalleryBarItem item) { }
-		public static void InitSkinGallery(RibbonGalleryBarItem item, bool useDefaultCustomization) { }
 	}
 }

@@ -8,8 +8,8 @@ namespace DevExpress.XtraBars.Navigation
 	public enum NavigationPaneState { Default, Regular, Collapsed, Expanded }
 	public enum ItemShowMode { Default, Image, Text, ImageAndText, ImageOrText }
 
-	public class NavigationPageProperties { public ItemShowMode ShowMode { get; set; } public bool ShowCollapseButton { get; set; } public bool ShowExpandButton { get; set; } }
-	public class NavigationPageImageOptions { public Image Image { get; set; } public object SvgImage { get; set; } public Size SvgImageSize { get; set; } }
+	public class NavigationPageProperties { public ItemShowMode ShowMode { get; set; } }
+	public class NavigationPageImageOptions { public Image Image { get; set; } }
 
 	public class NavigationPageBase : Panel
 	{
@@ -19,8 +19,6 @@ namespace DevExpress.XtraBars.Navigation
 		public bool PageVisible { get => _pageVisible; set { _pageVisible = value; (Parent as NavigationPane)?.Rebuild(); } }
 		public NavigationPageImageOptions ImageOptions { get; } = new NavigationPageImageOptions();
 		public NavigationPageProperties Properties { get; } = new NavigationPageProperties();
-		public object SuperTip { get; set; }
-		public object BackgroundPadding { get; set; }
 	}
 
 	public class NavigationPage : NavigationPageBase
@@ -50,11 +48,8 @@ namespace DevExpress.XtraBars.Navigation
 		readonly NavigationPane _owner;
 		internal NavigationPageCollection(NavigationPane owner) { _owner = owner; }
 		public int Count => _pages.Count;
-		public NavigationPageBase this[int index] => _pages[index];
 		public void Add(NavigationPageBase page) { if (_pages.Contains(page)) return; _pages.Add(page); if (page.Parent != _owner) _owner.Controls.Add(page); _owner.Rebuild(); }
 		public void AddRange(NavigationPageBase[] pages) { foreach (var p in pages) Add(p); }
-		public void Remove(NavigationPageBase page) { _pages.Remove(page); _owner.Rebuild(); }
-		public int IndexOf(NavigationPageBase page) => _pages.IndexOf(page);
 		public bool Contains(NavigationPageBase page) => _pages.Contains(page);
 		public IEnumerator<NavigationPageBase> GetEnumerator() => _pages.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _pages.GetEnumerator();
@@ -87,9 +82,6 @@ namespace DevExpress.XtraBars.Navigation
 		public NavigationPaneState State { get; set; }
 		public Orientation ItemOrientation { get; set; }
 		public Size RegularSize { get; set; }
-		public bool AllowResize { get; set; }
-		public object PageProperties { get; set; }
-		public object AppearanceButton { get; set; }
 		public event SelectedPageChangedEventHandler SelectedPageChanged;
 
 		public NavigationPageBase SelectedPage
@@ -104,7 +96,6 @@ namespace DevExpress.XtraBars.Navigation
 				SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
 			}
 		}
-		public int SelectedPageIndex { get => Pages.IndexOf(_selected); set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; } }
 
 		public void BeginInit() => _initializing = true;
 		public void EndInit() { _initializing = false; Rebuild(); }
@@ -150,6 +141,4 @@ namespace DevExpress.XtraBars.Navigation
 		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
 	}
 
-	public class TabPane : NavigationPane { }
-	public class TabNavigationPage : NavigationPage { }
 }

@@ -6,8 +6,7 @@ namespace DevExpress.XtraReports.Security
 	public enum ExecutionMode { Unrestricted, Deny, Custom }
 	public class ScriptPermissionManager
 	{
-		public ScriptPermissionManager(ExecutionMode mode) { Mode = mode; }
-		public ExecutionMode Mode { get; }
+		public ScriptPermissionManager(ExecutionMode mode) { }
 		public static ScriptPermissionManager GlobalInstance { get; set; }
 	}
 }
@@ -27,11 +26,10 @@ namespace DevExpress.XtraPrinting
 		public string Subject { get; set; }
 		public string Title { get; set; }
 		public string Company { get; set; }
-		public string Keywords { get; set; }
 	}
 	public class PdfExportOptions { public bool ConvertImagesToJpeg { get; set; } public DocumentOptions DocumentOptions { get; } = new DocumentOptions(); }
-	public class XlsxExportOptions { public DocumentOptions DocumentOptions { get; } = new DocumentOptions(); public string SheetName { get; set; } }
-	public class XlsExportOptions { public DocumentOptions DocumentOptions { get; } = new DocumentOptions(); public string SheetName { get; set; } }
+	public class XlsxExportOptions { public DocumentOptions DocumentOptions { get; } = new DocumentOptions(); }
+	public class XlsExportOptions { public DocumentOptions DocumentOptions { get; } = new DocumentOptions(); }
 	public class MhtExportOptions { public string Title { get; set; } }
 	public class ExportOptions
 	{
@@ -48,32 +46,17 @@ namespace DevExpress.XtraReports.UI
 	{
 		public string Name { get; set; }
 		public string DisplayName { get; set; }
-		public object DataSource { get; set; }
-		public string DataMember { get; set; }
 		public DevExpress.XtraPrinting.ExportOptions ExportOptions { get; } = new DevExpress.XtraPrinting.ExportOptions();
-		public void CreateDocument() { }
-		public void LoadLayout(string fileName) { Name ??= Path.GetFileNameWithoutExtension(fileName); }
-		public void LoadLayout(Stream stream) { }
-		public void SaveLayout(string fileName) { }
-		public void SaveLayout(Stream stream) { }
-		public void ExportToPdf(string path) => File.WriteAllText(path, Title);
-		public void ExportToXlsx(string path) => File.WriteAllText(path, Title);
 		internal string Title => DisplayName ?? Name ?? GetType().Name;
 	}
 
 	/// <summary>Print tool: PrintDialog and the previews show a small form naming the report.</summary>
 	public class ReportPrintTool : IDisposable
 	{
-		public ReportPrintTool(XtraReport report) { Report = report; }
 		public ReportPrintTool(XtraReport report, bool createDocument) { Report = report; }
 		public XtraReport Report { get; }
 		public bool AutoShowParametersPanel { get; set; }
 		public bool? PrintDialog() => ReportForm.ShowModal("Print", Report) == DialogResult.OK;
-		public void ShowPreview() => ReportForm.ShowModal("Preview", Report);
-		public void ShowPreviewDialog() => ReportForm.ShowModal("Preview", Report);
-		public void ShowRibbonPreview() => ReportForm.ShowModal("Preview", Report);
-		public void ShowRibbonPreviewDialog() => ReportForm.ShowModal("Preview", Report);
-		public void Print() { }
 		public void Dispose() { }
 	}
 
@@ -96,11 +79,7 @@ namespace DevExpress.XtraReports.UI
 		public ReportDesignTool(XtraReport report) { Report = report; }
 		public XtraReport Report { get; }
 		public Form DesignRibbonForm { get; private set; }
-		public Form DesignForm => DesignRibbonForm;
 		public void ShowRibbonDesigner() { DesignRibbonForm = ReportForm.Create("Report designer", Report); DesignRibbonForm.Show(); }
-		public void ShowRibbonDesignerDialog() { using (var f = ReportForm.Create("Report designer", Report)) f.ShowDialog(); }
-		public void ShowDesigner() => ShowRibbonDesigner();
-		public void ShowDesignerDialog() => ShowRibbonDesignerDialog();
 		public void Dispose() { }
 	}
 }

@@ -8,15 +8,11 @@ namespace DevExpress.XtraBars.Ribbon
 	public enum RibbonControlStyle { Default, Office2007, Office2010, TabletOffice, Office2013, MacOffice, OfficeUniversal, Office2019, Office365 }
 	public enum RibbonMdiMergeStyle { Default, Always, Never, OnlyWhenMaximized }
 	public enum SearchItemPosition { Default, None, RecentPages, Caption }
-	public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
-	public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-	public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
 	public delegate void RibbonMergeEventHandler(object sender, RibbonMergeEventArgs e);
 	public class RibbonMergeEventArgs : EventArgs
 	{
-		public RibbonMergeEventArgs(RibbonControl mergeOwner, RibbonControl mergedChild) { MergeOwner = mergeOwner; MergedChild = mergedChild; }
-		public RibbonControl MergeOwner { get; }
+		public RibbonMergeEventArgs(RibbonControl mergedChild) { MergedChild = mergedChild; }
 		public RibbonControl MergedChild { get; }
 	}
 
@@ -58,28 +54,12 @@ namespace DevExpress.XtraBars.Ribbon
 		public RibbonStatusBar StatusBar { get; set; }
 		public object ApplicationButtonDropDownControl { get; set; }
 		public BarItemImageOptions ApplicationButtonImageOptions { get; } = new BarItemImageOptions();
-		public string ApplicationButtonText { get; set; }
-		public string ApplicationCaption { get; set; }
 		public bool AutoSizeItems { get; set; }
 		public int MaxItemId { get; set; }
 		public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
 		public RibbonOptionsSearchMenu OptionsSearchMenu { get; } = new RibbonOptionsSearchMenu();
 		public PopupShowMode PopupShowMode { get; set; }
 		public RibbonControlStyle RibbonStyle { get; set; }
-		public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-		public DefaultBoolean ShowApplicationButton { get; set; }
-		public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-		public bool ShowToolbarCustomizeItem { get; set; }
-		public bool ShowExpandCollapseButton { get; set; }
-		public bool ShowDisplayOptionsMenuButton { get; set; }
-		public DefaultBoolean ShowSearchItem { get; set; }
-		public bool ShowQatLocationSelector { get; set; }
-		public bool Minimized { get; set; }
-		public bool AllowMinimizeRibbon { get; set; }
-		public object Images { get; set; }
-		public object LargeImages { get; set; }
-		public object OptionsPageCategories { get; set; }
-		public bool IsMerged => false;
 
 		public event RibbonMergeEventHandler Merge;
 		public event RibbonMergeEventHandler UnMerge;
@@ -93,11 +73,9 @@ namespace DevExpress.XtraBars.Ribbon
 			set { if (_selected == value) return; _selected = value; Rebuild(); SelectedPageChanged?.Invoke(this, EventArgs.Empty); }
 		}
 
-		public void MergeRibbon(RibbonControl child) => Merge?.Invoke(this, new RibbonMergeEventArgs(this, child));
-		public void UnMergeRibbon() => UnMerge?.Invoke(this, new RibbonMergeEventArgs(this, null));
 		public void BeginInit() => _initializing = true;
 		public void EndInit() { _initializing = false; Rebuild(); }
-		public void ShowApplicationButtonContentControl()
+		void ShowApplicationButtonContentControl()
 		{
 			if (ApplicationButtonDropDownControl is BackstageViewControl b) b.Show();
 			else if (ApplicationButtonDropDownControl is PopupMenu p) p.ShowPopup(PointToScreen(new Point(0, _header.Height)));
@@ -113,7 +91,7 @@ namespace DevExpress.XtraBars.Ribbon
 			Views.Dispose(_header.Items); Views.Dispose(_body.Items);
 			if (ApplicationButtonDropDownControl != null)
 			{
-				var app = new ToolStripButton(string.IsNullOrEmpty(ApplicationButtonText) ? "File" : ApplicationButtonText) { Font = new Font(Font, FontStyle.Bold) };
+				var app = new ToolStripButton("File") { Font = new Font(Font, FontStyle.Bold) };
 				app.Click += (s, e) => ShowApplicationButtonContentControl();
 				_header.Items.Add(app);
 			}
@@ -165,15 +143,9 @@ namespace DevExpress.XtraBars.Ribbon
 		readonly List<RibbonPage> _pages = new List<RibbonPage>();
 		readonly RibbonControl _ribbon;
 		internal RibbonPageCollection(RibbonControl ribbon) { _ribbon = ribbon; }
-		public int Count => _pages.Count;
-		public RibbonPage this[int index] => _pages[index];
 		public RibbonPage this[string text] => _pages.FirstOrDefault(p => p.Text == text || p.Name == text);
 		public void Add(RibbonPage page) { page.Ribbon = _ribbon; _pages.Add(page); _ribbon?.Rebuild(); }
 		public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
-		public void Insert(int index, RibbonPage page) { page.Ribbon = _ribbon; _pages.Insert(index, page); _ribbon?.Rebuild(); }
-		public void Remove(RibbonPage page) { _pages.Remove(page); _ribbon?.Rebuild(); }
-		public void Clear() { _pages.Clear(); _ribbon?.Rebuild(); }
-		public bool Contains(RibbonPage page) => _pages.Contains(page);
 		public IEnumerator<RibbonPage> GetEnumerator() => _pages.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _pages.GetEnumerator();
 	}
@@ -183,14 +155,9 @@ namespace DevExpress.XtraBars.Ribbon
 		string _text = string.Empty;
 		bool _visible = true;
 		public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
-		public RibbonPage(string text) : this() { _text = text; }
-		public RibbonControl Ribbon { get; internal set; }
+		internal RibbonControl Ribbon { get; set; }
 		public RibbonPageGroupCollection Groups { get; }
 		public string Name { get; set; }
-		public object Tag { get; set; }
-		public int MergeOrder { get; set; }
-		public object ImageOptions { get; } = new BarItemImageOptions();
-		public object Appearance { get; set; }
 		public string Text { get => _text; set { _text = value; Ribbon?.Rebuild(); } }
 		public bool Visible { get => _visible; set { _visible = value; Ribbon?.Rebuild(); } }
 	}
@@ -200,12 +167,8 @@ namespace DevExpress.XtraBars.Ribbon
 		readonly List<RibbonPageGroup> _groups = new List<RibbonPageGroup>();
 		readonly RibbonPage _page;
 		internal RibbonPageGroupCollection(RibbonPage page) { _page = page; }
-		public int Count => _groups.Count;
-		public RibbonPageGroup this[int index] => _groups[index];
-		public RibbonPageGroup this[string text] => _groups.FirstOrDefault(g => g.Text == text || g.Name == text);
 		public void Add(RibbonPageGroup group) { group.Page = _page; _groups.Add(group); _page.Ribbon?.Rebuild(); }
 		public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
-		public void Remove(RibbonPageGroup group) { _groups.Remove(group); _page.Ribbon?.Rebuild(); }
 		public IEnumerator<RibbonPageGroup> GetEnumerator() => _groups.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _groups.GetEnumerator();
 	}
@@ -215,22 +178,13 @@ namespace DevExpress.XtraBars.Ribbon
 		string _text = string.Empty;
 		bool _visible = true;
 		public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); ItemLinks.Changed += (s, e) => Page?.Ribbon?.Rebuild(); }
-		public RibbonPageGroup(string text) : this() { _text = text; }
-		public RibbonPage Page { get; internal set; }
+		internal RibbonPage Page { get; set; }
 		public BarItemLinkCollection ItemLinks { get; }
 		public string Name { get; set; }
-		public object Tag { get; set; }
 		public DefaultBoolean CaptionButtonVisible { get; set; }
-		public bool ShowCaptionButton { get; set; }
-		public bool AllowTextClipping { get; set; }
-		public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
-		public object ImageOptions { get; } = new BarItemImageOptions();
-		public int MergeOrder { get; set; }
-		public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
 		public object SuperTip { get; set; }
 		public string Text { get => _text; set { _text = value; Page?.Ribbon?.Rebuild(); } }
 		public bool Visible { get => _visible; set { _visible = value; Page?.Ribbon?.Rebuild(); } }
-		public event EventHandler CaptionButtonClick;
 	}
 
 	/// <summary>Status bar shown as a StatusStrip over its item links (captions, progress).</summary>
@@ -273,8 +227,6 @@ namespace DevExpress.XtraBars.Ribbon
 		public RibbonStatusBar StatusBar { get; set; }
 		public DefaultBoolean AllowFormGlass { get; set; }
 		public DevExpress.XtraEditors.FormBorderEffect FormBorderEffect { get; set; }
-		public bool RibbonVisibility { get; set; } = true;
-		public bool AllowMdiChildButtons { get; set; }
 
 		/// <summary>The ribbon and the status bar span the whole width: they dock before the other controls.</summary>
 		protected override void OnLoad(EventArgs e)
@@ -298,8 +250,6 @@ namespace DevExpress.XtraBars.Ribbon
 	public class GalleryItemImageOptions
 	{
 		public Image Image { get; set; }
-		public Image HoverImage { get; set; }
-		public object SvgImage { get; set; }
 	}
 
 	public class GalleryItem
@@ -313,11 +263,9 @@ namespace DevExpress.XtraBars.Ribbon
 		public object Tag { get; set; }
 		public object Value { get; set; }
 		public bool Visible { get; set; } = true;
-		public bool Enabled { get; set; } = true;
 		public object SuperTip { get; set; }
 		public GalleryItemImageOptions ImageOptions { get; } = new GalleryItemImageOptions();
-		public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-		public GalleryItemGroup GalleryGroup { get; internal set; }
+		internal GalleryItemGroup GalleryGroup { get; set; }
 		public bool Checked { get => _checked; set { if (_checked == value) return; _checked = value; CheckedChanged?.Invoke(this, EventArgs.Empty); } }
 		public event EventHandler CheckedChanged;
 		public event GalleryItemClickEventHandler ItemClick;
@@ -329,14 +277,10 @@ namespace DevExpress.XtraBars.Ribbon
 		readonly List<GalleryItem> _items = new List<GalleryItem>();
 		readonly GalleryItemGroup _group;
 		internal GalleryItemCollection(GalleryItemGroup group) { _group = group; }
-		public int Count => _items.Count;
-		public GalleryItem this[int index] => _items[index];
 		public void Add(GalleryItem item) { item.GalleryGroup = _group; _items.Add(item); }
 		public void AddRange(GalleryItem[] items) { foreach (var i in items) Add(i); }
-		public void Insert(int index, GalleryItem item) { item.GalleryGroup = _group; _items.Insert(index, item); }
 		public void Remove(GalleryItem item) => _items.Remove(item);
 		public void Clear() => _items.Clear();
-		public bool Contains(GalleryItem item) => _items.Contains(item);
 		public IEnumerator<GalleryItem> GetEnumerator() => _items.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
 	}
@@ -350,7 +294,6 @@ namespace DevExpress.XtraBars.Ribbon
 		public GalleryItemCollection Items { get; }
 		public List<GalleryItem> GetCheckedItems() => Items.Where(i => i.Checked).ToList();
 		public GalleryItem GetItemByValue(object value) => Items.FirstOrDefault(i => Equals(i.Value, value));
-		public GalleryItem GetItemByCaption(string caption) => Items.FirstOrDefault(i => i.Caption == caption);
 	}
 
 	public delegate void GalleryItemClickEventHandler(object sender, GalleryItemClickEventArgs e);
@@ -361,7 +304,7 @@ namespace DevExpress.XtraBars.Ribbon
 		public Gallery.BaseGallery Gallery { get; }
 	}
 
-	public class RibbonGalleryBarItemGallery : Gallery.InRibbonGallery { }
+	public class RibbonGalleryBarItemGallery : Gallery.BaseGallery { }
 
 	/// <summary>Repository item of a popup gallery editor; a property bag (its Buttons hold the editor buttons).</summary>
 	public class RepositoryItemPopupGalleryEdit : System.ComponentModel.Component, ISupportInitialize
@@ -370,7 +313,6 @@ namespace DevExpress.XtraBars.Ribbon
 		public bool AutoHeight { get; set; }
 		public string Name { get; set; }
 		public bool ReadOnly { get; set; }
-		public object Gallery { get; set; }
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -382,7 +324,6 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
 
 	public class GalleryItemGroupCollection : List<GalleryItemGroup>
 	{
-		public GalleryItemGroup this[string caption] => this.FirstOrDefault(g => g.Caption == caption);
 	}
 
 	public class BaseGallery
@@ -394,15 +335,9 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
 		public bool ShowItemText { get; set; }
 		public ItemCheckMode ItemCheckMode { get; set; }
 		public int ColumnCount { get; set; }
-		public int RowCount { get; set; }
-		public bool AllowHoverImages { get; set; }
-		public bool ShowGroupCaption { get; set; }
 		public event GalleryItemClickEventHandler ItemClick;
-		public event GalleryItemClickEventHandler ItemCheckedChanged;
-		public List<GalleryItem> GetAllItems() => Groups.SelectMany(g => g.Items).ToList();
-		public List<GalleryItem> GetCheckedItems() => GetAllItems().Where(i => i.Checked).ToList();
-		public GalleryItem GetCheckedItem() => GetAllItems().FirstOrDefault(i => i.Checked);
-		public void SetItemCheck(GalleryItem item, bool check)
+		internal List<GalleryItem> GetAllItems() => Groups.SelectMany(g => g.Items).ToList();
+		void SetItemCheck(GalleryItem item, bool check)
 		{
 			if (check && (ItemCheckMode == ItemCheckMode.SingleRadio || ItemCheckMode == ItemCheckMode.SingleCheck || ItemCheckMode == ItemCheckMode.Single))
 				foreach (var i in GetAllItems()) i.Checked = false;
@@ -416,10 +351,7 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
 			var e = new GalleryItemClickEventArgs(item, this);
 			item.RaiseClick(e);
 			ItemClick?.Invoke(sender, e);
-			if (ItemCheckMode != ItemCheckMode.None) ItemCheckedChanged?.Invoke(sender, e);
 		}
 	}
 
-	public class InRibbonGallery : BaseGallery { }
-	public class GalleryDropDown : PopupMenu { }
 }

@@ -6,10 +6,10 @@ namespace DevExpress.XtraRichEdit
 	public enum RichEditViewType { PrintLayout, Draft, Simple }
 	public enum DocumentLayoutUnit { Document, Twip, Pixel, Point, Millimeter, Inch, Centimeter }
 	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Mht, WordML, OpenDocument, Doc }
-	public class DocumentSaveOptions { public DocumentFormat CurrentFormat { get; set; } public string CurrentFileName { get; set; } }
+	public class DocumentSaveOptions { public DocumentFormat CurrentFormat { get; set; } }
+	public class RichEditViewOptions { public bool AdjustColorsToSkins { get; set; } }
 	public class RichEditControlOptions { public DocumentSaveOptions DocumentSaveOptions { get; } = new DocumentSaveOptions(); }
 
-	public class RichEditViewOptions { public bool AdjustColorsToSkins { get; set; } public bool AllowDisplayLineNumbers { get; set; } public object Padding { get; set; } }
 	public class RichEditViews
 	{
 		public RichEditViewOptions DraftView { get; } = new RichEditViewOptions();
@@ -28,16 +28,15 @@ namespace DevExpress.XtraRichEdit
 		public RichEditControlOptions Options { get; } = new RichEditControlOptions();
 		public void BeginUpdate() => SuspendLayout();
 		public void EndUpdate() => ResumeLayout();
-		public void LoadDocument(Stream stream) => LoadDocument(stream, DocumentFormat.Undefined);
 		/// <summary>Text formats are shown as text; binary documents (e.g. .docx) show a placeholder.</summary>
-		public void LoadDocument(Stream stream, DocumentFormat format)
+		public void LoadDocument(Stream stream)
 		{
 			if (stream == null) { Text = string.Empty; return; }
 			var bytes = new MemoryStream(); stream.CopyTo(bytes);
 			var data = bytes.ToArray();
 			if (data.Length > 1 && data[0] == (byte)'P' && data[1] == (byte)'K') { Text = "(document)"; return; }
 			var text = System.Text.Encoding.UTF8.GetString(data);
-			if (format == DocumentFormat.Html || text.TrimStart().StartsWith("<")) HtmlText = text; else Text = text;
+			if (text.TrimStart().StartsWith("<")) HtmlText = text; else Text = text;
 		}
 
 		/// <summary>HTML shown as plain text: &lt;br&gt; and paragraph ends become new lines, other tags are dropped.</summary>
@@ -52,7 +51,5 @@ namespace DevExpress.XtraRichEdit
 				Text = System.Net.WebUtility.HtmlDecode(text);
 			}
 		}
-		public string RtfText { get => Rtf; set => Rtf = value; }
-		public void LoadDocument(string fileName) => Text = File.ReadAllText(fileName);
 	}
 }

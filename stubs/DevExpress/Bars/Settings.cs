@@ -41,12 +41,8 @@ namespace DevExpress.XtraEditors
 		public static DefaultRibbonControlStyle DefaultRibbonStyle { get; set; }
 		public static DefaultBoolean UseAdvancedTextEdit { get; set; }
 		public static DefaultBoolean OptimizeRemoteConnectionPerformance { get; set; }
-		public static Font DefaultFont { get; set; }
 		public static void SetDPIAware() { }
-		public static void SetPerMonitorDpiAware() { }
 		public static void ForceGDIPlusPaint() { }
-		public static void ForceDirectXPaint() { }
-		public static void EnableFormSkins() { }
 	}
 }
 
@@ -73,7 +69,6 @@ namespace DevExpress.Skins
 	public static class SkinManager
 	{
 		public static void EnableFormSkins() { }
-		public static void EnableMdiFormSkins() { }
 		internal static IEnumerable<string> SkinNames(SkinCategory category) =>
 			category == SkinCategory.Simple ? new[] { "Basic", "WXI", "The Bezier" } : new[] { "DevExpress Style", "Office 2019 Colorful" };
 	}
@@ -83,23 +78,16 @@ namespace DevExpress.Skins
 		SkinStyle(string name) { SkinName = name; }
 		public string SkinName { get; }
 		public static readonly SkinStyle WXI = new SkinStyle("WXI");
-		public static readonly SkinStyle Basic = new SkinStyle("Basic");
-		public static readonly SkinStyle Bezier = new SkinStyle("The Bezier");
-		public static readonly SkinStyle DevExpress = new SkinStyle("DevExpress Style");
-		public static readonly SkinStyle Office2019Colorful = new SkinStyle("Office 2019 Colorful");
-		public override string ToString() => SkinName;
 	}
 }
 
 namespace DevExpress.LookAndFeel
 {
-	public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
 	public class LookAndFeelProgressEventArgs : EventArgs
 	{
 		public LookAndFeelProgressEventArgs(bool isBegin) { IsBegin = isBegin; }
 		public bool IsBegin { get; }
-		public bool IsEnd => !IsBegin;
 	}
 	public delegate void LookAndFeelProgressEventHandler(object sender, LookAndFeelProgressEventArgs e);
 
@@ -109,15 +97,9 @@ namespace DevExpress.LookAndFeel
 		string _skinName = "WXI";
 		public static UserLookAndFeel Default { get; } = new Design.UserLookAndFeelDefault();
 		public string SkinName { get => _skinName; set => SetSkinStyle(value); }
-		public string ActiveSkinName => _skinName;
-		public string ActiveSvgPaletteName { get; set; }
-		public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-		public bool UseDefaultLookAndFeel { get; set; } = true;
-		public bool UseWindowsXPTheme { get; set; }
 		public event EventHandler StyleChanged;
 		public void SetSkinStyle(DevExpress.Skins.SkinStyle style) => SetSkinStyle(style?.SkinName);
-		public void SetSkinStyle(DevExpress.Skins.SkinStyle style, string paletteName) => SetSkinStyle(style?.SkinName);
-		public void SetSkinStyle(string skinName)
+		void SetSkinStyle(string skinName)
 		{
 			if (string.IsNullOrEmpty(skinName) || skinName == _skinName) return;
 			OnProgress(true);
@@ -128,10 +110,6 @@ namespace DevExpress.LookAndFeel
 		protected virtual void OnProgress(bool begin) { }
 	}
 
-	public class DefaultLookAndFeel : System.ComponentModel.Component
-	{
-		public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
-	}
 }
 
 namespace DevExpress.LookAndFeel.Design
@@ -145,13 +123,12 @@ namespace DevExpress.LookAndFeel.Design
 
 namespace DevExpress.XtraBars.Localization
 {
-	public enum BarString { None, SearchControlDefaultText, CustomizeButton, AddOrRemove, ResetBar, ResetToolbar }
+	public enum BarString { None, SearchControlDefaultText }
 
 	public class BarLocalizer
 	{
 		static BarLocalizer _active = new BarLocalizer();
 		public static BarLocalizer Active { get => _active; set => _active = value ?? new BarLocalizer(); }
 		public virtual string GetLocalizedString(BarString id) => id == BarString.SearchControlDefaultText ? "Search" : id.ToString();
-		public virtual string Language => "English";
 	}
 }

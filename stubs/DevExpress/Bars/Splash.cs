@@ -3,8 +3,6 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraSplashScreen
 {
-	public enum SplashFormStartPosition { Default, Manual }
-	public enum ParentFormState { Locked, Unlocked }
 
 	/// <summary>Shows a small modeless wait form (an instance of the given type when it is a Form) centred over the owner.</summary>
 	public class SplashScreenManager : Component
@@ -17,15 +15,19 @@ namespace DevExpress.XtraSplashScreen
 		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { _owner = parentForm; _formType = splashFormType; }
 		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool allowGlowEffect) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
 		public int ClosingDelay { get; set; }
-		public SplashFormStartPosition SplashFormStartPosition { get; set; }
-		public Point SplashFormLocation { get; set; }
-		public Type ActiveSplashFormTypeInfo => _formType;
 		public bool IsSplashFormVisible => _form != null && !_form.IsDisposed && _form.Visible;
-		public static SplashScreenManager Default { get; private set; }
+
+		/// <summary>Runs on the owner's UI thread when called from another thread.</summary>
+		bool OnUiThread(Action action)
+		{
+			if (_owner == null || !_owner.IsHandleCreated || _owner.IsDisposed || !_owner.InvokeRequired) return false;
+			_owner.Invoke(action);
+			return true;
+		}
 
 		public void ShowWaitForm()
 		{
-			if (IsSplashFormVisible) return;
+			if (OnUiThread(ShowWaitForm) || IsSplashFormVisible) return;
 			_form = CreateForm();
 			_form.StartPosition = FormStartPosition.Manual;
 			_form.ShowInTaskbar = false;
@@ -34,22 +36,16 @@ namespace DevExpress.XtraSplashScreen
 			_form.Location = new Point(area.Left + (area.Width - _form.Width) / 2, area.Top + (area.Height - _form.Height) / 2);
 			if (owner != null) _form.Show(owner); else _form.Show();
 			_form.Update();
-			Default = this;
 		}
 
 		public void CloseWaitForm()
 		{
+			if (OnUiThread(CloseWaitForm)) return;
 			var f = _form;
 			_form = null;
 			if (f != null && !f.IsDisposed) { f.Close(); f.Dispose(); }
-			if (Default == this) Default = null;
 		}
 
-		public void SetWaitFormCaption(string caption) { var l = _form?.Controls.OfType<Label>().FirstOrDefault(); if (l != null) l.Text = caption; else if (_form != null) _form.Text = caption; }
-		public void SetWaitFormDescription(string description) { }
-		public void ShowForm(Type type) => ShowWaitForm();
-		public void CloseForm() => CloseWaitForm();
-		public void CloseForm(bool throwException) => CloseWaitForm();
 
 		Form CreateForm()
 		{
@@ -78,28 +74,21 @@ namespace DevExpress.Utils.Animation
 {
 	public interface ITransition { Control Control { get; set; } }
 	public delegate void BeforeTransitionStartsEventHandler(ITransition transition, CancelEventArgs e);
-	public delegate void TransitionEventHandler(ITransition transition, EventArgs e);
 
 	public class WaitingIndicatorProperties
 	{
 		public string Caption { get; set; }
 		public string Description { get; set; }
 		public int AnimationElementCount { get; set; }
-		public object AnimationElementImage { get; set; }
 	}
 
 	public class BaseTransition { }
 	public class FadeTransition : BaseTransition { }
-	public class SlideFadeTransition : BaseTransition { }
-	public class DissolveTransition : BaseTransition { }
-	public class PushTransition : BaseTransition { }
 
 	public class Transition : ITransition
 	{
 		public Control Control { get; set; }
 		public BaseTransition TransitionType { get; set; }
-		public bool ShowWaitingIndicator { get; set; }
-		public object EasingMode { get; set; }
 		public WaitingIndicatorProperties WaitingIndicatorProperties { get; } = new WaitingIndicatorProperties();
 		public WaitingIndicatorProperties BarWaitingIndicatorProperties { get; } = new WaitingIndicatorProperties();
 		public WaitingIndicatorProperties LineWaitingIndicatorProperties { get; } = new WaitingIndicatorProperties();
@@ -109,27 +98,17 @@ namespace DevExpress.Utils.Animation
 	/// <summary>No animation: only tracks whether a transition is in progress and raises the events.</summary>
 	public class TransitionManager : Component
 	{
-		public TransitionManager() { }
 		public TransitionManager(IContainer container) { container?.Add(this); }
 		public List<Transition> Transitions { get; } = new List<Transition>();
 		public bool IsTransition { get; private set; }
-		public bool ShowWaitingIndicator { get; set; }
-		public int FrameCount { get; set; }
-		public int FrameInterval { get; set; }
 		public event BeforeTransitionStartsEventHandler BeforeTransitionStarts;
-		public event TransitionEventHandler AfterTransitionEnds;
 		public void StartTransition(Control control)
 		{
 			var e = new CancelEventArgs();
 			BeforeTransitionStarts?.Invoke(Transitions.FirstOrDefault(t => t.Control == control) ?? new Transition { Control = control }, e);
 			if (!e.Cancel) IsTransition = true;
 		}
-		public void EndTransition()
-		{
-			if (!IsTransition) return;
-			IsTransition = false;
-			AfterTransitionEnds?.Invoke(Transitions.FirstOrDefault(), EventArgs.Empty);
-		}
+		public void EndTransition() => IsTransition = false;
 	}
 }
 
@@ -147,9 +126,9 @@ namespace DevExpress.XtraBars.Alerter
 	{
 		public AlertFormClosingEventArgs(Form form) { AlertForm = form; }
 		public Form AlertForm { get; }
-		public CloseReason CloseReason { get; set; }
 	}
 
+	/// <summary>What an alert shows.</summary>
 	public class AlertInfo
 	{
 		public AlertInfo(string caption, string text) { Caption = caption; Text = text; }
@@ -164,22 +143,13 @@ namespace DevExpress.XtraBars.Alerter
 	public class AlertControl : Component
 	{
 		public AlertControl() { }
-		public AlertControl(IContainer container) { container?.Add(this); }
 		public bool AllowHtmlText { get; set; }
-		public int AutoFormDelay { get; set; } = 7000;
-		public bool ShowPinButton { get; set; }
-		public bool ShowCloseButton { get; set; } = true;
-		public object AppearanceCaption { get; set; }
-		public object AppearanceText { get; set; }
 		public event AlertClickEventHandler AlertClick;
 		public event AlertFormClosingEventHandler FormClosing;
 
-		public void Show(Form owner, string caption, string text) => Show(owner, new AlertInfo(caption, text));
-		public void Show(Form owner, string caption, string text, Image image) => Show(owner, new AlertInfo(caption, text) { Image = image });
 		public void Show(Form owner, string caption, string text, string hotTrackedText, Image image) => Show(owner, new AlertInfo(caption, text) { HotTrackedText = hotTrackedText, Image = image });
-		public void Show(Form owner, string caption, string text, string hotTrackedText, Image image, object tag) => Show(owner, new AlertInfo(caption, text) { HotTrackedText = hotTrackedText, Image = image, Tag = tag });
 
-		public void Show(Form owner, AlertInfo info)
+		void Show(Form owner, AlertInfo info)
 		{
 			string Plain(string s) => AllowHtmlText ? System.Text.RegularExpressions.Regex.Replace((s ?? string.Empty).Replace("<br>", "\n"), "<[^>]*>", string.Empty) : s;
 			var form = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual, Size = new Size(320, 110), Text = Plain(info.Caption) };
@@ -188,9 +158,9 @@ namespace DevExpress.XtraBars.Alerter
 			form.Controls.Add(label);
 			var area = Screen.PrimaryScreen.WorkingArea;
 			form.Location = new Point(area.Right - form.Width - 8, area.Bottom - form.Height - 8);
-			var timer = new System.Windows.Forms.Timer { Interval = Math.Max(1000, AutoFormDelay) };
+			var timer = new System.Windows.Forms.Timer { Interval = 7000 };
 			timer.Tick += (s, e) => { timer.Dispose(); if (!form.IsDisposed) form.Close(); };
-			form.FormClosing += (s, e) => FormClosing?.Invoke(this, new AlertFormClosingEventArgs(form) { CloseReason = e.CloseReason });
+			form.FormClosing += (s, e) => FormClosing?.Invoke(this, new AlertFormClosingEventArgs(form));
 			form.FormClosed += (s, e) => { timer.Dispose(); form.Dispose(); };
 			if (owner != null && !owner.IsDisposed && owner.IsHandleCreated) form.Show(owner); else form.Show();
 			timer.Start();

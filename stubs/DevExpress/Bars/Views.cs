@@ -9,8 +9,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 	{
 		public Document() { }
 		public Document(IContainer container) : base(container) { }
-		public bool Pinned { get; set; }
-		public DocumentGroup Parent { get; internal set; }
 	}
 
 	public class DocumentGroupItems : IEnumerable<Document>
@@ -18,9 +16,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		readonly List<Document> _items = new List<Document>();
 		readonly DocumentGroup _group;
 		internal DocumentGroupItems(DocumentGroup group) { _group = group; }
-		public int Count => _items.Count;
-		public Document this[int index] => _items[index];
-		public void Add(Document d) { if (_items.Contains(d)) return; d.Parent = _group; _items.Add(d); }
+		public void Add(Document d) { if (!_items.Contains(d)) _items.Add(d); }
 		public void AddRange(Document[] docs) { foreach (var d in docs) Add(d); }
 		public void Remove(Document d) => _items.Remove(d);
 		public bool Contains(Document d) => _items.Contains(d);
@@ -31,13 +27,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 	public class DocumentGroupPropertiesBag
 	{
 		public bool AllowHtmlDraw { get; set; }
-		public bool ShowTabHeader { get; set; } = true;
-		public bool ShowDocumentSelectorButton { get; set; }
-		public bool CloseTabOnMiddleClick { get; set; } = true;
-		public object HeaderLocation { get; set; }
-		public object PageImagePosition { get; set; }
-		public int MaxDocuments { get; set; }
-		public DefaultBoolean AllowHtmlDrawDefault { get; set; }
 	}
 
 	public class DocumentGroup : Component, ISupportInitialize
@@ -45,9 +34,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		public DocumentGroup() { Items = new DocumentGroupItems(this); }
 		public DocumentGroup(IContainer container) : this() { container?.Add(this); }
 		public DocumentGroupItems Items { get; }
-		public object Properties { get; } = new DocumentGroupPropertiesBag();
-		public int SelectedIndex { get; set; }
-		public double GroupLength { get; set; }
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -62,7 +48,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		public object Element { get; set; }
 		public DockingContainerCollection Nodes { get; } = new DockingContainerCollection();
 		public Orientation Orientation { get; set; }
-		public object Length { get; set; }
 	}
 
 	/// <summary>Shows each document as a tab page of one TabControl; middle click or the tab's context menu closes it.</summary>
@@ -70,17 +55,14 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 	{
 		TabControl _tabs;
 		BaseDocument _active;
-		public TabbedView() { }
 		public TabbedView(IContainer container) : base(container) { }
 
 		public DocumentGroupCollection DocumentGroups { get; } = new DocumentGroupCollection();
 		public DocumentGroupPropertiesBag DocumentGroupProperties { get; } = new DocumentGroupPropertiesBag();
 		public DockingContainer RootContainer { get; } = new DockingContainer();
 		public DefaultBoolean EnableFreeLayoutMode { get; set; }
-		public Orientation Orientation { get; set; }
 		public override BaseDocument ActiveDocument => _tabs?.SelectedTab?.Tag as BaseDocument;
 		public event DocumentCancelEventHandler TabMouseActivating;
-		public event DocumentEventHandler EndDocumentsHostDocking;
 
 		internal override Control Host
 		{
@@ -130,7 +112,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		{
 			var doc = ActiveDocument;
 			if (doc == _active) return;
-			RaiseDeactivated(_active);
 			_active = doc;
 			RaiseActivated(doc);
 		}
@@ -194,20 +175,13 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 		public Document() { }
 		public Document(IContainer container) : base(container) { }
 		public int Height { get; set; }
-		public int Width { get; set; }
-		public int RowIndex { get; set; }
-		public int ColumnIndex { get; set; }
-		public bool MaximizedControl { get; set; }
 	}
 
 	public class StackGroup : Component, ISupportInitialize
 	{
-		public StackGroup() { }
 		public StackGroup(IContainer container) { container?.Add(this); }
 		public string Caption { get; set; }
 		public List<Document> Items { get; } = new List<Document>();
-		public object Length { get; set; }
-		public object Properties { get; set; }
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -226,15 +200,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 		TableLayoutPanel _host;
 		BaseDocument _active;
 		readonly HashSet<BaseDocument> _hooked = new HashSet<BaseDocument>();
-		public WidgetView() { }
 		public WidgetView(IContainer container) : base(container) { }
 
 		public List<StackGroup> StackGroups { get; } = new List<StackGroup>();
 		public FreeLayoutProperties FreeLayoutProperties { get; } = new FreeLayoutProperties();
 		public Tabbed.DockingContainer RootContainer { get; } = new Tabbed.DockingContainer();
 		public LayoutMode LayoutMode { get; set; }
-		public Orientation Orientation { get; set; }
-		public bool AllowDocumentStateChangeAnimation { get; set; }
 		public override BaseDocument ActiveDocument => _active;
 
 		internal override Control Host => _host ??= new TableLayoutPanel { Dock = DockStyle.Fill };
@@ -250,7 +221,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 		protected override void ActivateCore(BaseDocument document)
 		{
 			if (_active == document) return;
-			RaiseDeactivated(_active);
 			_active = document;
 			document.Control?.Focus();
 			RaiseActivated(document);
