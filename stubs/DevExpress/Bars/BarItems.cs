@@ -39,12 +39,17 @@ namespace DevExpress.XtraBars
 		public object SvgImage { get; set; }
 	}
 
-	public class BarManager : Component
+	public class BarManager : Component, ISupportInitialize
 	{
 		public BarManager() { }
 		public BarManager(IContainer container) { container?.Add(this); }
 		public BarItems Items { get; } = new BarItems();
+		public List<Bar> Bars { get; } = new List<Bar>();
+		public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
+		public int MaxItemId { get; set; }
 		public Control Form { get; set; }
+		public void BeginInit() { }
+		public void EndInit() { }
 		public event ItemClickEventHandler ItemClick;
 		internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
 	}
@@ -131,6 +136,52 @@ namespace DevExpress.XtraBars
 			ToolStripItem v = inMenu ? new ToolStripMenuItem(DisplayText) : new ToolStripButton(DisplayText) { DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
 			v.Click += (s, e) => OnClick(null);
 			return v;
+		}
+	}
+
+	public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+	public class BarOptions
+	{
+		public bool DisableClose { get; set; }
+		public bool DisableCustomization { get; set; }
+		public bool DrawDragBorder { get; set; }
+		public bool UseWholeRow { get; set; }
+	}
+
+	/// <summary>A toolbar; shown by the standalone dock control it is placed in.</summary>
+	public class Bar : Component
+	{
+		StandaloneBarDockControl _dock;
+		public Bar() { ItemLinks = new BarItemLinkCollection(this); ItemLinks.Changed += (s, e) => _dock?.Rebuild(); }
+		public BarItemLinkCollection ItemLinks { get; }
+		public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
+		public string BarName { get; set; }
+		public string Text { get; set; }
+		public int DockCol { get; set; }
+		public int DockRow { get; set; }
+		public BarDockStyle DockStyle { get; set; }
+		public Point FloatLocation { get; set; }
+		public BarOptions OptionsBar { get; } = new BarOptions();
+		public StandaloneBarDockControl StandaloneBarDockControl { get => _dock; set { _dock = value; value?.SetBar(this); } }
+	}
+
+	public class BarDockControl : Control
+	{
+		public BarManager Manager { get; set; }
+	}
+
+	/// <summary>Shows its bar's item links as a ToolStrip.</summary>
+	public class StandaloneBarDockControl : BarDockControl
+	{
+		readonly ToolStrip _strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+		Bar _bar;
+		public StandaloneBarDockControl() { Controls.Add(_strip); }
+		public bool AutoSizeInLayoutControl { get; set; }
+		internal void SetBar(Bar bar) { _bar = bar; Rebuild(); }
+		internal void Rebuild()
+		{
+			global::DevExpress.XtraBars.Ribbon.Views.Dispose(_strip.Items);
+			if (_bar != null) _strip.Items.AddRange(_bar.ItemLinks.CreateViews(false));
 		}
 	}
 

@@ -28,6 +28,13 @@ namespace DevExpress.XtraBars.Docking2010
 		public IButton Button { get; }
 	}
 
+	public delegate void BaseButtonEventHandler(object sender, BaseButtonEventArgs e);
+	public class BaseButtonEventArgs : EventArgs
+	{
+		public BaseButtonEventArgs(IButton button) { Button = button; }
+		public IButton Button { get; }
+	}
+
 	public class ButtonCollection : List<IButton>
 	{
 		public new void AddRange(IEnumerable<IButton> buttons) => base.AddRange(buttons);

@@ -26,6 +26,7 @@ namespace DevExpress.XtraRichEdit
 		public object MenuManager { get; set; }
 		public RichEditViews Views { get; } = new RichEditViews();
 		public RichEditControlOptions Options { get; } = new RichEditControlOptions();
+		public bool AcceptsReturn { get; set; } = true;
 		public void BeginUpdate() => SuspendLayout();
 		public void EndUpdate() => ResumeLayout();
 		/// <summary>Text formats are shown as text; binary documents (e.g. .docx) show a placeholder.</summary>
