@@ -105,7 +105,7 @@ namespace DevExpress.XtraBars.Ribbon
 		public void BeginInit() { }
 		public void EndInit() { }
 
-		public void Show()
+		public new void Show()
 		{
 			Dock = DockStyle.Fill;
 			_menu.Controls.Clear();
