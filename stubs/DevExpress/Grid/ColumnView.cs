@@ -202,6 +202,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public void ClearSorting() { SortInfo.ClearAndAddRange(new GridColumnSortInfo[0], 0); }
 		public void PopulateColumns()
 		{
+			BeginUpdate();
 			Columns.Clear();
 			int i = 0;
 			foreach (PropertyDescriptor p in GridControl?.ItemProperties ?? PropertyDescriptorCollection.Empty)
@@ -214,6 +215,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				Columns.Add(c);
 				c.VisibleIndex = i++;
 			}
+			EndUpdate();
 		}
 
 		public object GetRowCellValue(int handle, string fieldName)
@@ -431,34 +433,33 @@ namespace DevExpress.XtraGrid.Views.Base
 			try { return Convert.ToDecimal(v1).CompareTo(Convert.ToDecimal(v2)); } catch { return string.Compare(Convert.ToString(v1), Convert.ToString(v2), StringComparison.CurrentCulture); }
 		}
 
-		// Supports "[Field] = value", "[Field] <> value", "Contains([Field], 'x')" joined by And; anything else is ignored.
+		// Supports "[Field] = value", "[Field] <> value" and "Contains([Field], 'x')" joined by And/Or; other terms are ignored.
 		bool PassesFilter(int i)
 		{
-			if (ActiveFilterEnabled && !string.IsNullOrWhiteSpace(filter))
-			{
-				foreach (var part in System.Text.RegularExpressions.Regex.Split(filter, @"\s+(?i:and)\s+"))
-				{
-					var m = System.Text.RegularExpressions.Regex.Match(part.Trim().Trim('(', ')'), @"^\[([^\]]+)\]\s*(=|<>|!=)\s*(.+)$");
-					var mc = System.Text.RegularExpressions.Regex.Match(part.Trim(), @"^(?i:contains)\(\[([^\]]+)\],\s*'(.*)'\)$");
-					if (m.Success)
-					{
-						var raw = m.Groups[3].Value.Trim().Trim('#');
-						bool quoted = raw.StartsWith("'");
-						raw = raw.Trim('\'');
-						var v = GetListValue(i, Columns.ColumnByFieldName(m.Groups[1].Value) ?? new GridColumn { FieldName = m.Groups[1].Value, View = this });
-						bool eq = raw.Equals("null", StringComparison.OrdinalIgnoreCase) && !quoted ? v == null : string.Equals(Convert.ToString(v), raw, StringComparison.CurrentCultureIgnoreCase);
-						if (eq == (m.Groups[2].Value != "=")) return false;
-					}
-					else if (mc.Success)
-					{
-						var v = Convert.ToString(GetListValue(i, Columns.ColumnByFieldName(mc.Groups[1].Value) ?? new GridColumn { FieldName = mc.Groups[1].Value, View = this }));
-						if (v.IndexOf(mc.Groups[2].Value, StringComparison.CurrentCultureIgnoreCase) < 0) return false;
-					}
-				}
-			}
+			if (ActiveFilterEnabled && !string.IsNullOrWhiteSpace(filter)
+				&& !System.Text.RegularExpressions.Regex.Split(filter, @"\s+(?i:or)\s+").Any(alt => System.Text.RegularExpressions.Regex.Split(alt, @"\s+(?i:and)\s+").All(t => PassesTerm(i, t.Trim().Trim('(', ')', ' '))))) return false;
 			if (string.IsNullOrWhiteSpace(findText)) return true;
 			return VisibleColumns.Any(c => GetDisplayText(i, c, GetListValue(i, c)).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0);
 		}
+
+		bool PassesTerm(int i, string term)
+		{
+			var m = System.Text.RegularExpressions.Regex.Match(term, @"^\[([^\]]+)\]\s*(=|<>|!=)\s*(.+)$");
+			if (m.Success)
+			{
+				var raw = m.Groups[3].Value.Trim().Trim('#');
+				bool quoted = raw.StartsWith("'");
+				raw = raw.Trim('\'');
+				var v = FilterValue(i, m.Groups[1].Value);
+				bool eq = raw.Equals("null", StringComparison.OrdinalIgnoreCase) && !quoted ? v == null : string.Equals(Convert.ToString(v), raw, StringComparison.CurrentCultureIgnoreCase);
+				return eq == (m.Groups[2].Value == "=");
+			}
+			m = System.Text.RegularExpressions.Regex.Match(term, @"^(?i:contains)\(\[([^\]]+)\],\s*'(.*)'$");
+			if (m.Success) return Convert.ToString(FilterValue(i, m.Groups[1].Value)).IndexOf(m.Groups[2].Value.Replace("''", "'"), StringComparison.CurrentCultureIgnoreCase) >= 0;
+			return true;
+		}
+
+		object FilterValue(int i, string field) => GetListValue(i, Columns.ColumnByFieldName(field) ?? new GridColumn { FieldName = field, View = this });
 	}
 
 	public class OptionsBehaviorBag

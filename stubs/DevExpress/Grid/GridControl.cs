@@ -86,17 +86,22 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
+		// Mono lacks ListBindingHelper.GetListItemProperties, so the properties come from the list itself.
 		internal PropertyDescriptorCollection ItemProperties
 		{
 			get
 			{
-				if (dataSource == null) return PropertyDescriptorCollection.Empty;
-				try { return ListBindingHelper.GetListItemProperties(dataSource, DataMember, null); } catch { return PropertyDescriptorCollection.Empty; }
+				var list = List;
+				if (list is ITypedList tl) return tl.GetItemProperties(null);
+				if (list != null && list.Count > 0 && list[0] != null) return TypeDescriptor.GetProperties(list[0]);
+				var t = list?.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))?.GetGenericArguments()[0];
+				return t != null ? TypeDescriptor.GetProperties(t) : PropertyDescriptorCollection.Empty;
 			}
 		}
 
 		public void RefreshDataSource()
 		{
+			if (MainView is ColumnView main && main.Columns.Count == 0 && main.OptionsBehavior.AutoPopulateColumns && dataSource != null && ItemProperties.Count > 0) main.PopulateColumns();
 			foreach (var v in ViewCollection.OfType<ColumnView>()) v.RefreshData();
 			if (MainView is ColumnView cv) Grid.Render(cv);
 			UpdateFindPanel();

@@ -73,7 +73,7 @@ namespace DevExpress.XtraGrid
 					dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : c.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
 				}
 				Rows.Clear();
-				for (int h = 0; h < v.RowCount; h++) Rows.Add(RowValues(h));
+				if (Columns.Count > 0) for (int h = 0; h < v.RowCount; h++) Rows.Add(RowValues(h));
 				ApplyFocus(v.FocusedRowHandle);
 				ApplySelection();
 			}
@@ -284,6 +284,18 @@ namespace DevExpress.XtraGrid
 		{
 			base.OnCurrentCellDirtyStateChanged(e);
 			if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+		}
+
+		protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+		{
+			base.OnCellFormatting(e);
+			if (!(view is GridView gv) || e.RowIndex < 0 || e.RowIndex >= Rows.Count || e.ColumnIndex < 0) return;
+			var a = new AppearanceBag();
+			gv.RaiseStyles(e.RowIndex, null, a);
+			if (Columns[e.ColumnIndex].Tag is GridColumn c) gv.RaiseStyles(e.RowIndex, c, a);
+			if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;
+			if (!a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
+			if (a.Font != null || a.FontStyleDelta != FontStyle.Regular) e.CellStyle.Font = new Font(a.Font ?? e.CellStyle.Font ?? Font, (a.Font ?? e.CellStyle.Font ?? Font).Style | a.FontStyleDelta);
 		}
 
 		protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.Cancel = true; }
