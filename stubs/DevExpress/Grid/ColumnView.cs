@@ -14,41 +14,30 @@ namespace DevExpress.XtraGrid.Views.Base
 		public string Name { get; set; }
 		public object Tag { get; set; }
 		public string ViewCaption { get; set; }
-		public bool IsLoading => false;
 		public bool IsUpdateLocked => updateCount > 0;
 		public virtual bool Editable => true;
 
-		public event EventHandler DoubleClick, Click, GotFocus, LostFocus;
-		public event KeyEventHandler KeyDown, KeyUp;
-		public event KeyPressEventHandler KeyPress;
-		public event MouseEventHandler MouseDown, MouseUp, MouseMove;
+
+		public event EventHandler DoubleClick, Click;
+		public event KeyEventHandler KeyDown;
+		public event MouseEventHandler MouseDown, MouseUp;
 
 		public void BeginUpdate() => updateCount++;
 		public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) RefreshData(); }
-		public void BeginDataUpdate() => BeginUpdate();
-		public void EndDataUpdate() => EndUpdate();
 		public virtual void RefreshData() { }
-		public void LayoutChanged() => RefreshData();
 		public void Invalidate() => GridControl?.Grid.Invalidate();
-		public virtual bool IsFocusedView => GridControl?.MainView == this;
 		public BaseHitInfo CalcHitInfo(Point pt) => CalcHitInfoCore(pt);
 		public BaseHitInfo CalcHitInfo(int x, int y) => CalcHitInfoCore(new Point(x, y));
 		protected virtual BaseHitInfo CalcHitInfoCore(Point pt) => new BaseHitInfo { HitPoint = pt };
 
 		public void SaveLayoutToXml(string path) => LayoutSerializer.Save(this, path);
 		public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) LayoutSerializer.Restore(this, path); }
-		public void SaveLayoutToStream(Stream s) => LayoutSerializer.Save(this, s);
-		public void RestoreLayoutFromStream(Stream s) => LayoutSerializer.Restore(this, s);
 
 		internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
 		internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
 		internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
-		internal void RaiseKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
-		internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
 		internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
 		internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
-		internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
-		internal void RaiseFocus(bool got) => (got ? GotFocus : LostFocus)?.Invoke(this, EventArgs.Empty);
 	}
 
 	/// Row handles are positions in the current (filtered, sorted) order of the bound list.
@@ -76,7 +65,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public OptionsSelectionBag OptionsSelection { get; } = new OptionsSelectionBag();
 		public OptionsFindBag OptionsFind { get; } = new OptionsFindBag();
 		public OptionsFilterBag OptionsFilter { get; } = new OptionsFilterBag();
-		public OptionsLayoutBag OptionsLayout { get; } = new OptionsLayoutBag();
 		public AppearanceBag Appearance { get; } = new AppearanceBag();
 		public object DataSource => GridControl?.DataSource;
 		public int GroupCount { get => SortInfo.GroupCount; set { SortInfo.GroupCount = value; RefreshData(); } }
@@ -93,14 +81,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public event FocusedRowChangedEventHandler FocusedRowChanged;
 		public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
-		public event FocusedColumnChangedEventHandler FocusedColumnChanged;
 		public event SelectionChangedEventHandler SelectionChanged;
+		public event CellValueChangedEventHandler CellValueChanged;
 		public event CustomColumnSortEventHandler CustomColumnSort, CustomColumnGroup;
 		public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
 		public event CustomColumnDataEventHandler CustomUnboundColumnData;
 		public event CancelEventHandler ShowingEditor;
 		public event EventHandler ShownEditor, HiddenEditor, ColumnFilterChanged, DataSourceChanged;
-		public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
 		public event ValidateRowEventHandler ValidateRow;
 		public event RowAllowEventHandler BeforeLeaveRow;
 
@@ -110,7 +97,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool ActiveFilterEnabled { get; set; } = true;
 		public string FindFilterText => findText;
 		public void ApplyFindFilter(string text) { findText = text ?? ""; RefreshData(); }
-		public void ClearFindFilter() => ApplyFindFilter("");
 		public void ClearColumnsFilter() => ActiveFilterString = "";
 
 		public GridColumn FocusedColumn
@@ -122,7 +108,6 @@ namespace DevExpress.XtraGrid.Views.Base
 				var old = focusedColumn;
 				focusedColumn = value;
 				GridControl?.Grid.ShowFocus(this);
-				FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value));
 			}
 		}
 
@@ -163,11 +148,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		public bool IsValidRowHandle(int handle) => handle >= 0 && handle < rows.Count;
-		public bool IsDataRow(int handle) => IsValidRowHandle(handle);
-		public bool IsGroupRow(int handle) => false;
-		public bool IsNewItemRow(int handle) => handle == GridControl.NewItemRowHandle;
-		public bool IsRowVisible(int handle) => IsValidRowHandle(handle);
-		public int GetVisibleIndex(int handle) => IsValidRowHandle(handle) ? handle : -1;
 		public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
 		public int GetRowHandle(int listSourceIndex) { var i = rows.IndexOf(listSourceIndex); return i < 0 ? GridControl.InvalidRowHandle : i; }
 		public int GetDataSourceRowIndex(int handle) => IsValidRowHandle(handle) ? rows[handle] : GridControl.InvalidRowHandle;
@@ -178,7 +158,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool IsFindPanelVisible => OptionsFind.AlwaysVisible || findPanel;
 		public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
 		public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
-		public string GetFocusedDisplayText() => focusedColumn == null ? "" : GetRowCellDisplayText(focused, focusedColumn);
 		public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focused, column, value);
 		public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focused, fieldName, value);
 		public void FocusRow(int handle, GridColumn column) { FocusedRowHandle = handle; if (column != null) FocusedColumn = column; }
@@ -190,15 +169,11 @@ namespace DevExpress.XtraGrid.Views.Base
 		public void MakeRowVisible(int handle) => GridControl?.Grid.ShowFocus(this, handle);
 		public void ShowEditor() => GridControl?.Grid.BeginEdit(true);
 		public void HideEditor() => GridControl?.Grid.EndEdit();
-		public void CloseEditor() => GridControl?.Grid.EndEdit();
 		public bool PostEditor() => GridControl?.Grid.EndEdit() ?? true;
-		public bool UpdateCurrentRow() => PostEditor();
 		bool findPanel;
 		public void ShowFindPanel() { findPanel = true; GridControl?.UpdateFindPanel(); }
 		public void HideFindPanel() { findPanel = false; ApplyFindFilter(""); GridControl?.UpdateFindPanel(); }
 		public void ExpandAllGroups() { }
-		public void CollapseAllGroups() { }
-		public void ClearGrouping() { SortInfo.ClearAndAddRange(SortInfo.Cast<GridColumnSortInfo>().Skip(GroupCount).ToArray(), 0); }
 		public void ClearSorting() { SortInfo.ClearAndAddRange(new GridColumnSortInfo[0], 0); }
 		public void PopulateColumns()
 		{
@@ -230,7 +205,6 @@ namespace DevExpress.XtraGrid.Views.Base
 			return GetListValue(rows[handle], column);
 		}
 
-		public object GetListSourceRowCellValue(int listSourceIndex, string fieldName) => GetListValue(listSourceIndex, Columns.ColumnByFieldName(fieldName)) ?? GetValue(list?[listSourceIndex], fieldName);
 
 		internal object GetListValue(int listIndex, GridColumn column)
 		{
@@ -277,7 +251,6 @@ namespace DevExpress.XtraGrid.Views.Base
 						value = value is string s && s.Length == 0 && t != typeof(string) ? null : TypeDescriptor.GetConverter(t).ConvertFrom(null, System.Globalization.CultureInfo.CurrentCulture, value is string ? value : Convert.ToString(value));
 					}
 					if (value == null && row is System.Data.DataRowView) value = DBNull.Value;
-					CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(handle, column, value));
 					p.SetValue(target, value);
 				}
 				catch (Exception) { return; }
@@ -350,7 +323,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public void SelectRow(int handle) { if (IsValidRowHandle(handle) && selected.Add(rows[handle])) SelectionUpdated(CollectionChangeAction.Add, handle); }
 		public void UnselectRow(int handle) { if (IsValidRowHandle(handle) && selected.Remove(rows[handle])) SelectionUpdated(CollectionChangeAction.Remove, handle); }
 		public void SelectRows(int startHandle, int endHandle) { for (int h = Math.Min(startHandle, endHandle); h <= Math.Max(startHandle, endHandle); h++) if (IsValidRowHandle(h)) selected.Add(rows[h]); SelectionUpdated(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
-		public void SelectRange(int startHandle, int endHandle) => SelectRows(startHandle, endHandle);
 		public void SelectAll() { foreach (var li in rows) selected.Add(li); SelectionUpdated(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
 		public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); SelectionUpdated(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle); }
 		public void InvertRowSelection(int handle) { if (IsRowSelected(handle)) UnselectRow(handle); else SelectRow(handle); }
@@ -472,13 +444,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public bool AutoExpandAllGroups { get; set; }
 		public bool AllowIncrementalSearch { get; set; }
 		public bool AutoPopulateColumns { get; set; } = true;
-		public bool AutoSelectAllInEditor { get; set; } = true;
-		public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-		public bool AllowFixedGroups { get; set; }
-		public object EditorShowMode { get; set; }
 		public object EditingMode { get; set; }
-		public bool ImmediateUpdateRowPosition { get; set; } = true;
-		public bool FocusLeaveOnTab { get; set; }
 	}
 
 	public class OptionsSelectionBag
@@ -489,11 +455,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public int CheckBoxSelectorColumnWidth { get; set; } = 30;
 		public bool AllowMarqueeSelection { get; set; }
 		public bool EnableAppearanceFocusedCell { get; set; } = true;
-		public bool EnableAppearanceFocusedRow { get; set; } = true;
-		public bool EnableAppearanceHideSelection { get; set; } = true;
-		public bool InvertSelection { get; set; }
 		public bool UseIndicatorForSelection { get; set; } = true;
-		public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
 		public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
 		internal bool CheckBoxes => MultiSelect && MultiSelectMode == Grid.GridMultiSelectMode.CheckBoxRowSelect;
 	}
@@ -502,80 +464,43 @@ namespace DevExpress.XtraGrid.Views.Base
 	{
 		public bool AlwaysVisible { get; set; }
 		public bool SearchInPreview { get; set; }
-		public bool AllowFindPanel { get; set; } = true;
 		public bool ShowCloseButton { get; set; } = true;
-		public bool ShowFindButton { get; set; } = true;
-		public bool ShowClearButton { get; set; } = true;
-		public bool HighlightFindResults { get; set; } = true;
-		public int FindDelay { get; set; } = 1000;
-		public string FindFilterColumns { get; set; } = "*";
-		public string FindNullPrompt { get; set; }
 		public object Behavior { get; set; }
 		public object Condition { get; set; }
-		public object FindMode { get; set; }
 	}
 
 	public class OptionsFilterBag
 	{
-		public bool AllowFilterEditor { get; set; } = true;
-		public bool AllowColumnMRUFilterList { get; set; } = true;
-		public bool AllowMRUFilterList { get; set; } = true;
-		public object DefaultFilterEditorView { get; set; }
 		public bool UseNewCustomFilterDialog { get; set; }
 		public Columns.ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
-		public bool ShowAllTableValuesInFilterPopup { get; set; }
-	}
-
-	public class OptionsLayoutBag
-	{
-		public bool StoreAllOptions { get; set; }
-		public bool StoreAppearance { get; set; }
-		public bool StoreDataSettings { get; set; } = true;
-		public object Columns { get; } = new object();
 	}
 
 	/// A styling bag; the grid draws with its defaults.
 	public class AppearanceBag
 	{
 		public Color BackColor { get; set; }
-		public Color BackColor2 { get; set; }
 		public Color ForeColor { get; set; }
 		public Color BorderColor { get; set; }
 		public Font Font { get; set; }
 		public FontStyle FontStyleDelta { get; set; }
 		public float FontSizeDelta { get; set; }
-		public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
 		public AppearanceOptionsBag Options { get; } = new AppearanceOptionsBag();
 		public TextOptionsBag TextOptions { get; } = new TextOptionsBag();
 		public void Assign(AppearanceBag other) { }
 		public void Reset() { }
 		public AppearanceBag Row => this;
-		public AppearanceBag FocusedRow => this;
 		public AppearanceBag SelectedRow => this;
-		public AppearanceBag HeaderPanel => this;
-		public AppearanceBag EvenRow => this;
-		public AppearanceBag OddRow => this;
 		public AppearanceBag Preview => this;
-		public AppearanceBag GroupRow => this;
 		public AppearanceBag FocusedCell => this;
-		public AppearanceBag HideSelectionRow => this;
 		public AppearanceBag ViewCaption => this;
 		public AppearanceBag Empty => this;
 		public AppearanceBag ItemFocused => this;
 		public AppearanceBag ItemNormal => this;
 		public AppearanceBag Normal => this;
 		public AppearanceBag Selected => this;
-		public AppearanceBag Hovered => this;
-		public AppearanceBag Pressed => this;
 		public AppearanceBag Focused => this;
 		public void BeginUpdate() { }
 		public void EndUpdate() { }
-		public AppearanceBag ItemSelected => this;
-		public AppearanceBag ItemHovered => this;
-		public AppearanceBag ItemPressed => this;
-		public AppearanceBag GroupText => this;
-		public AppearanceBag BandPanel => this;
-		public AppearanceBag FooterPanel => this;
 	}
 
 	public class AppearanceOptionsBag
@@ -593,7 +518,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public DevExpress.Utils.HorzAlignment HAlignment { get; set; }
 		public DevExpress.Utils.VertAlignment VAlignment { get; set; }
 		public DevExpress.Utils.WordWrap WordWrap { get; set; }
-		public object Trimming { get; set; }
 	}
 
 	static class LayoutSerializer

@@ -18,14 +18,12 @@ namespace DevExpress.XtraGrid.Columns
 		public string Name { get; set; } = "";
 		public string FieldName { get; set; } = "";
 		public string Caption { get => string.IsNullOrEmpty(caption) ? FieldName : caption; set => caption = value; }
-		public string CustomizationCaption { get; set; }
 		public string ToolTip { get; set; }
 		public int Width { get; set; } = 75;
 		public int MinWidth { get; set; }
 		public int MaxWidth { get; set; }
 		public object Tag { get; set; }
 		public object ColumnEdit { get; set; }
-		public object RealColumnEdit => ColumnEdit;
 		public UnboundColumnType UnboundType { get; set; }
 		public string UnboundExpression { get; set; }
 		public Type ColumnType => View?.GetColumnType(this) ?? typeof(object);
@@ -41,7 +39,6 @@ namespace DevExpress.XtraGrid.Columns
 		public AppearanceBag AppearanceCell { get; } = new AppearanceBag();
 		public AppearanceBag AppearanceHeader { get; } = new AppearanceBag();
 		public List<object> Summary { get; } = new List<object>();
-		public object SummaryItem { get; set; }
 		public object ImageOptions { get; } = new object();
 
 		public bool Visible
@@ -98,23 +95,18 @@ namespace DevExpress.XtraGrid.Columns
 	{
 		public bool AllowEdit { get; set; } = true;
 		public bool ReadOnly { get; set; }
-		public bool AllowFocus { get; set; } = true;
 		public bool AllowSort { get; set; } = true;
 		public bool AllowGroup { get; set; } = true;
 		public bool AllowMove { get; set; } = true;
 		public bool AllowSize { get; set; } = true;
 		public bool ShowCaption { get; set; } = true;
-		public bool ShowInCustomizationForm { get; set; } = true;
 		public bool FixedWidth { get; set; }
 		public bool TabStop { get; set; } = true;
-		public bool Printable { get; set; } = true;
 	}
 
 	public class OptionsColumnFilterBag
 	{
 		public bool AllowFilter { get; set; } = true;
-		public bool AllowAutoFilter { get; set; } = true;
-		public bool AllowFilterModeChanging { get; set; } = true;
 		public string InHeaderSearchPrompt { get; set; }
 	}
 

@@ -8,7 +8,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
 	public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 	public delegate void FocusedRowObjectChangedEventHandler(object sender, FocusedRowObjectChangedEventArgs e);
-	public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 	public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
 	public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 	public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -30,13 +29,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public FocusedRowObjectChangedEventArgs(int handle, object row) { FocusedRowHandle = handle; Row = row; }
 		public int FocusedRowHandle { get; }
 		public object Row { get; }
-	}
-
-	public class FocusedColumnChangedEventArgs : EventArgs
-	{
-		public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
-		public GridColumn PrevFocusedColumn { get; }
-		public GridColumn FocusedColumn { get; }
 	}
 
 	/// Result compares the values ascending; the view reverses it for descending order.
@@ -63,8 +55,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public object Value { get; }
 		public string DisplayText { get; set; }
 		public int ListSourceRowIndex { get; }
-		public int GroupRowHandle => 0;
-		public bool IsForGroupRow => false;
 	}
 
 	public class CustomColumnDataEventArgs : EventArgs
@@ -121,6 +111,5 @@ namespace DevExpress.XtraGrid.Views.Base
 		public Graphics Graphics { get; set; }
 		public Rectangle Bounds { get; set; }
 		public bool Handled { get; set; }
-		public void DefaultDraw() { }
 	}
 }

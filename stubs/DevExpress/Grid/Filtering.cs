@@ -64,11 +64,9 @@ namespace DevExpress.XtraGrid.Columns
 {
 	public class ColumnFilterInfo
 	{
-		public ColumnFilterInfo(string filterString) { FilterString = filterString; }
-		public ColumnFilterInfo(string displayText, object value, Data.Filtering.CriteriaOperator filter) { DisplayText = displayText; Value = value; FilterCriteria = filter; FilterString = filter?.ToString() ?? ""; }
+		public ColumnFilterInfo(string displayText, object value, Data.Filtering.CriteriaOperator filter) { DisplayText = displayText; Value = value; FilterCriteria = filter; }
 		public string DisplayText { get; }
 		public object Value { get; }
 		public Data.Filtering.CriteriaOperator FilterCriteria { get; }
-		public string FilterString { get; }
 	}
 }

@@ -66,15 +66,12 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		public BaseView DefaultView => MainView;
-		public BaseView FocusedView => MainView;
 		public ViewRepositoryCollection ViewCollection { get; }
 		public List<object> RepositoryItems { get; } = new List<object>();
 		public object MenuManager { get; set; }
 		public object ToolTipController { get; set; }
 		public bool UseEmbeddedNavigator { get => EmbeddedNavigator.Visible; set { EmbeddedNavigator.Visible = value; EmbeddedNavigator.UpdateText(); } }
 		public GridControlNavigator EmbeddedNavigator { get; }
-		public bool ShowOnlyPredefinedDetails { get; set; }
 		public object LookAndFeel { get; } = new object();
 
 		internal IList List
@@ -247,12 +244,7 @@ namespace DevExpress.XtraGrid
 		public string Name { get; set; }
 		public object Rule { get; set; }
 		public bool Enabled { get; set; } = true;
-		public bool StopIfTrue { get; set; }
 		public object Tag { get; set; }
-	}
-
-	public class GridFormatRuleCollection : List<GridFormatRule>
-	{
 	}
 
 	public class GridSplitContainer : SplitContainer

@@ -25,26 +25,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public GridView(IContainer container) { container?.Add(this); }
 
 		public OptionsViewBag OptionsView { get; } = new OptionsViewBag();
-		public OptionsCustomizationBag OptionsCustomization { get; } = new OptionsCustomizationBag();
 		public OptionsDetailBag OptionsDetail { get; } = new OptionsDetailBag();
 		public OptionsEditFormBag OptionsEditForm { get; } = new OptionsEditFormBag();
-		public OptionsMenuBag OptionsMenu { get; } = new OptionsMenuBag();
-		public OptionsPrintBag OptionsPrint { get; } = new OptionsPrintBag();
-		public OptionsNavigationBag OptionsNavigation { get; } = new OptionsNavigationBag();
-		public OptionsClipboardBag OptionsClipboard { get; } = new OptionsClipboardBag();
 		public DrawFocusRectStyle FocusRectStyle { get; set; }
 		public string PreviewFieldName { get; set; }
-		public int RowHeight { get; set; } = -1;
-		public int IndicatorWidth { get; set; } = -1;
-		public int LevelIndent { get; set; } = -1;
-		public int ColumnPanelRowHeight { get; set; } = -1;
-		public int GroupRowHeight { get; set; } = -1;
-		public int PreviewIndent { get; set; } = -1;
-		public int HorzScrollVisibility { get; set; }
-		public int VertScrollVisibility { get; set; }
 		public int TopRowIndex { get => 0; set { } }
 		public string GroupFormat { get; set; }
-		public GridColumnCollection GroupedColumns => Columns;
 
 		public event PopupMenuShowingEventHandler PopupMenuShowing;
 		public event RowClickEventHandler RowClick;
@@ -53,7 +39,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public event RowStyleEventHandler RowStyle;
 		public event RowCellCustomDrawEventHandler CustomDrawCell;
 		public event EditFormHiddenEventHandler EditFormHidden;
-		public event EventHandler ShowCustomizationForm, HideCustomizationForm;
 		public event EditFormPreparedEventHandler EditFormPrepared;
 		public event DevExpress.Data.RowDeletingEventHandler RowDeleting;
 		public event RowObjectEventHandler RowUpdated;
@@ -81,16 +66,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 		internal virtual GridHitInfo NewHitInfo(Point pt) => new GridHitInfo { HitPoint = pt, View = this };
 		public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns();
 		public void BestFitColumns(bool fast) => BestFitColumns();
-		public void ShowCustomization() { }
-		public void HideCustomization() { }
 		public void ShowEditForm() { }
 		public void HideEditForm() => EditFormHidden?.Invoke(this, new EditFormHiddenEventArgs(FocusedRowHandle, EditFormResult.Cancel));
-		public void ExpandMasterRow(int handle) { }
-		public void CollapseMasterRow(int handle) { }
-		public int GetChildRowHandle(int handle, int index) => GridControl.InvalidRowHandle;
-		public int GetParentRowHandle(int handle) => GridControl.InvalidRowHandle;
-		public void CopyToClipboard() { var t = string.Join(Environment.NewLine, GetSelectedRows().Select(h => string.Join("\t", VisibleColumns.Select(c => GetRowCellDisplayText(h, c))))); if (t.Length > 0) Clipboard.SetText(t); }
-		public void SelectCell(int handle, GridColumn column) => SelectRow(handle);
 
 		internal bool RaisePopupMenuShowing(GridHitInfo hit, Point pt, PopupMenuShowingEventArgs e)
 		{
@@ -117,7 +94,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowGroupPanel { get; set; } = true;
 		public bool ShowColumnHeaders { get; set; } = true;
 		public bool ColumnAutoWidth { get; set; } = true;
-		public bool ShowIndicator { get; set; } = true;
 		public bool ShowAutoFilterRow { get; set; }
 		public bool ShowFooter { get; set; }
 		public bool ShowPreview { get; set; }
@@ -125,101 +101,25 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public bool ShowGroupedColumns { get; set; }
 		public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
 		public bool ShowChildrenInGroupPanel { get; set; }
-		public bool ShowHorizontalLines { get; set; } = true;
-		public bool ShowVerticalLines { get; set; } = true;
 		public bool EnableAppearanceEvenRow { get; set; }
-		public bool EnableAppearanceOddRow { get; set; }
 		public bool RowAutoHeight { get; set; }
-		public bool ShowViewCaption { get; set; }
 		public bool ShowBands { get; set; } = true;
-		public bool ShowGroupExpandCollapseButtons { get; set; } = true;
 		public ShowButtonModeEnum ShowButtonMode { get; set; }
-		public bool AllowCellMerge { get; set; }
-		public bool AllowHtmlDrawHeaders { get; set; }
 		public bool AllowHtmlDrawGroups { get; set; }
-		public bool ShowPreviewRowLines { get; set; } = true;
-		public bool AutoCalcPreviewLineCount { get; set; }
-		public int BestFitMaxRowCount { get; set; } = -1;
 		public GroupDrawMode GroupDrawMode { get; set; }
 		public NewItemRowPosition NewItemRowPosition { get; set; }
 		public Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-		public object WaitAnimationOptions { get; set; }
-		public object GroupFooterShowMode { get; set; }
-	}
-
-	public class OptionsCustomizationBag
-	{
-		public bool AllowGroup { get; set; } = true;
-		public bool AllowFilter { get; set; } = true;
-		public bool AllowSort { get; set; } = true;
-		public bool AllowColumnMoving { get; set; } = true;
-		public bool AllowColumnResizing { get; set; } = true;
-		public bool AllowQuickHideColumns { get; set; } = true;
-		public bool AllowRowSizing { get; set; }
-		public bool AllowBandMoving { get; set; } = true;
-		public bool AllowBandResizing { get; set; } = true;
-		public bool AllowChangeColumnParent { get; set; }
-		public bool AllowChangeBandParent { get; set; }
-		public bool ShowBandsInCustomizationForm { get; set; } = true;
 	}
 
 	public class OptionsDetailBag
 	{
 		public bool EnableMasterViewMode { get; set; } = true;
 		public bool ShowDetailTabs { get; set; } = true;
-		public bool AllowExpandEmptyDetails { get; set; }
-		public bool SmartDetailExpand { get; set; } = true;
 	}
 
 	public class OptionsEditFormBag
 	{
 		public int EditFormColumnCount { get; set; } = 3;
-		public string FormCaptionFormat { get; set; }
-		public object ShowOnDoubleClick { get; set; }
-		public object ShowOnEnterKey { get; set; }
-		public object ShowOnF2Key { get; set; }
-		public object ActionOnModifiedRowChange { get; set; }
-		public object BindingMode { get; set; }
-		public object ShowUpdateCancelPanel { get; set; }
-		public int PopupEditFormWidth { get; set; }
-	}
-
-	public class OptionsMenuBag
-	{
-		public bool EnableColumnMenu { get; set; } = true;
-		public bool EnableGroupPanelMenu { get; set; } = true;
-		public bool EnableFooterMenu { get; set; } = true;
-		public bool ShowAutoFilterRowItem { get; set; } = true;
-		public bool ShowGroupSortSummaryItems { get; set; } = true;
-		public bool ShowConditionalFormattingItem { get; set; }
-		public bool ShowAddNewSummaryItem { get; set; }
-		public bool ShowSplitItem { get; set; } = true;
-	}
-
-	public class OptionsPrintBag
-	{
-		public bool AutoWidth { get; set; } = true;
-		public bool PrintHeader { get; set; } = true;
-		public bool PrintDetails { get; set; }
-		public bool PrintPreview { get; set; }
-		public bool EnableAppearanceEvenRow { get; set; }
-		public bool ExpandAllDetails { get; set; }
-	}
-
-	public class OptionsNavigationBag
-	{
-		public bool AutoFocusNewRow { get; set; }
-		public bool AutoMoveRowFocus { get; set; } = true;
-		public bool EnterMoveNextColumn { get; set; }
-		public bool UseTabKey { get; set; } = true;
-	}
-
-	public class OptionsClipboardBag
-	{
-		public object AllowCopy { get; set; }
-		public object CopyColumnHeaders { get; set; }
-		public object AllowHtmlFormat { get; set; }
-		public object AllowExcelFormat { get; set; }
 	}
 
 	public class PopupMenuShowingEventArgs : EventArgs
@@ -252,7 +152,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public RowStyleEventArgs(int handle, AppearanceBag a) { RowHandle = handle; Appearance = a; }
 		public int RowHandle { get; }
 		public AppearanceBag Appearance { get; }
-		public bool HighPriority { get; set; }
 	}
 
 	public class RowCellStyleEventArgs : RowStyleEventArgs
@@ -285,15 +184,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 		public GridView View { get; set; }
 		public bool InRow => HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.CheckBoxSelector || HitTest == GridHitTest.RowPreview;
 		public bool InRowCell => HitTest == GridHitTest.RowCell;
-		public bool InDataRow => InRow && RowHandle >= 0;
-		public bool InGroupRow => false;
 		public bool InColumn => HitTest == GridHitTest.Column;
 		public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
-		public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
-		public bool InFooter => HitTest == GridHitTest.Footer;
-		public bool InFilterPanel => false;
-		public bool InGroupColumn => false;
-		public bool InSelectionCheckBox => HitTest == GridHitTest.CheckBoxSelector;
 		public override bool IsValid => HitTest != GridHitTest.None;
 	}
 }

@@ -24,11 +24,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
 	public class BandedGridColumn : GridColumn
 	{
-		public GridBand OwnerBand { get; set; }
 		public int RowIndex { get; set; }
-		public int ColIndex { get; set; }
-		public int ColVIndex { get; set; }
-		public bool AutoFillDown { get; set; }
 		public int RowCount { get; set; } = 1;
 	}
 
@@ -56,11 +52,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 	{
 		public bool AllowMove { get; set; } = true;
 		public bool AllowSize { get; set; } = true;
-		public bool AllowPress { get; set; } = true;
 		public bool AllowHotTrack { get; set; } = true;
 		public bool ShowCaption { get; set; } = true;
 		public bool FixedWidth { get; set; }
-		public bool ShowInCustomizationForm { get; set; } = true;
 	}
 
 	public class GridBandCollection : List<GridBand>
@@ -69,7 +63,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 		internal GridBandCollection(GridBand parent) { this.parent = parent; }
 		public new void Add(GridBand band) { band.ParentBand = parent; base.Add(band); }
 		public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
-		public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
 	}
 }
 
@@ -79,7 +72,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
 	{
 		public GridBand Band { get; set; }
 		public bool InBandPanel => HitTest == GridHitTest.Band;
-		public bool InBand => HitTest == GridHitTest.Band;
 	}
 }
 
@@ -88,7 +80,6 @@ namespace DevExpress.XtraGrid.Views.Tile
 	public enum TileViewLayoutMode { Default, List, Kanban, Table }
 
 	public delegate void TileViewItemCustomizeEventHandler(object sender, TileViewItemCustomizeEventArgs e);
-	public delegate void TileViewItemClickEventHandler(object sender, TileViewItemClickEventArgs e);
 
 	/// Tiles show as grid rows of the view's visible columns.
 	public class TileView : ColumnView
@@ -100,12 +91,9 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public List<object> TileColumns { get; } = new List<object>();
 		public List<object> TileRows { get; } = new List<object>();
 		public List<object> TileSpans { get; } = new List<object>();
-		public OptionsHtmlTemplateBag OptionsHtmlTemplate { get; } = new OptionsHtmlTemplateBag();
-		public OptionsKanbanBag OptionsKanban { get; } = new OptionsKanbanBag();
 		public Grid.OptionsViewBag OptionsView { get; } = new Grid.OptionsViewBag();
 		public Grid.OptionsEditFormBag OptionsEditForm { get; } = new Grid.OptionsEditFormBag();
 		public event TileViewItemCustomizeEventHandler ItemCustomize;
-		public event TileViewItemClickEventHandler ItemClick, ItemDoubleClick, ItemRightClick;
 		public new ViewInfo.TileViewHitInfo CalcHitInfo(Point pt) => (ViewInfo.TileViewHitInfo)CalcHitInfoCore(pt);
 		protected override BaseHitInfo CalcHitInfoCore(Point pt)
 		{
@@ -118,12 +106,6 @@ namespace DevExpress.XtraGrid.Views.Tile
 	{
 		public GridColumn CheckedColumn { get; set; }
 		public GridColumn GroupColumn { get; set; }
-		public GridColumn BackgroundImageColumn { get; set; }
-		public GridColumn ExtraSmallImageColumn { get; set; }
-		public GridColumn MediumImageColumn { get; set; }
-		public GridColumn LargeImageColumn { get; set; }
-		public GridColumn SmallImageColumn { get; set; }
-		public GridColumn EnabledColumn { get; set; }
 	}
 
 	public class TileViewOptionsTiles
@@ -138,25 +120,6 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public Padding GroupTextPadding { get; set; }
 		public int RowCount { get; set; }
 		public int ColumnCount { get; set; }
-		public bool AllowItemHover { get; set; }
-		public bool AllowPressAnimation { get; set; }
-		public bool ShowGroupText { get; set; } = true;
-		public object ItemBorderVisibility { get; set; }
-		public object HorizontalContentAlignment { get; set; }
-		public object VerticalContentAlignment { get; set; }
-		public object ScrollMode { get; set; }
-		public object HighlightFocusedTileStyle { get; set; }
-		public object StretchItems { get; set; }
-	}
-
-	public class OptionsHtmlTemplateBag
-	{
-		public object ItemAutoHeight { get; set; }
-	}
-
-	public class OptionsKanbanBag
-	{
-		public object Groups { get; } = new List<object>();
 	}
 
 	public class TileViewItemElement
@@ -169,19 +132,15 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public object ImageAlignment { get; set; }
 		public Point TextLocation { get; set; }
 		public Point ImageLocation { get; set; }
-		public object ImageToTextAlignment { get; set; }
 		public bool StretchHorizontal { get; set; }
-		public bool StretchVertical { get; set; }
 		public int Width { get; set; }
 		public int Height { get; set; }
 		public int RowIndex { get; set; }
 		public int ColumnIndex { get; set; }
-		public Padding ImageToTextIndent { get; set; }
 		public bool Visible { get; set; } = true;
 		public bool AnchorAlignment { get; set; }
 		public object AnchorElement { get; set; }
 		public int AnchorElementIndex { get; set; } = -1;
-		public object AnchorIndent { get; set; }
 		public bool AllowHtmlText { get; set; }
 		public object MaxWidth { get; set; }
 		public object Image { get; set; }
@@ -208,11 +167,6 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public TileViewItem Item { get; }
 	}
 
-	public class TileViewItemClickEventArgs : EventArgs
-	{
-		public TileViewItemClickEventArgs(TileViewItem item) { Item = item; }
-		public TileViewItem Item { get; }
-	}
 }
 
 namespace DevExpress.XtraGrid.Views.Tile.ViewInfo
@@ -224,7 +178,6 @@ namespace DevExpress.XtraGrid.Views.Tile.ViewInfo
 		public GridColumn Column { get; set; }
 		public bool InItem { get; set; }
 		public object ItemInfo => InItem ? (object)RowHandle : null;
-		public bool InGroupCaption => false;
 		public override bool IsValid => InItem;
 	}
 }
@@ -235,14 +188,10 @@ namespace DevExpress.XtraGrid.Views.Layout
 	public class LayoutView : ColumnView
 	{
 		public override GridColumn CreateColumn() => new LayoutViewColumn();
-		public object OptionsView { get; } = new object();
-		public object OptionsItemText { get; } = new object();
-		public object TemplateCard { get; set; }
-		public object CardMinSize { get; set; }
+		public Grid.OptionsViewBag OptionsView { get; } = new Grid.OptionsViewBag();
 	}
 
 	public class LayoutViewColumn : GridColumn
 	{
-		public object LayoutViewField { get; set; }
 	}
 }

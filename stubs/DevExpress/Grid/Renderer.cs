@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid
 			owner.RaiseDoubleClick(e);
 		}
 
-		protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); view?.RaiseMouseMove(e); owner.RaiseMouseMove(e); }
+		protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); owner.RaiseMouseMove(e); }
 
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
@@ -259,10 +259,6 @@ namespace DevExpress.XtraGrid
 			if (!e.Handled) base.OnKeyDown(e);
 		}
 
-		protected override void OnKeyUp(KeyEventArgs e) { view?.RaiseKeyUp(e); if (!e.Handled) base.OnKeyUp(e); }
-		protected override void OnKeyPress(KeyPressEventArgs e) { view?.RaiseKeyPress(e); if (!e.Handled) base.OnKeyPress(e); }
-		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); view?.RaiseFocus(true); }
-		protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); view?.RaiseFocus(false); }
 
 		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
 		{

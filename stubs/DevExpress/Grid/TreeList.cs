@@ -149,8 +149,6 @@ namespace DevExpress.XtraTreeList
 		}
 
 		public object GetDataRecordByNode(TreeListNode node) => node?.Row;
-		public TreeListNode FindNodeByKeyID(object key) => AllNodes(base.Nodes).FirstOrDefault(n => Equals(GetValue(n.Row, KeyFieldName), key));
-		public TreeListNode FindNodeByFieldValue(string field, object value) => AllNodes(base.Nodes).FirstOrDefault(n => Equals(GetValue(n.Row, field), value));
 		internal static IEnumerable<TreeListNode> AllNodes(TreeNodeCollection nodes) => nodes.OfType<TreeListNode>().SelectMany(n => new[] { n }.Concat(AllNodes(n.Nodes)));
 		public void ForceInitialize() { }
 		public void BeginInit() { }
@@ -231,19 +229,12 @@ namespace DevExpress.XtraTreeList
 		public bool Editable { get; set; } = true;
 		public bool ReadOnly { get; set; }
 		public bool AlwaysVisible { get; set; }
-		public bool PopulateServiceColumns { get; set; }
-		public bool EnableFiltering { get; set; }
 	}
 
 	public class TreeListOptionsView
 	{
-		public bool ShowColumns { get; set; } = true;
-		public bool ShowIndicator { get; set; } = true;
-		public bool ShowHorzLines { get; set; } = true;
-		public bool ShowVertLines { get; set; } = true;
 		public bool ShowAutoFilterRow { get; set; }
 		public bool AutoWidth { get; set; } = true;
-		public object ShowTreeLines { get; set; }
 		public object FocusRectStyle { get; set; }
 	}
 
