@@ -66,15 +66,12 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		public BaseView DefaultView => MainView;
-		public BaseView FocusedView => MainView;
 		public ViewRepositoryCollection ViewCollection { get; }
 		public List<object> RepositoryItems { get; } = new List<object>();
 		public object MenuManager { get; set; }
 		public object ToolTipController { get; set; }
 		public bool UseEmbeddedNavigator { get => EmbeddedNavigator.Visible; set { EmbeddedNavigator.Visible = value; EmbeddedNavigator.UpdateText(); } }
 		public GridControlNavigator EmbeddedNavigator { get; }
-		public bool ShowOnlyPredefinedDetails { get; set; }
 		public object LookAndFeel { get; } = new object();
 
 		internal IList List
@@ -86,17 +83,22 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
+		// Mono lacks ListBindingHelper.GetListItemProperties, so the properties come from the list itself.
 		internal PropertyDescriptorCollection ItemProperties
 		{
 			get
 			{
-				if (dataSource == null) return PropertyDescriptorCollection.Empty;
-				try { return ListBindingHelper.GetListItemProperties(dataSource, DataMember, null); } catch { return PropertyDescriptorCollection.Empty; }
+				var list = List;
+				if (list is ITypedList tl) return tl.GetItemProperties(null);
+				if (list != null && list.Count > 0 && list[0] != null) return TypeDescriptor.GetProperties(list[0]);
+				var t = list?.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))?.GetGenericArguments()[0];
+				return t != null ? TypeDescriptor.GetProperties(t) : PropertyDescriptorCollection.Empty;
 			}
 		}
 
 		public void RefreshDataSource()
 		{
+			if (MainView is ColumnView main && main.Columns.Count == 0 && main.OptionsBehavior.AutoPopulateColumns && dataSource != null && ItemProperties.Count > 0) main.PopulateColumns();
 			foreach (var v in ViewCollection.OfType<ColumnView>()) v.RefreshData();
 			if (MainView is ColumnView cv) Grid.Render(cv);
 			UpdateFindPanel();
@@ -242,12 +244,7 @@ namespace DevExpress.XtraGrid
 		public string Name { get; set; }
 		public object Rule { get; set; }
 		public bool Enabled { get; set; } = true;
-		public bool StopIfTrue { get; set; }
 		public object Tag { get; set; }
-	}
-
-	public class GridFormatRuleCollection : List<GridFormatRule>
-	{
 	}
 
 	public class GridSplitContainer : SplitContainer
