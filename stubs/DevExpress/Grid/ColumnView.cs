@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-	public abstract class BaseView : Component
+	public abstract class BaseView : Component, ISupportInitialize
 	{
 		int updateCount;
 		public GridControl GridControl { get; set; }
