@@ -22,6 +22,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		public event KeyEventHandler KeyDown;
 		public event MouseEventHandler MouseDown, MouseUp;
 
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
 		public void BeginUpdate() => updateCount++;
 		public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) RefreshData(); }
 		public virtual void RefreshData() { }
