@@ -149,7 +149,7 @@ namespace DevExpress.XtraGrid
 		}
 	}
 
-	public class ViewRepositoryCollection : CollectionBase
+	public class ViewRepositoryCollection : CollectionBase, IEnumerable<BaseView>
 	{
 		readonly GridControl owner;
 		internal ViewRepositoryCollection(GridControl owner) { this.owner = owner; }
@@ -160,6 +160,7 @@ namespace DevExpress.XtraGrid
 		public void Remove(BaseView view) => List.Remove(view);
 		protected override void OnInsertComplete(int index, object value) => owner.OnViewRegistered((BaseView)value, true);
 		protected override void OnRemoveComplete(int index, object value) => owner.OnViewRegistered((BaseView)value, false);
+		IEnumerator<BaseView> IEnumerable<BaseView>.GetEnumerator() => InnerList.Cast<BaseView>().GetEnumerator();
 	}
 
 	public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
@@ -247,14 +248,26 @@ namespace DevExpress.XtraGrid
 		public object Tag { get; set; }
 	}
 
-	public class GridSplitContainer : SplitContainer
+	/// Hosts the grid in Panel1; the split view (Panel2) stays collapsed.
+	public class GridSplitContainer : Control, ISupportInitialize
 	{
-		GridControl grid;
-		public GridControl Grid
+		public GridSplitContainer()
 		{
-			get => grid;
-			set { grid = value; if (value != null && value.Parent != Panel1) { Panel1.Controls.Add(value); value.Dock = DockStyle.Fill; } }
+			Panel2.Visible = false;
+			Controls.Add(Panel2);
+			Controls.Add(Panel1);
 		}
-		public void Initialize() { Panel2Collapsed = true; }
+		public GridSplitPanel Panel1 { get; } = new GridSplitPanel { Dock = DockStyle.Fill };
+		public GridSplitPanel Panel2 { get; } = new GridSplitPanel { Dock = DockStyle.Right };
+		public GridControl Grid { get; set; }
+		public void Initialize() { }
+		public void BeginInit() { }
+		public void EndInit() { }
+	}
+
+	public class GridSplitPanel : Panel, ISupportInitialize
+	{
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

@@ -124,10 +124,10 @@ namespace DevExpress.XtraGrid.Views.Tile
 
 	public class TileViewItemElement
 	{
+		public TileElementImageOptions ImageOptions { get; } = new TileElementImageOptions();
 		public GridColumn Column { get; set; }
 		public string Text { get; set; }
 		public AppearanceBag Appearance { get; } = new AppearanceBag();
-		public object ImageOptions { get; } = new object();
 		public object TextAlignment { get; set; }
 		public object ImageAlignment { get; set; }
 		public Point TextLocation { get; set; }
@@ -144,6 +144,12 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public bool AllowHtmlText { get; set; }
 		public object MaxWidth { get; set; }
 		public object Image { get; set; }
+	}
+
+	public class TileElementImageOptions
+	{
+		public object ImageAlignment { get; set; }
+		public object ImageScaleMode { get; set; }
 	}
 
 	public class TileViewItem
