@@ -24,7 +24,7 @@ public class ApplicationSettings
 	public string SkinName { get; set; }
 
 	[Category("Appearance")]
-	public RibbonStyle RibbonStyle { get; set; }
+	public RibbonStyle RibbonStyle { get; set; } = RibbonStyle.Default;
 
 	[Category("Appearance")]
 	public bool MaximizeAtStartup { get; set; } = true;

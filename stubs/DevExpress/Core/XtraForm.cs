@@ -16,6 +16,20 @@ namespace DevExpress.XtraEditors
 		}
 
 		public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+		/// <summary>
+		/// A form closed while it loads is not shown again (Mono would throw here).
+		/// </summary>
+		protected override void SetVisibleCore(bool value)
+		{
+			try
+			{
+				base.SetVisibleCore(value);
+			}
+			catch (ObjectDisposedException) when (IsDisposed)
+			{
+			}
+		}
 	}
 
 	public class FormIconOptions

@@ -100,6 +100,13 @@ namespace DevExpress.Utils.MVVM
 			if (ReferenceEquals(_ViewModel, viewModel)) return;
 			_ViewModel = viewModel;
 			if (viewModelType != null && ViewModelType == null) ViewModelType = viewModelType;
+			// A view model with no parent gets the default message box and dialog services of its
+			// form; services registered later take their place.
+			if (_ContainerControl is Form form && viewModel is ISupportServices { ServiceContainer: var container } && (viewModel as ISupportParentViewModel)?.ParentViewModel == null)
+			{
+				if (container.GetService<IMessageBoxService>(ServiceSearchMode.LocalOnly) == null) Register(null, Services.MessageBoxService.CreateMessageBoxService(form));
+				if (container.GetService<IDialogService>(ServiceSearchMode.LocalOnly) == null) Register(null, Services.DialogService.CreateXtraDialogService(form));
+			}
 			foreach (var s in _Services) Register(s.Key, s.Service);
 			ViewModelSet?.Invoke(this, new ViewModelSetEventArgs(viewModel));
 		}
