@@ -35,6 +35,12 @@ public class ApplicationSettings
 	[Category("Appearance")]
 	public bool ForceGdiPlus { get; set; }
 
+	[Category("Lists"), Description("How far back the runsheet list goes.")]
+	public ListPeriod ListRunsheetsPeriod { get; set; }
+
+	[Category("Lists"), Description("How far back the order list goes.")]
+	public ListPeriod ListOrdersPeriod { get; set; }
+
 	/// <summary>
 	/// Loads the settings file; a missing file leaves the defaults.
 	/// </summary>

@@ -170,7 +170,7 @@ public class GridControlHelper<T> : IGridControlHelper<T> where T : class, new()
     private void GridControlHelper_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e) {
         // Only a pair of strings goes to StringLogicalComparer. Otherwise Handled stays false and
         // the grid's default comparison applies.
-        if (e.Value1 is string && e.Value2 is string) {
+        if (!e.Handled && e.Value1 is string && e.Value2 is string) {
             e.Result = StringLogicalComparer.Compare(Convert.ToString(e.Value1), Convert.ToString(e.Value2));
             e.Handled = true;
         }

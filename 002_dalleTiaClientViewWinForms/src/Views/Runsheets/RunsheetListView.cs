@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using dalleTia.Client.Model;
 using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Extensions;

@@ -1,8 +1,6 @@
 using System;
-using System.Linq.Expressions;
 using System.Windows.Forms;
 using DevExpress.Utils.MVVM;
-using DevExpress.Utils.MVVM.UI;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Extensions;
 
