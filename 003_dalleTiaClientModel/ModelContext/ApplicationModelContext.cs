@@ -52,6 +52,8 @@ public class Database
 	public UserRights Rights { get; set; }
 
 	public bool HasRights(UserRights rights) => (Rights & rights) == rights;
+
+	public List<dalleTia.Client.Model.DataSets.Runsheets.InstrumentTypeGroup> InstrumentTypeGroups { get; set; }
 }
 
 /// <summary>
@@ -65,4 +67,13 @@ public class DatabaseContext
 	public List<Subdivision> Subdivisions { get; set; } = new List<Subdivision>();
 	public List<Survey> Surveys { get; set; } = new List<Survey>();
 	public List<Township> Townships { get; set; } = new List<Township>();
+
+	/// <summary>
+	/// Keys of the database's own runsheet reports, comma separated (permian, watco, ecat, bcac, pbac, ut).
+	/// </summary>
+	public string DatabaseReports { get; set; }
+	public bool HideSubdivisionProperties { get; set; }
+	public bool HideSurveyProperties { get; set; }
+	public bool HideTownshipProperties { get; set; }
+	public bool HideLegals { get; set; }
 }

@@ -41,6 +41,18 @@ public class ApplicationSettings
 	[Category("Lists"), Description("How far back the order list goes.")]
 	public ListPeriod ListOrdersPeriod { get; set; }
 
+	[Category("Runsheets"), Description("Layout a runsheet opens with: Widgets, SingleMonitor or a saved layout name; blank for the built-in one.")]
+	public string DefaultRunsheetViewName { get; set; }
+
+	[Category("Runsheets")]
+	public InstrumentsViewType DefaultInstrumentsViewType { get; set; } = InstrumentsViewType.List;
+
+	[Category("Runsheets"), Description("Colour instruments by their instrument type group.")]
+	public bool HighlightITGroups { get; set; }
+
+	[Category("Runsheets")]
+	public bool ShowSearchCredentials { get; set; }
+
 	/// <summary>
 	/// Loads the settings file; a missing file leaves the defaults.
 	/// </summary>
@@ -82,4 +94,16 @@ public enum RibbonStyle
 	OfficeUniversal = 6,
 	Office2019 = 7,
 	Office365 = 8,
+}
+
+/// <summary>
+/// Styles of the instruments grid; the names are the Tags of its views.
+/// </summary>
+public enum InstrumentsViewType
+{
+	List,
+	Tiles,
+	Bands,
+	SmallTiles,
+	SmallBands,
 }

@@ -22,7 +22,4 @@ public partial class MainViewModel
 			OpenRunsheet(runsheet);
 		}
 	}
-
-	// Written in MainViewModel.Runsheets.cs (runsheet view); until then the call does nothing.
-	partial void OpenRunsheet(Runsheet runsheet);
 }

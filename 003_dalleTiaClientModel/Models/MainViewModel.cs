@@ -110,6 +110,7 @@ public partial class MainViewModel : ViewModelBase
 
 	public void ApplicationClosing(CancelEventArgs e)
 	{
+		e.Cancel = e.Cancel || !ConfirmCloseAllRunsheets();
 		if (e.Cancel) return;
 		ProgramState = ApplicationState.Exiting;
 		_Timer?.Dispose();

@@ -3,7 +3,8 @@ using dalleTia.Common.Commands;
 namespace dalleTia.Client.Model.Commands.Runsheets;
 
 /// <summary>
-/// Saves a runsheet's name and description.
+/// Saves a runsheet's name and description and the changes to its instruments; a null field is
+/// left as it is.
 /// </summary>
 public class SaveRunsheetCommand : SendMessageCommand<SaveRunsheetCommand.Request, SaveRunsheetCommand.Response>
 {
@@ -14,6 +15,14 @@ public class SaveRunsheetCommand : SendMessageCommand<SaveRunsheetCommand.Reques
 		public int RunsheetID { get; set; }
 		public string RunsheetName { get; set; }
 		public string Description { get; set; }
+		public List<InstrumentChange> Instruments { get; set; }
+	}
+
+	public class InstrumentChange
+	{
+		public Guid InstrumentUniqueID { get; set; }
+		public int? RunsheetFolderID { get; set; }
+		public string Bookmark { get; set; }
 	}
 
 	public class Response

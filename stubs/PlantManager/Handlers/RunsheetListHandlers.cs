@@ -92,7 +92,6 @@ namespace PlantManager.Handlers
 		/// <summary>
 		/// Saves a runsheet's name and description; a file number equal to the old name follows it.
 		/// </summary>
-		[Command(CommandNames.SaveRunsheetCommandName)]
 		public static RemoteResponse SaveRunsheet(CommandContext context)
 		{
 			_ = context.User;

@@ -34,7 +34,7 @@ public class StopEditRunsheetForm : XtraForm
  /// until a button or closing changes it.
  /// </summary>
  [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
- public StopEditRunsheetResult Result { get; private set; } = StopEditRunsheetResult.Cancel;
+ public StopEditRunsheetResult Result { get; private set; } = StopEditRunsheetResult.Cancelled;
 
  public StopEditRunsheetForm()
  {
@@ -53,7 +53,7 @@ public class StopEditRunsheetForm : XtraForm
  {
  // Closing with the title-bar X or Alt+F4 leaves Result at Cancel while DialogResult is not
  // Cancel, so this maps it to Exit. Escape and Cancel set DialogResult to Cancel and keep Cancel.
- if (DialogResult != DialogResult.Cancel && Result is StopEditRunsheetResult.Cancel)
+ if (DialogResult != DialogResult.Cancel && Result is StopEditRunsheetResult.Cancelled)
  Result = StopEditRunsheetResult.Exit;
  }
 
@@ -81,7 +81,7 @@ public class StopEditRunsheetForm : XtraForm
 
  private void BtnCancel_Click(object sender, EventArgs e)
  {
- Result = StopEditRunsheetResult.Cancel;
+ Result = StopEditRunsheetResult.Cancelled;
  DialogResult = DialogResult.Cancel;
  Close();
  }

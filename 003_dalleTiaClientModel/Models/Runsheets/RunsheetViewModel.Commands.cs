@@ -1,0 +1,60 @@
+using dalleTia.Client.Model.DataSets.Runsheets;
+using DevExpress.Mvvm;
+
+namespace dalleTia.Client.Model.Models.Runsheets;
+
+// Commands of the runsheet window that the main window's view model does, and those later issues
+// finish (they say so when used).
+public partial class RunsheetViewModel
+{
+	private void NotAvailable(string what) => ShowInfo($"{what} is not available yet.", what);
+
+	public void ListRunsheets() => Main?.SearchRunsheets();
+	public void ShowSearch() => Main?.ShowSearch();
+	public void ShowSearch2() => Main?.ShowSearch2();
+	public void MergeRunsheets() => Main?.MergeRunsheets();
+	public void NewOrder() => Main?.NewOrder();
+	public void SelectOrder() => Main?.SelectOrder();
+	public void NewBasket() => Main?.NewBasket();
+	public void ShowBasketRunsheet() => Main?.ShowBasketRunsheet();
+	public void SaveBasketRunsheet() => Main?.SaveBasketRunsheet();
+	public void MergeInstrumentsToBasket() => Main?.MergeInstrumentsToBasket();
+	public void ShowDatabaseUsage() => Main?.ShowDatabaseUsage();
+	public void EditApplicationSettings() => Main?.EditApplicationSettings();
+
+	public void ShowSearch2IntoRunsheet() => NotAvailable("Add Search to Current RS");
+	public void ShowSearch2LastSearch() => NotAvailable("Reload last search");
+	public void ReplaceSearches() => NotAvailable("Replace searches");
+	public void ReExecuteSearches() => NotAvailable("Update runsheet");
+	public void ReExecuteSearchesInOpenRunsheets() => NotAvailable("Update open runsheets");
+	public void ShowInstrumentsReport(string layout) => NotAvailable($"Report {layout}");
+	public void ShowAllInstrumentsReport(string layout) => NotAvailable($"Report {layout} of all runsheets");
+	public void ShowInstrumentsSpreadsheet(string layout) => NotAvailable($"Spreadsheet {layout}");
+	public void PrintImagesByInstrument() => NotAvailable("PDF by instrument");
+	public void SendInstrumentsReportByEmail() => NotAvailable("Email report");
+	public void SendImagesReportByEmail() => NotAvailable("Email images");
+	public void GenerateImagesLink() => NotAvailable("Image URL");
+	public void ShowBigImages() => NotAvailable("Big image");
+	public void CreateRunsheetFolder() => NotAvailable("Create commitment");
+	public void DeleteRunsheetFolder() => NotAvailable("Delete commitment");
+	public void AddInstrumentsToRunsheet(Runsheet target) => NotAvailable("Add selected to RS");
+	public void MergeInstrumentsToRunsheet(Runsheet target) => NotAvailable("Merge Search to RS");
+	public void AddInstrumentsToBasket() => NotAvailable("Add to basket");
+	public void RestoreRunsheetInstrumentsInBasket() => NotAvailable("Restore instruments in Basket");
+	public void CreateRunsheet() => NotAvailable("Create runsheet");
+	public void DeleteRunsheet() => NotAvailable("Delete runsheet");
+	public void DetachFromOrder() => NotAvailable("Detach from order");
+	public void MoveToOrder() => NotAvailable("Move to order");
+	public void RenameOrder() => NotAvailable("Rename order");
+	public void DeleteOrder() => NotAvailable("Delete order");
+	public void EditInstrumentNotes() => NotAvailable("Instrument Notes");
+	public void SendReviewRequest() => NotAvailable("Request review");
+	public void ShareRunsheet() => NotAvailable("Share runsheet");
+	public void CopyParts() => NotAvailable("Copy parts");
+
+	public Task SendErrorReport(string errorType, string description)
+	{
+		NotAvailable($"Error report '{errorType}'");
+		return Task.CompletedTask;
+	}
+}
