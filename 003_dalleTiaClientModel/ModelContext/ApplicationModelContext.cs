@@ -29,6 +29,8 @@ public class User
 	public string FullName { get; set; }
 	public UserRights Rights { get; set; }
 	public bool IsLandman { get; set; }
+	public bool IsLORRALIN => Rights.HasFlag(UserRights.UserRight_LORRALINAdministrator);
+	public bool HasMasterRights(UserRights rights) => (Rights & rights) == rights;
 }
 
 [DataMapperTable("Database")]

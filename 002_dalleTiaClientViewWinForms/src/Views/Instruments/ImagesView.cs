@@ -205,7 +205,7 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
                     var currentImage = ImagesViewModel.CurrentInstrumentImage;
                     // Holding Control as a user with developer rights copies the repository path
                     // of the image to the clipboard instead of opening the local path.
-                    if (ApplicationModelContext.User.HasMasterRights(dalleTia.Common.Common.UserRights.DeveloperRights) &&
+                    if (ApplicationModelContext.User.HasMasterRights(dalleTia.Common.Common.UserRights.UserRight_Administrator) &&
                         (Control.ModifierKeys & Keys.Control) == Keys.Control && currentImage != null)
                     {
                         Clipboard.SetText(Path.Combine(currentImage.Repository, currentImage.Folder, currentImage.FileName));

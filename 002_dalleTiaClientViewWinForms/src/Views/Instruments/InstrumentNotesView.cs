@@ -7,7 +7,6 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
 	using DevExpress.XtraGrid.Views.Base;
 	using DevExpress.XtraLayout;
 	using DevExpress.XtraLayout.Utils;
-	using dalleTia.Client.Model.DataSets.Dto.Instruments;
 	using dalleTia.Client.Model.DataSets.Runsheets;
 	using dalleTia.Client.Model.ModelContext;
 	using dalleTia.Client.Model.Models.Instruments;
@@ -71,13 +70,13 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
 		{
 			// Either of the two rights allows note editing. The check is static and reads the
 			// shared database context.
-			get => ApplicationModelContext.Database.HasRights(UserRights.InstrEditSupport) | ApplicationModelContext.Database.HasRights(UserRights.InstrEdit);
+			get => ApplicationModelContext.Database.HasRights(UserRights.UserRight_Administrator) | ApplicationModelContext.Database.HasRights(UserRights.UserRight_EditInstrument);
 		}
 
 		private void UpdateCancelButtonVisibility()
 		{
 			// Only the support right shows Cancel, so holding plain edit rights alone hides it.
-			bool isAdmin = ApplicationModelContext.Database.HasRights(UserRights.InstrEditSupport);
+			bool isAdmin = ApplicationModelContext.Database.HasRights(UserRights.UserRight_Administrator);
 			layoutControlCancelEdit.Visibility = isAdmin ? LayoutVisibility.Always : LayoutVisibility.Never;
 			btnCancel.Visible = isAdmin;
 		}

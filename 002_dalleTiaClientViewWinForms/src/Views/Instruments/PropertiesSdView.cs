@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraEditors;
-using dalleTia.Client.Model;
 using dalleTia.Client.View.WinForms.Services;
 using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.Models.Instruments;
@@ -31,8 +30,8 @@ public partial class PropertiesSdView : XtraUserControl, ISupportViewModel {
 	/// A single | is used, so both rights checks always run. Either right is enough.
 	/// </summary>
 	public static bool CanMinorEdit =>
-		ModelContext.ApplicationModelContext.Database.HasRights(Common.Common.UserRights.MinorEdit)
-		| ModelContext.ApplicationModelContext.Database.HasRights(Common.Common.UserRights.Run);
+		Model.ModelContext.ApplicationModelContext.Database.HasRights(Common.Common.UserRights.UserRight_MinorEditInstrument)
+		| Model.ModelContext.ApplicationModelContext.Database.HasRights(Common.Common.UserRights.UserRight_EditInstrument);
 		
 	private void InitializeBindings() {
 		var fluent = mvvmContext.OfType<PropertiesSdViewModel>();

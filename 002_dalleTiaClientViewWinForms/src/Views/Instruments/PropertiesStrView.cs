@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using dalleTia.Common;
 using dalleTia.Common.Common;
-using dalleTia.Common.Logger;
 
 using DevExpress.XtraBars;
 
@@ -65,7 +64,7 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
         /// <summary>
         /// Either the MinorEdit or the Writer right is enough.
         /// </summary>
-        public static bool CanMinorEdit => ApplicationModelContext.Database.HasRights(UserRights.MinorEdit) | ApplicationModelContext.Database.HasRights(UserRights.Writer);
+        public static bool CanMinorEdit => ApplicationModelContext.Database.HasRights(UserRights.UserRight_MinorEditInstrument) | ApplicationModelContext.Database.HasRights(UserRights.UserRight_EditInstrument);
 
         async private void RepositoryItemNoteButtons_CheckedChanged(object sender, EventArgs e)
         {

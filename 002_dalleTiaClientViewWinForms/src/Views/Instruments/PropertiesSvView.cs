@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using dalleTia.Common;
 using dalleTia.Common.Common;
-using dalleTia.Common.Logger;
 
 using DevExpress.XtraBars;
 
@@ -42,7 +41,7 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
         /// <summary>
         /// Holding MinorEdit or Writer grants note editing.
         /// </summary>
-        public static bool CanMinorEdit => ApplicationModelContext.Database.HasRights(UserRights.MinorEdit) | ApplicationModelContext.Database.HasRights(UserRights.Writer);
+        public static bool CanMinorEdit => ApplicationModelContext.Database.HasRights(UserRights.UserRight_MinorEditInstrument) | ApplicationModelContext.Database.HasRights(UserRights.UserRight_EditInstrument);
 
         private void InitializeBindings()
         {

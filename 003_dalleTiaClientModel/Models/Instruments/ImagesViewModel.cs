@@ -1,0 +1,88 @@
+using System.Collections.ObjectModel;
+using System.Text.RegularExpressions;
+
+using dalleTia.Client.Model.Attachments;
+using dalleTia.Client.Model.DataSets.Runsheets;
+
+namespace dalleTia.Client.Model.Models.Instruments;
+
+/// <summary>
+/// The page images and attachments of the focused instrument.
+/// </summary>
+public class ImagesViewModel : InstrumentPanelViewModel
+{
+	public interface ICallback
+	{
+		string ImageNotes { get; set; }
+		void LoadAttachment(string fileName, byte[] content);
+		void CurrentInstrumentChanged(Instrument instrument);
+	}
+
+	private static readonly Regex DigitalExtension = new Regex(@"^\.(gif|jpe|jfif|dib|emf|wmf|ico)$", RegexOptions.IgnoreCase);
+
+	public ICallback Callback { get; set; }
+
+	public List<InstrumentImage> CurrentImages => CurrentInstrument?.InstrumentImages;
+
+	public int CurrentImagePosition { get => GetValue<int>(); set => SetValue(value); }
+
+	public InstrumentImage CurrentInstrumentImage { get => GetValue<InstrumentImage>(); set => SetValue(value); }
+
+	public ObservableCollection<InstrumentAttachment> CurrentAttachments { get => GetValue<ObservableCollection<InstrumentAttachment>>(); private set => SetValue(value); }
+
+	public int CurrentAttachmentPosition { get => GetValue<int>(); set => SetValue(value); }
+
+	public InstrumentAttachment CurrentInstrumentAttachment { get => GetValue<InstrumentAttachment>(); set => SetValue(value); }
+
+	public Image CurrentImage { get => GetValue<Image>(); set => SetValue(value); }
+
+	public bool Waiting { get => GetValue<bool>(); set => SetValue(value); }
+
+	public bool LoadingImage { get => GetValue<bool>(); set => SetValue(value); }
+
+	/// <summary>
+	/// One root per attachment folder (the part of the file name before its last '\' or '/').
+	/// </summary>
+	public List<AttachmentNode> HierarchyTree { get => GetValue<List<AttachmentNode>>(); private set => SetValue(value); }
+
+	public AttachmentNode CurrentAttachmentInHierarchy { get => GetValue<AttachmentNode>(); set => SetValue(value); }
+
+	public bool ShowNeighbors { get => GetValue<bool>(); private set => SetValue(value); }
+
+	/// <summary>
+	/// Extensions the image viewer opens besides the common image types.
+	/// </summary>
+	public static Regex RegexDigitalExtension() => DigitalExtension;
+
+	protected override void OnCurrentInstrumentChanged()
+	{
+		var attachments = CurrentInstrument?.InstrumentAttachments ?? new List<InstrumentAttachment>();
+		CurrentAttachments = new ObservableCollection<InstrumentAttachment>(attachments);
+		HierarchyTree = attachments
+			.GroupBy(a => Folder(a.FileName))
+			.Select(g => new AttachmentNode { Attachments = g.Key, Children = g.Select(a => new AttachmentNode { Attachments = a.FileName }).ToList() })
+			.ToList();
+		RaisePropertyChanged(nameof(CurrentImages));
+		CurrentImagePosition = 0;
+		CurrentInstrumentImage = CurrentImages?.FirstOrDefault();
+		Callback?.CurrentInstrumentChanged(CurrentInstrument);
+	}
+
+	private static string Folder(string fileName)
+	{
+		int slash = fileName?.LastIndexOfAny(new[] { '\\', '/' }) ?? -1;
+		return slash < 0 ? "Attachments" : fileName.Substring(0, slash);
+	}
+
+	/// <summary>
+	/// Toggles the neighbouring volume pages; they come from the plant's image store, which the
+	/// replacement does not serve yet.
+	/// </summary>
+	public void IsNeighborsChanged() => ShowNeighbors = !ShowNeighbors;
+
+	public Task PrintInstrumentImages(CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
+
+	public Task PrintImage(int rotateAngle, CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
+
+	public Task PrintSelectedImages(CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
+}
