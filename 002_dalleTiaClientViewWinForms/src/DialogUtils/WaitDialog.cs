@@ -15,3 +15,19 @@ public class WaitDialog : WaitForm
 		Controls.Add(new ProgressPanel { Dock = DockStyle.Fill, Caption = "Please wait", Description = "Loading..." });
 	}
 }
+
+/// <summary>
+/// A wait form with a Cancel button; CancelRequested tells the owner that the user asked to stop.
+/// </summary>
+public class WaitWithCancelDialog : WaitDialog
+{
+	public static event EventHandler CancelRequested;
+
+	public WaitWithCancelDialog()
+	{
+		ClientSize = new Size(246, 96);
+		var cancel = new Button { Text = "Cancel", Dock = DockStyle.Bottom };
+		cancel.Click += (s, e) => { cancel.Enabled = false; CancelRequested?.Invoke(this, EventArgs.Empty); };
+		Controls.Add(cancel);
+	}
+}

@@ -16,7 +16,7 @@ namespace dalleTia.Client.Model.Models.Runsheets;
 /// One open runsheet: its instruments as the grid lists them (filtered, sorted, selected), its
 /// notes and folders, and the commands of the runsheet window.
 /// </summary>
-public partial class RunsheetViewModel : ViewModelBase
+public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsContext
 {
 	/// <summary>
 	/// What the runsheet window does for its view model.
@@ -45,7 +45,18 @@ public partial class RunsheetViewModel : ViewModelBase
 
 	public ObservableCollection<Instrument> Instruments { get => GetValue<ObservableCollection<Instrument>>(); private set { if (SetValue(value)) foreach (var child in _ChildViews.OfType<InstrumentsViewModel>()) child.Instruments = value; } }
 
-	public Instrument CurrentInstrument { get => GetValue<Instrument>(); set { if (SetValue(value)) foreach (var child in _ChildViews.OfType<InstrumentsViewModel>()) child.CurrentInstrument = value; } }
+	public event EventHandler CurrentInstrumentChanged;
+
+	public Instrument CurrentInstrument
+	{
+		get => GetValue<Instrument>();
+		set
+		{
+			if (!SetValue(value)) return;
+			foreach (var child in _ChildViews.OfType<InstrumentsViewModel>()) child.CurrentInstrument = value;
+			CurrentInstrumentChanged?.Invoke(this, EventArgs.Empty);
+		}
+	}
 
 	public List<RunsheetNote> RunsheetNotes { get; private set; } = new List<RunsheetNote>();
 
@@ -177,7 +188,7 @@ public partial class RunsheetViewModel : ViewModelBase
 	{
 		if (child == null || _ChildViews.Contains(child)) return;
 		_ChildViews.Add(child);
-		child.ParentViewModel ??= this;
+		if (child.ParentViewModel != this) child.ParentViewModel = this;
 		if (child is InstrumentsViewModel instruments)
 		{
 			instruments.Instruments = Instruments;
