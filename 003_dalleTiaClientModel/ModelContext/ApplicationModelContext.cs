@@ -56,6 +56,15 @@ public class Database
 	public bool HasRights(UserRights rights) => (Rights & rights) == rights;
 
 	public List<dalleTia.Client.Model.DataSets.Runsheets.InstrumentTypeGroup> InstrumentTypeGroups { get; set; }
+
+	/// <summary>
+	/// The group of an instrument type (by the type's GroupName); null when it has none.
+	/// </summary>
+	public dalleTia.Client.Model.DataSets.Runsheets.InstrumentTypeGroup GetInstrumentTypeGroup(string instrumentType)
+	{
+		var groupName = ApplicationModelContext.DatabaseContext?.InstrumentTypes.FirstOrDefault(t => string.Equals(t.Name, instrumentType, StringComparison.OrdinalIgnoreCase))?.GroupName;
+		return InstrumentTypeGroups?.FirstOrDefault(g => g.Name == groupName);
+	}
 }
 
 /// <summary>

@@ -68,4 +68,6 @@ public class InstrumentTypeGroup
 {
 	[DataMapperColumn] public int InstrumentTypeGroupID { get; set; }
 	[DataMapperColumn] public string Name { get; set; }
+	public string BackColor { get; set; }
+	public string ForeColor { get; set; }
 }

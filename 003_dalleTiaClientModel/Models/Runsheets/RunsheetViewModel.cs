@@ -127,6 +127,18 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 		InstrumentsViewName ??= ApplicationSettings.Default.DefaultInstrumentsViewType.ToString();
 	}
 
+	/// <summary>
+	/// The instrument type groups of the open database, from its instrument types' group names.
+	/// </summary>
+	private static void LoadInstrumentTypeGroups()
+	{
+		var database = ApplicationModelContext.Database;
+		if (database == null || database.InstrumentTypeGroups != null) return;
+		database.InstrumentTypeGroups = (ApplicationModelContext.DatabaseContext?.InstrumentTypes ?? new List<DataSets.Lookups.InstrumentType>())
+			.Select(t => t.GroupName).Where(n => !string.IsNullOrWhiteSpace(n)).Distinct()
+			.Select((n, i) => new InstrumentTypeGroup { InstrumentTypeGroupID = i + 1, Name = n }).ToList();
+	}
+
 	#region Load and save
 
 	/// <summary>
@@ -134,6 +146,7 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 	/// </summary>
 	public void Load(int runsheetID)
 	{
+		LoadInstrumentTypeGroups();
 		var (_, data) = new RunsheetCommand().ExecuteCommandWaitDataSet(new RunsheetCommand.Request { RunsheetID = runsheetID });
 		var runsheet = data.Tables["Runsheet"].ToList<Runsheet>().Single();
 		RunsheetNotes = data.Tables["RunsheetNote"].ToList<RunsheetNote>();

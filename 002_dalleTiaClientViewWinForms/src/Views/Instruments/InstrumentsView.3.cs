@@ -1,23 +1,7 @@
 #nullable disable
 using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.Mvvm;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.MVVM;
-using DevExpress.Utils.MVVM.UI;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using dalleTia.Client.Model.DataSets.Runsheets;
-using dalleTia.Client.Model.Export;
-using dalleTia.Client.Model.Models.Instruments;
-using dalleTia.Client.Model.Services;
 using dalleTia.Client.View.WinForms.Code;
-using dalleTia.Client.View.WinForms.Services;
-using dalleTia.Common.Services;
-using InstrumentsTableAdapter = dalleTia.Client.Model.DataSets.Runsheets.InstrumentsTableAdapters.InstrumentsTableAdapter;
 
 namespace dalleTia.Client.View.WinForms.Views.Instruments;
 

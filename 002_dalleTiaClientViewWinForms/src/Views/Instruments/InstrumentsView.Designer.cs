@@ -5,13 +5,9 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
 	using DevExpress.XtraGrid.Views.BandedGrid;
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraGrid.Views.Tile;
-	using DevExpress.XtraEditors;
-	using DevExpress.XtraEditors.TableLayout;
 	using DevExpress.XtraRichEdit;
 	using DevExpress.Utils;
 	using DevExpress.Utils.MVVM;
-	using dalleTia.Client.Model.Models.Instruments;
-	using dalleTia.Client.View.WinForms.Code;
 
 	partial class InstrumentsView
 	{

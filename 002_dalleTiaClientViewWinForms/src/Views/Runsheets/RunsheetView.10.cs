@@ -1,6 +1,4 @@
 #pragma warning disable CS8632
-using System.ComponentModel;
-using System.Windows.Forms;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets;
 

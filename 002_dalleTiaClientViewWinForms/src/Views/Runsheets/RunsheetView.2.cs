@@ -1,34 +1,12 @@
 using System.Linq;
-using System.Windows.Forms;
-using DevExpress.Mvvm.POCO;
-using DevExpress.Utils;
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.Services;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.Controls;
 using dalleTia.Client.View.WinForms.Code;
-using dalleTia.Client.View.WinForms.Code.Helpers;
-using dalleTia.Client.Model.Date;
-using dalleTia.Client.Model.DataSets.Models;
-using dalleTia.Client.Model.DataSets.Runsheets;
-using dalleTia.Client.Model.DataSets.Search;
-using dalleTia.Client.Model.Enums;
-using dalleTia.Client.Model.Enums.Runsheets;
-using dalleTia.Client.Model.Enums.Search;
-using dalleTia.Client.Model.Events.Runsheets;
-using dalleTia.Client.Model.Extensions;
-using dalleTia.Client.Model.Models.Main;
 using dalleTia.Client.Model.Models.Runsheets;
-using dalleTia.Client.Model.Models.Search;
 using dalleTia.Client.View.WinForms.Services;
-using dalleTia.Client.View.WinForms.Views.Main;
-using dalleTia.Client.View.WinForms.Views.Search;
-using dalleTia.Client.View.WinForms.Services.File;
-using dalleTia.Client.Model.Services;
-using dalleTia.Client.View.WinForms.Views.Base;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets
 {
@@ -437,7 +415,7 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
                 .BindCommand(barReportInstrumentsPellavel, m => m.ShowInstrumentsReport(null), x => "Pellavel");
 
             mvvmContext.OfType<RunsheetViewModel>()
-                .BindCommand(barReportInstrumentsValvovan, m => m.ShowInstrumentsReport(null), x => "Valvovan");
+                .BindCommand(barReportInstrumentsEcat, m => m.ShowInstrumentsReport(null), x => "Valvovan");
 
             mvvmContext.OfType<RunsheetViewModel>()
                 .BindCommand(barReportInstrumentsTALVAVIO, m => m.ShowInstrumentsReport(null), x => "TALVAVIO");
@@ -475,7 +453,7 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
                 .BindCommand(barReportAllRunsheetsPellavel, m => m.ShowAllInstrumentsReport(null), x => "Pellavel");
 
             mvvmContext.OfType<RunsheetViewModel>()
-                .BindCommand(barReportAllRunsheetsValvovan, m => m.ShowAllInstrumentsReport(null), x => "Valvovan");
+                .BindCommand(barReportAllRunsheetsEcat, m => m.ShowAllInstrumentsReport(null), x => "Valvovan");
 
             mvvmContext.OfType<RunsheetViewModel>()
                 .BindCommand(barReportAllRunsheetsTALVAVIO, m => m.ShowAllInstrumentsReport(null), x => "TALVAVIO");

@@ -1,50 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
-using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.Office.Utils;
-using DevExpress.Spreadsheet;
-using DevExpress.Utils;
-using DevExpress.Utils.Filtering.Internal;
-using DevExpress.Utils.Html;
 using DevExpress.Utils.MVVM;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Localization;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports;
-using DevExpress.XtraSplashScreen;
-using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.ViewInfo;
-using dalleTia.Client.Model;
-using dalleTia.Client.Model.DataSets.Chem;
 using dalleTia.Client.Model.DataSets.Runsheets;
-using dalleTia.Client.Model.DataSets.Surveillance;
-using dalleTia.Client.Model.DataSets.Tasks;
 using dalleTia.Client.Model.ModelContext;
-using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Code;
 using dalleTia.Client.View.WinForms.Extensions;
 using dalleTia.Client.View.WinForms.Properties;
-using dalleTia.Client.View.WinForms.UserControls.Runsheets;
 using dalleTia.Client.View.WinForms.Views.Instruments;
 using dalleTia.Common;
-using DialogResult = System.Windows.Forms.DialogResult;
-using Image = System.Drawing.Image;
 using ViewModelBase = DevExpress.Mvvm.ViewModelBase;
 
 #pragma warning disable CS8605
@@ -145,17 +119,17 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
             // Each Permian key also controls its custom-notes variant.
             this.barReportInstrumentsPermian.Visibility = IsReportVisible("permian");
             this.barReportInstrumentsPermianCustomNotes.Visibility = IsReportVisible("permian");
-            this.barReportInstrumentsWatco.Visibility = IsReportVisible("watco");
+            this.barReportInstrumentsPellavel.Visibility = IsReportVisible("watco");
             this.barReportInstrumentsEcat.Visibility = IsReportVisible("ecat");
-            this.barReportInstrumentsBCAC.Visibility = IsReportVisible("bcac");
-            this.barReportInstrumentsPBAC.Visibility = IsReportVisible("pbac");
+            this.barReportInstrumentsTALVAVIO.Visibility = IsReportVisible("bcac");
+            this.barReportInstrumentsDORMETOR.Visibility = IsReportVisible("pbac");
             this.barReportInstrumentsUT.Visibility = IsReportVisible("ut");
             this.barReportAllRunsheetsPermian.Visibility = IsReportVisible("permian");
             this.barReportAllRunsheetsPermianCustomNotes.Visibility = IsReportVisible("permian");
-            this.barReportAllRunsheetsWatco.Visibility = IsReportVisible("watco");
+            this.barReportAllRunsheetsPellavel.Visibility = IsReportVisible("watco");
             this.barReportAllRunsheetsEcat.Visibility = IsReportVisible("ecat");
-            this.barReportAllRunsheetsBCAC.Visibility = IsReportVisible("bcac");
-            this.barReportAllRunsheetsPBAC.Visibility = IsReportVisible("pbac");
+            this.barReportAllRunsheetsTALVAVIO.Visibility = IsReportVisible("bcac");
+            this.barReportAllRunsheetsDORMETOR.Visibility = IsReportVisible("pbac");
             this.barReportAllRunsheetsUT.Visibility = IsReportVisible("ut");
 
             // The Excel and mail exports depend only on role, not on the database report list.
@@ -557,7 +531,7 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
             }
             else if(e.Document == this.docInstrumentNotes)
             {
-                control = new InstrumentNotesView();
+                control = new Instruments.InstrumentNotesView();
             }
             if (control == null)
             {

@@ -1,5 +1,4 @@
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.Native;
 using DevExpress.Utils;
 using DevExpress.Utils.Animation;
 using DevExpress.Utils.MVVM;
@@ -9,19 +8,15 @@ using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Code;
-using dalleTia.Client.View.WinForms.Controllers.Runsheets;
 using dalleTia.Client.View.WinForms.Views.Instruments;
-using dalleTia.Client.View.WinForms.Views.Runsheets.Search;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets;
@@ -37,7 +32,7 @@ public sealed partial class RunsheetView : RibbonForm, ISupportViewModel, Runshe
             // The grid layout name comes from the default instruments view type setting, turned
             // into its enum member name.
             e.Control = new InstrumentsView();
-            (e.Control as InstrumentsView).GridViewName = Enum.GetName(Model.ModelContext.ApplicationSettings.Default.DefaultInstrumentsViewType);
+            (e.Control as InstrumentsView).GridViewName = Enum.GetName(typeof(Model.ModelContext.InstrumentsViewType), Model.ModelContext.ApplicationSettings.Default.DefaultInstrumentsViewType);
         }
 
         if (e.Document == docTabImages)
@@ -62,7 +57,7 @@ public sealed partial class RunsheetView : RibbonForm, ISupportViewModel, Runshe
             e.Control = new LegalsView();
 
         if (e.Document == docTabInstrumentNotes)
-            e.Control = new InstrumentNotesView();
+            e.Control = new Instruments.InstrumentNotesView();
 
         // Any document not matched above still gets an empty control, so the deferred load always
         // has something to host and never leaves a document without content.
@@ -98,7 +93,7 @@ public sealed partial class RunsheetView : RibbonForm, ISupportViewModel, Runshe
         if (e.Document == docEditInstrumentList)
         {
             e.Control = new InstrumentsView();
-            (e.Control as InstrumentsView).GridViewName = Enum.GetName(Model.ModelContext.ApplicationSettings.Default.DefaultInstrumentsViewType);
+            (e.Control as InstrumentsView).GridViewName = Enum.GetName(typeof(Model.ModelContext.InstrumentsViewType), Model.ModelContext.ApplicationSettings.Default.DefaultInstrumentsViewType);
         }
 
         if (e.Document == docEditInstrumentImages)

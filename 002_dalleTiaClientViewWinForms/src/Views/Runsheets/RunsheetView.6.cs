@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using dalleTia.Client.Model.Models.Runsheets;
 using System.ComponentModel;
-using System.Data;
 using System.Linq;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets
@@ -9,7 +8,6 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
     public partial class RunsheetView : DevExpress.XtraBars.Ribbon.RibbonForm, Code.ISupportViewModel, RunsheetViewModel.ICallback
     {
         #region [DevExpress properties / methods]
-        public object ViewModel { get; }
 
         /// <summary>
         /// Order of entries: all, none, toggle, related, searches by SearchNumber, then instrument

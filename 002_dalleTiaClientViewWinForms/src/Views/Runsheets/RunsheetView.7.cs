@@ -2,7 +2,6 @@ using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.Utils.Animation;
 using DevExpress.Utils.MVVM;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.Repository;

@@ -1,29 +1,6 @@
-using DevExpress.XtraBars;
 
-using dalleTia.Client.Model.Code;
-using dalleTia.Client.Model.Helpers;
-using dalleTia.Client.Model.Models.Instruments;
 using dalleTia.Client.Model.Models.Runsheets;
-using dalleTia.Client.Model.Structures;
-using dalleTia.Client.View.WinForms.Controls.Instrument;
-using dalleTia.Client.View.WinForms.Controls.LayoutControls;
-using dalleTia.Client.View.WinForms.Controls.Runsheet;
-using dalleTia.Client.View.WinForms.Properties;
 using dalleTia.Client.View.WinForms.Code;
-using dalleTia.Client.View.WinForms.IX.WinForms.Code;
-using dalleTia.Client.View.WinForms.Utility;
-using dalleTia.Common;
-using dalleTia.Common.Enum.Client;
-using dalleTia.Common.Interface;
-using dalleTia.Common.Model.Helpers;
-using dalleTia.Common.Model.ViewParameters;
-using dalleTia.Client.Model.Client;
-using dalleTia.Client.Model.Models.Runsheets.Instruments;
-using DevExpress.XtraPrinting;
-using DevExpress.Utils;
-using DevExpress.Office.Utils;
-using DevExpress.XtraLayout;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets {
     public partial class RunsheetView : DevExpress.XtraBars.Ribbon.RibbonForm, ISupportViewModel, RunsheetViewModel.ICallback {

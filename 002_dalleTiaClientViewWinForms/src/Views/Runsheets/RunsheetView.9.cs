@@ -1,19 +1,9 @@
-using System.Linq;
-using System.Collections.Generic;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Menu;
 using DevExpress.Utils.MVVM;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking2010.Customization;
-using dalleTia.Client.Model.Models.Activities;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Code;
-using dalleTia.Client.View.WinForms.Controls.Gallery;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets;
 
@@ -131,13 +121,13 @@ public partial class RunsheetView : RibbonForm, ISupportViewModel, RunsheetViewM
         this.barReportAllRunsheetsPellavel.ImageOptions.LargeImage = Properties.Resources.report_32;
         this.barReportAllRunsheetsPellavel.Name = "barReportAllRunsheetsPellavel";
         // 
-        // barReportAllRunsheetsValvovan
+        // barReportAllRunsheetsEcat
         // 
-        this.barReportAllRunsheetsValvovan.Caption = "Valvovan";
-        this.barReportAllRunsheetsValvovan.Id = 100;
-        this.barReportAllRunsheetsValvovan.ImageOptions.Image = Properties.Resources.report_16;
-        this.barReportAllRunsheetsValvovan.ImageOptions.LargeImage = Properties.Resources.report_32;
-        this.barReportAllRunsheetsValvovan.Name = "barReportAllRunsheetsValvovan";
+        this.barReportAllRunsheetsEcat.Caption = "Valvovan";
+        this.barReportAllRunsheetsEcat.Id = 100;
+        this.barReportAllRunsheetsEcat.ImageOptions.Image = Properties.Resources.report_16;
+        this.barReportAllRunsheetsEcat.ImageOptions.LargeImage = Properties.Resources.report_32;
+        this.barReportAllRunsheetsEcat.Name = "barReportAllRunsheetsEcat";
         // 
         // barAllInstrumentsReport
         // 
@@ -165,7 +155,7 @@ public partial class RunsheetView : RibbonForm, ISupportViewModel, RunsheetViewM
         this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsPermian, true);
         this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsPermianCustomNotes);
         this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsPellavel, true);
-        this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsValvovan, true);
+        this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsEcat, true);
         this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsTALVAVIO, true);
         this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsDORMETOR, true);
         this.popupOpenRunsheetsReport.ItemLinks.Add(this.barReportAllRunsheetsUT, true);

@@ -510,7 +510,7 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
             galleryItem27.Caption = "Added+Year+Instrument#";
             galleryItem27.Tag = "DateAdded,Year,FileNumber";
             galleryItem28.Caption = "Added+RT+Volume+Page";
-            galleryItem28.Tag = "DateAdded,RecordType,Volume,Page";
+            galleryItem28.Tag = "DateAdded,RecordType,Volume,StartPage";
             galleryItem29.Caption = "Added+Filed date";
             galleryItem29.Tag = "DateAdded,DateFiled";
             galleryItemGroup5.Items.AddRange(new DevExpress.XtraBars.Ribbon.GalleryItem[] {

@@ -278,8 +278,8 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
         private BarButtonItem barAllInstrumentsReport;
         private PopupMenu popupSearch;
         private BarButtonItem barSearch2IntoRunsheet;
-        private BarButtonItem barReportInstrumentsBCAC;
-        private BarButtonItem barReportAllRunsheetsBCAC;
+        private BarButtonItem barReportInstrumentsTALVAVIO;
+        private BarButtonItem barReportAllRunsheetsTALVAVIO;
         private BarButtonItem btnDeleteDeletedInstruments;
         private PopupMenu popupReview;
         private BarButtonItem barShareRunsheet;
@@ -290,8 +290,8 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
         private BarButtonItem barSelectAllInstruments;
         private BarButtonItem barSelectNoneInstruments;
         private BarButtonItem barSelectToggleInstruments;
-        private BarButtonItem barReportAllRunsheetsPBAC;
-        private BarButtonItem barReportInstrumentsPBAC;
+        private BarButtonItem barReportAllRunsheetsDORMETOR;
+        private BarButtonItem barReportInstrumentsDORMETOR;
         private BarButtonItem barReportPDFRS;
         private BarButtonItem btnPopupSearch2;
         private BarButtonItem barReportImagesPDF;
@@ -320,6 +320,12 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
         private StackGroup stackGroup2;
         private StackGroup stackGroup3;
         private BarButtonItem btnDeleteFocusedInstrument;
+        private bool _ImageControlVisible = true;
+
+        /// <summary>
+        /// Lower-cased names of the users who may edit: the signed-in one when the database lets them edit instruments.
+        /// </summary>
+        private HashSet<string> canEditUsers => ApplicationModelContext.Database?.HasRights(dalleTia.Common.Common.UserRights.UserRight_EditInstrument) == true ? new HashSet<string> { ApplicationModelContext.User.UserName.ToLower() } : new HashSet<string>();
 
         /// <summary>
         /// Builds the runsheet window. The order of the steps matters: controls are created first,
