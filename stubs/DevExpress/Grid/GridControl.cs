@@ -66,15 +66,12 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		public BaseView DefaultView => MainView;
-		public BaseView FocusedView => MainView;
 		public ViewRepositoryCollection ViewCollection { get; }
 		public List<object> RepositoryItems { get; } = new List<object>();
 		public object MenuManager { get; set; }
 		public object ToolTipController { get; set; }
 		public bool UseEmbeddedNavigator { get => EmbeddedNavigator.Visible; set { EmbeddedNavigator.Visible = value; EmbeddedNavigator.UpdateText(); } }
 		public GridControlNavigator EmbeddedNavigator { get; }
-		public bool ShowOnlyPredefinedDetails { get; set; }
 		public object LookAndFeel { get; } = new object();
 
 		internal IList List
@@ -86,17 +83,22 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
+		// Mono lacks ListBindingHelper.GetListItemProperties, so the properties come from the list itself.
 		internal PropertyDescriptorCollection ItemProperties
 		{
 			get
 			{
-				if (dataSource == null) return PropertyDescriptorCollection.Empty;
-				try { return ListBindingHelper.GetListItemProperties(dataSource, DataMember, null); } catch { return PropertyDescriptorCollection.Empty; }
+				var list = List;
+				if (list is ITypedList tl) return tl.GetItemProperties(null);
+				if (list != null && list.Count > 0 && list[0] != null) return TypeDescriptor.GetProperties(list[0]);
+				var t = list?.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))?.GetGenericArguments()[0];
+				return t != null ? TypeDescriptor.GetProperties(t) : PropertyDescriptorCollection.Empty;
 			}
 		}
 
 		public void RefreshDataSource()
 		{
+			if (MainView is ColumnView main && main.Columns.Count == 0 && main.OptionsBehavior.AutoPopulateColumns && dataSource != null && ItemProperties.Count > 0) main.PopulateColumns();
 			foreach (var v in ViewCollection.OfType<ColumnView>()) v.RefreshData();
 			if (MainView is ColumnView cv) Grid.Render(cv);
 			UpdateFindPanel();
@@ -147,7 +149,7 @@ namespace DevExpress.XtraGrid
 		}
 	}
 
-	public class ViewRepositoryCollection : CollectionBase
+	public class ViewRepositoryCollection : CollectionBase, IEnumerable<BaseView>
 	{
 		readonly GridControl owner;
 		internal ViewRepositoryCollection(GridControl owner) { this.owner = owner; }
@@ -158,6 +160,7 @@ namespace DevExpress.XtraGrid
 		public void Remove(BaseView view) => List.Remove(view);
 		protected override void OnInsertComplete(int index, object value) => owner.OnViewRegistered((BaseView)value, true);
 		protected override void OnRemoveComplete(int index, object value) => owner.OnViewRegistered((BaseView)value, false);
+		IEnumerator<BaseView> IEnumerable<BaseView>.GetEnumerator() => InnerList.Cast<BaseView>().GetEnumerator();
 	}
 
 	public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
@@ -242,22 +245,29 @@ namespace DevExpress.XtraGrid
 		public string Name { get; set; }
 		public object Rule { get; set; }
 		public bool Enabled { get; set; } = true;
-		public bool StopIfTrue { get; set; }
 		public object Tag { get; set; }
 	}
 
-	public class GridFormatRuleCollection : List<GridFormatRule>
+	/// Hosts the grid in Panel1; the split view (Panel2) stays collapsed.
+	public class GridSplitContainer : Control, ISupportInitialize
 	{
+		public GridSplitContainer()
+		{
+			Panel2.Visible = false;
+			Controls.Add(Panel2);
+			Controls.Add(Panel1);
+		}
+		public GridSplitPanel Panel1 { get; } = new GridSplitPanel { Dock = DockStyle.Fill };
+		public GridSplitPanel Panel2 { get; } = new GridSplitPanel { Dock = DockStyle.Right };
+		public GridControl Grid { get; set; }
+		public void Initialize() { }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 
-	public class GridSplitContainer : SplitContainer
+	public class GridSplitPanel : Panel, ISupportInitialize
 	{
-		GridControl grid;
-		public GridControl Grid
-		{
-			get => grid;
-			set { grid = value; if (value != null && value.Parent != Panel1) { Panel1.Controls.Add(value); value.Dock = DockStyle.Fill; } }
-		}
-		public void Initialize() { Panel2Collapsed = true; }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }
