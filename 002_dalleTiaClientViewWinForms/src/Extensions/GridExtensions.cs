@@ -34,6 +34,15 @@ public static class GridExtensions
 		}
 	}
 
+	/// <summary>
+	/// Moves the binding source to the item; an item not in its list leaves it where it is.
+	/// </summary>
+	public static void SetCurrent(this BindingSource bindingSource, object item)
+	{
+		int position = item == null ? -1 : bindingSource.IndexOf(item);
+		if (position >= 0) bindingSource.Position = position;
+	}
+
 	private static IEnumerable<int> DataRowHandles(ColumnView view) =>
 		Enumerable.Range(0, view.RowCount).Select(view.GetVisibleRowHandle).Where(view.IsDataRow);
 }
