@@ -3,7 +3,8 @@ using DevExpress.XtraGrid.Views.Base;
 namespace dalleTia.Client.View.WinForms.Extensions;
 
 /// <summary>
-/// The row objects of a column view: selected, visible (in display order) and focused.
+/// The row objects of a column view: selected, visible (in display order) and focused; group
+/// rows, with negative handles, are skipped.
 /// </summary>
 public static class GridExtensions
 {
@@ -44,5 +45,5 @@ public static class GridExtensions
 	}
 
 	private static IEnumerable<int> DataRowHandles(ColumnView view) =>
-		Enumerable.Range(0, view.RowCount).Select(view.GetVisibleRowHandle).Where(view.IsDataRow);
+		Enumerable.Range(0, view.RowCount).Select(view.GetVisibleRowHandle).Where(h => h >= 0);
 }
