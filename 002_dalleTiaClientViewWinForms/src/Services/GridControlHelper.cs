@@ -87,7 +87,7 @@ public class GridControlHelper<T> : IGridControlHelper<T> where T : class, new()
                 var c = value.Split(',');
                 int groupIndex = 0;
                 for (int i = 0; i < c.Length; i++) {
-                    var s = c[i].Trim();
+                    var s = c[i].TrimString();
                     if (!string.IsNullOrWhiteSpace(s)) {
                         ColumnSortOrder sortOrder = ColumnSortOrder.Ascending;
                         // Only the lowercase " desc" suffix is recognised. "Name DESC" keeps the
