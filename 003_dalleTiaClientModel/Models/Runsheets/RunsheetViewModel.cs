@@ -278,13 +278,13 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 	/// <summary>
 	/// Sorts the list by the fields given; descending while Ctrl is held.
 	/// </summary>
-	public void SetSortOrder(string sortOrder)
+	public void SetSortOrder(string sortOrder) => Run(() =>
 	{
 		Sort(Enumerable.Empty<Instrument>(), sortOrder);
 		_SortOrder = sortOrder;
 		_SortDescending = GetService<IKeyboardMouseStateService>()?.IsCtrlPressed == true;
 		RefreshInstruments();
-	}
+	}, "Sort order");
 
 	public Task FilterInstrumentsByDateAdded(DateTime? dateAdded)
 	{

@@ -31,6 +31,7 @@ public class RunsheetNotesView : BaseViewControl, RunsheetNotesViewModel.ICallba
 
         var viewModel = fluent.ViewModel;
         viewModel.InitializeBindings();
+        viewModel.Callback = this;
 
         // GridControl Helpers
         mvvmContext.RegisterService(new GridControlHelper<RunsheetNote>(gridNotes));
