@@ -20,7 +20,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
 
 using dalleTia.Client.Model;
-using ModelContext = dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Manuals;
 using dalleTia.Common;
