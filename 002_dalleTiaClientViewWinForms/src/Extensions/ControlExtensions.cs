@@ -19,6 +19,17 @@ public static class ControlExtensions
 		form.MaximizeBox = true;
 	});
 
+	/// <summary>
+	/// Holds the layout of the control and its children until ResumeDrawing.
+	/// </summary>
+	public static void SuspendDrawing(this Control control) => control.SuspendLayout();
+
+	public static void ResumeDrawing(this Control control)
+	{
+		control.ResumeLayout(true);
+		control.Invalidate(true);
+	}
+
 	public static string TrimString(this string text) => text == null ? string.Empty : text.Trim();
 
 	private static void RunWithDelay(Control control, Action action)

@@ -7,12 +7,15 @@ namespace DevExpress.XtraSplashScreen
 	/// <summary>Shows a small modeless wait form (an instance of the given type when it is a Form) centred over the owner.</summary>
 	public class SplashScreenManager : Component
 	{
-		readonly Form _owner;
+		readonly Form _ownerForm;
+		readonly Control _parent;
 		readonly Type _formType;
+		Form _owner => _ownerForm ?? _parent?.FindForm();
 		Form _form;
 		public SplashScreenManager() { }
 		public SplashScreenManager(IContainer container) { container?.Add(this); }
-		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { _owner = parentForm; _formType = splashFormType; }
+		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { _ownerForm = parentForm; _formType = splashFormType; }
+		public SplashScreenManager(Control parentControl, Type splashFormType, bool useFadeIn, bool useFadeOut, Type parentType) { _parent = parentControl; _formType = splashFormType; }
 		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool allowGlowEffect) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
 		public int ClosingDelay { get; set; }
 		public bool IsSplashFormVisible => _form != null && !_form.IsDisposed && _form.Visible;

@@ -432,7 +432,29 @@ namespace DevExpress.XtraEditors
 	public class PictureEdit : PictureBox
 	{
 		object editValue;
-		public PictureEdit() { Properties.OwnerEdit = this; Properties.Changed += (s, e) => ApplyProperties(); ApplyProperties(); }
+		public PictureEdit()
+		{
+			Properties.OwnerEdit = this; Properties.Changed += (s, e) => ApplyProperties(); ApplyProperties();
+			new ContextItemsHost(this, Properties.ContextButtons, i => Properties.RaiseContextButtonClick(this, new ContextItemClickEventArgs(i)), (i, v) => Properties.RaiseContextButtonValueChanged(this, new ContextButtonValueEventArgs(i, v)));
+		}
+		public DefaultBoolean UseDirectXPaint { get; set; }
+		public event EventHandler ZoomPercentChanged;
+		internal void RaiseZoomPercentChanged() { Invalidate(); ZoomPercentChanged?.Invoke(this, EventArgs.Empty); }
+		protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); Properties.RaiseMouseWheel(this, e); }
+		double ImageScale => Image == null ? 1 : Properties.SizeMode == PictureSizeMode.Clip ? Properties.ZoomPercent / 100 : Math.Min(1.0 * ClientSize.Width / Image.Width, 1.0 * ClientSize.Height / Image.Height);
+		/// <summary>In Clip mode the image is drawn at ZoomPercent from the top left corner.</summary>
+		protected override void OnPaint(PaintEventArgs pe)
+		{
+			if (Image == null || Properties.SizeMode != PictureSizeMode.Clip) { base.OnPaint(pe); return; }
+			pe.Graphics.InterpolationMode = Properties.PictureInterpolationMode;
+			pe.Graphics.DrawImage(Image, new Rectangle(0, 0, (int)(Image.Width * ImageScale), (int)(Image.Height * ImageScale)));
+		}
+		public DevExpress.XtraEditors.ViewInfo.PictureEditViewInfo GetViewInfo() => new DevExpress.XtraEditors.ViewInfo.PictureEditViewInfo
+		{
+			ClientRect = ClientRectangle,
+			PictureSourceBounds = Image == null ? Rectangle.Empty : new Rectangle(Point.Empty, Image.Size),
+			PictureScreenBounds = Image == null ? Rectangle.Empty : new Rectangle(0, 0, (int)(Image.Width * ImageScale), (int)(Image.Height * ImageScale))
+		};
 		public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
 		public IStyleController StyleController { get; set; }
 		public SuperToolTip SuperTip { get; set; }
@@ -450,12 +472,17 @@ namespace DevExpress.XtraEditors
 			}
 		}
 		static Image TryLoad(byte[] bytes) { try { return Image.FromStream(new MemoryStream(bytes)); } catch (ArgumentException) { return null; } }
-		void ApplyProperties() => SizeMode = Properties.SizeMode switch
+		void ApplyProperties()
+		{
+			if (Properties.ContextMenuStrip != null) ContextMenuStrip = Properties.ContextMenuStrip;
+			Invalidate();
+			SizeMode = Properties.SizeMode switch
 		{
 			PictureSizeMode.Stretch => PictureBoxSizeMode.StretchImage,
 			PictureSizeMode.Zoom or PictureSizeMode.Squeeze => PictureBoxSizeMode.Zoom,
 			_ => PictureBoxSizeMode.Normal
 		};
+		}
 	}
 
 	/// <summary>Shows Properties.ItemCount stars; Rating (and EditValue) is the number filled, a click sets it unless read-only.</summary>

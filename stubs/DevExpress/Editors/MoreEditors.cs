@@ -70,7 +70,7 @@ namespace DevExpress.XtraEditors.Repository
 	{
 		public DateTime MinValue { get; set; } = DateTimePicker.MinimumDateTime;
 		public DateTime MaxValue { get; set; } = DateTimePicker.MaximumDateTime;
-		public object CalendarTimeProperties { get; set; }
+		public RepositoryItemButtonEdit CalendarTimeProperties { get; set; } = new RepositoryItemButtonEdit();
 	}
 
 	public class RepositoryItemRadioGroup : RepositoryItem

@@ -195,7 +195,8 @@ namespace DevExpress.XtraEditors.Repository
 		public object ValueGrayed { get; set; }
 		public bool AllowGrayed { get; set; }
 		public HorzAlignment GlyphAlignment { get; set; }
-		public object CheckBoxOptions { get; set; }
+		public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
+		public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
 		public event EventHandler CheckedChanged;
 		public void RaiseCheckedChanged(object sender, EventArgs e) => CheckedChanged?.Invoke(sender, e);
 	}
@@ -209,6 +210,24 @@ namespace DevExpress.XtraEditors.Repository
 		public bool ShowMenu { get; set; } = true;
 		public DefaultBoolean ShowZoomSubMenu { get; set; }
 		public HorzAlignment PictureAlignment { get; set; }
+		double zoomPercent = 100; ContextMenuStrip contextMenuStrip;
+		public double ZoomPercent { get => zoomPercent; set { if (zoomPercent == value) return; zoomPercent = value; (OwnerEdit as PictureEdit)?.RaiseZoomPercentChanged(); } }
+		public ContextMenuStrip ContextMenuStrip { get => contextMenuStrip; set { contextMenuStrip = value; OnChanged(); } }
+		public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
+		public ContextButtonOptions ContextButtonOptions { get; } = new ContextButtonOptions();
+		public bool AllowDisposeImage { get; set; }
+		public DefaultBoolean AllowScrollOnMouseWheel { get; set; }
+		public bool AllowScrollViaMouseDrag { get; set; }
+		public DefaultBoolean AllowZoom { get; set; }
+		public bool ShowScrollBars { get; set; }
+		public double ZoomAcceleration { get; set; }
+		public System.Drawing.Drawing2D.InterpolationMode PictureInterpolationMode { get; set; }
+		public event ContextItemClickEventHandler ContextButtonClick;
+		public event ContextButtonValueChangedEventHandler ContextButtonValueChanged;
+		public event MouseEventHandler MouseWheel;
+		internal void RaiseContextButtonClick(object sender, ContextItemClickEventArgs e) => ContextButtonClick?.Invoke(sender, e);
+		internal void RaiseContextButtonValueChanged(object sender, ContextButtonValueEventArgs e) => ContextButtonValueChanged?.Invoke(sender, e);
+		internal void RaiseMouseWheel(object sender, MouseEventArgs e) => MouseWheel?.Invoke(sender, e);
 	}
 
 	public class RepositoryItemRatingControl : RepositoryItem

@@ -19,6 +19,7 @@ namespace DevExpress.Spreadsheet
 	{
 		WorksheetCollection Worksheets { get; }
 		DocumentProperties DocumentProperties { get; }
+		void SaveDocument(Stream stream, DocumentFormat format);
 	}
 
 	public class Workbook : IWorkbook
@@ -28,6 +29,8 @@ namespace DevExpress.Spreadsheet
 		public DocumentProperties DocumentProperties { get; } = new DocumentProperties();
 		internal event EventHandler Changed;
 		internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+		/// <summary>The stand-in writes every format as DataSet XML: a table of text cells per worksheet.</summary>
+		public void SaveDocument(Stream stream, DocumentFormat format) => WorkbookFile.Save(this, stream);
 	}
 
 	public class WorksheetCollection : IEnumerable<Worksheet>
@@ -288,6 +291,7 @@ namespace DevExpress.XtraSpreadsheet
 			Controls.Add(tabs);
 			tabs.SelectedIndexChanged += (s, e) => { if (!refreshing && tabs.SelectedIndex >= 0) Document.Worksheets.ActiveWorksheet = Document.Worksheets[tabs.SelectedIndex]; };
 			grid.CellValueChanged += (s, e) => Modified = true;
+			grid.CellEndEdit += (s, e) => CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
 			CreateNewDocument();
 			Document.Worksheets.Add("Sheet1");
 		}
@@ -296,9 +300,17 @@ namespace DevExpress.XtraSpreadsheet
 		public bool ReadOnly { get => grid.ReadOnly; set => grid.ReadOnly = value; }
 		public Worksheet ActiveWorksheet => document.Worksheets.ActiveWorksheet;
 		public event EventHandler DocumentLoaded;
-		public void CreateNewDocument()
+		public event CellEndEditEventHandler CellEndEdit;
+		public event AfterFillRangeEventHandler AfterFillRange;
+		public SpreadsheetControlOptions Options { get; } = new SpreadsheetControlOptions();
+		public object MenuManager { get; set; }
+		public void LoadDocument(Stream stream) => LoadDocument(stream, DocumentFormat.Undefined);
+		/// <summary>Reads DataSet XML as written by SaveDocument, else comma-separated text.</summary>
+		public void LoadDocument(Stream stream, DocumentFormat format) => CreateNewDocument(WorkbookFile.Load(stream));
+		public void CreateNewDocument() => CreateNewDocument(new Workbook());
+		void CreateNewDocument(Workbook book)
 		{
-			document = new Workbook();
+			document = book;
 			document.Changed += (s, e) => RefreshView();
 			Modified = false;
 			RefreshView();

@@ -185,7 +185,7 @@ namespace DevExpress.Utils
 	{
 		public ImageCollection() { }
 		public ImageCollection(IContainer container) { container?.Add(this); }
-		public List<Image> Images { get; } = new List<Image>();
+		public ImageCollectionImages Images { get; } = new ImageCollectionImages();
 		public Size ImageSize { get; set; } = new Size(16, 16);
 		public object ImageStream { get; set; }
 		public void AddImage(Image image) => Images.Add(image);

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.Office.Utils;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils.MVVM;
 using dalleTia.Client.Model.DataSets.Runsheets;

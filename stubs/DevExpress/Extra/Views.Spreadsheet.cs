@@ -1,0 +1,107 @@
+// Stand-in for DevExpress.Spreadsheet and DevExpress.XtraSpreadsheet (DevExpress WinForms suite): document formats, a workbook file as DataSet XML, cell edit and fill events, control options.
+using System.Data;
+using DevExpress.Spreadsheet;
+
+namespace DevExpress.Spreadsheet
+{
+	public enum DocumentFormat { Undefined, OpenXml, Xls, Xlsm, Xlsb, Csv, Text }
+
+	/// <summary>A single cell of a worksheet.</summary>
+	public class Cell : CellRange
+	{
+		internal Cell(Worksheet sheet, int row, int column) : base(sheet, column, row, column, row) { }
+		public int RowIndex => TopRowIndex;
+		public int ColumnIndex => LeftColumnIndex;
+	}
+
+	internal static class WorkbookFile
+	{
+		public static void Save(Workbook book, Stream stream)
+		{
+			var set = new DataSet("Workbook");
+			foreach (var sheet in book.Worksheets)
+			{
+				var table = set.Tables.Add(sheet.Name);
+				foreach (DataColumn c in sheet.Table.Columns) table.Columns.Add(c.ColumnName, typeof(string));
+				foreach (DataRow r in sheet.Table.Rows) table.Rows.Add(r.ItemArray.Select(v => v is DBNull || v == null ? null : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+			}
+			set.WriteXml(stream, XmlWriteMode.WriteSchema);
+		}
+
+		public static Workbook Load(Stream stream)
+		{
+			var book = new Workbook();
+			var bytes = new MemoryStream();
+			stream.CopyTo(bytes);
+			bytes.Position = 0;
+			var set = new DataSet();
+			try { set.ReadXml(bytes, XmlReadMode.ReadSchema); }
+			catch (System.Xml.XmlException)
+			{
+				bytes.Position = 0;
+				var sheet = book.Worksheets.Add("Sheet1");
+				var lines = new StreamReader(bytes).ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+				for (int r = 0; r < lines.Length; r++)
+				{
+					var cells = lines[r].Split(',');
+					for (int c = 0; c < cells.Length; c++) if (cells[c].Length > 0) sheet.SetValue(r, c, cells[c].Trim('"'));
+				}
+				return book;
+			}
+			foreach (DataTable table in set.Tables)
+			{
+				var sheet = book.Worksheets.Add(table.TableName);
+				for (int r = 0; r < table.Rows.Count; r++)
+					for (int c = 0; c < table.Columns.Count; c++)
+						if (!(table.Rows[r][c] is DBNull)) sheet.SetValue(r, c, table.Rows[r][c]);
+			}
+			return book;
+		}
+	}
+}
+
+namespace DevExpress.XtraSpreadsheet
+{
+	public enum FunctionNameCulture { Auto, English, Local }
+	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+	public enum SpreadsheetCustomAssemblyBehavior { Ignore, Load, Prompt }
+
+	public class SpreadsheetCellValidatingEventArgs : EventArgs
+	{
+		public SpreadsheetCellValidatingEventArgs(Worksheet worksheet, Cell cell) { Worksheet = worksheet; Cell = cell; }
+		public Worksheet Worksheet { get; }
+		public Cell Cell { get; }
+	}
+	public delegate void CellEndEditEventHandler(object sender, SpreadsheetCellValidatingEventArgs e);
+
+	public class AfterFillRangeEventArgs : EventArgs
+	{
+		public AfterFillRangeEventArgs(CellRange targetRange) { TargetRange = targetRange; }
+		public CellRange TargetRange { get; }
+	}
+	public delegate void AfterFillRangeEventHandler(object sender, AfterFillRangeEventArgs e);
+
+	public class WorksheetBehaviorOptions
+	{
+		public DocumentCapability Delete { get; set; }
+		public DocumentCapability Hide { get; set; }
+		public DocumentCapability Insert { get; set; }
+		public DocumentCapability Rename { get; set; }
+		public DocumentCapability Unhide { get; set; }
+	}
+
+	public class SpreadsheetBehaviorOptions
+	{
+		public FunctionNameCulture FunctionNameCulture { get; set; }
+		public WorksheetBehaviorOptions Worksheet { get; } = new WorksheetBehaviorOptions();
+	}
+
+	public class SpreadsheetDataSourceWizardOptions { public SpreadsheetCustomAssemblyBehavior CustomAssemblyBehavior { get; set; } }
+
+	public class SpreadsheetControlOptions
+	{
+		public SpreadsheetBehaviorOptions Behavior { get; } = new SpreadsheetBehaviorOptions();
+		public System.Globalization.CultureInfo Culture { get; set; }
+		public SpreadsheetDataSourceWizardOptions DataSourceWizard { get; } = new SpreadsheetDataSourceWizardOptions();
+	}
+}
