@@ -307,14 +307,9 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonGalleryBarItemGallery : Gallery.BaseGallery { }
 
 	/// <summary>Repository item of a popup gallery editor; a property bag (its Buttons hold the editor buttons).</summary>
-	public class RepositoryItemPopupGalleryEdit : System.ComponentModel.Component, ISupportInitialize
+	public class RepositoryItemPopupGalleryEdit : DevExpress.XtraEditors.Repository.RepositoryItem
 	{
 		public List<object> Buttons { get; } = new List<object>();
-		public bool AutoHeight { get; set; }
-		public string Name { get; set; }
-		public bool ReadOnly { get; set; }
-		public void BeginInit() { }
-		public void EndInit() { }
 	}
 }
 

@@ -17,6 +17,10 @@ namespace DevExpress.XtraRichEdit
 		public RichEditViewOptions SimpleView { get; } = new RichEditViewOptions();
 	}
 
+	/// <summary>Document settings; stored only.</summary>
+	public class RichEditDocument { public CharacterProperties DefaultCharacterProperties { get; } = new CharacterProperties(); }
+	public class CharacterProperties { public float? FontSize { get; set; } }
+
 	public class RichEditControl : RichTextBox
 	{
 		string _html = string.Empty;
@@ -27,6 +31,8 @@ namespace DevExpress.XtraRichEdit
 		public RichEditViews Views { get; } = new RichEditViews();
 		public RichEditControlOptions Options { get; } = new RichEditControlOptions();
 		public bool AcceptsReturn { get; set; } = true;
+		public RichEditDocument Document { get; } = new RichEditDocument();
+		public event EventHandler DocumentLoaded;
 		public void BeginUpdate() => SuspendLayout();
 		public void EndUpdate() => ResumeLayout();
 		/// <summary>Text formats are shown as text; binary documents (e.g. .docx) show a placeholder.</summary>
@@ -38,6 +44,7 @@ namespace DevExpress.XtraRichEdit
 			if (data.Length > 1 && data[0] == (byte)'P' && data[1] == (byte)'K') { Text = "(document)"; return; }
 			var text = System.Text.Encoding.UTF8.GetString(data);
 			if (text.TrimStart().StartsWith("<")) HtmlText = text; else Text = text;
+			DocumentLoaded?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>HTML shown as plain text: &lt;br&gt; and paragraph ends become new lines, other tags are dropped.</summary>

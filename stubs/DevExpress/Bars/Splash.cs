@@ -7,13 +7,14 @@ namespace DevExpress.XtraSplashScreen
 	/// <summary>Shows a small modeless wait form (an instance of the given type when it is a Form) centred over the owner.</summary>
 	public class SplashScreenManager : Component
 	{
-		readonly Form _owner;
+		readonly Control _owner;
 		readonly Type _formType;
 		Form _form;
 		public SplashScreenManager() { }
 		public SplashScreenManager(IContainer container) { container?.Add(this); }
 		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { _owner = parentForm; _formType = splashFormType; }
 		public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool allowGlowEffect) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
+		public SplashScreenManager(Control parentControl, Type splashFormType, bool useFadeIn, bool useFadeOut, Type parentType) { _owner = parentControl; _formType = splashFormType; }
 		public int ClosingDelay { get; set; }
 		public bool IsSplashFormVisible => _form != null && !_form.IsDisposed && _form.Visible;
 
@@ -31,7 +32,7 @@ namespace DevExpress.XtraSplashScreen
 			_form = CreateForm();
 			_form.StartPosition = FormStartPosition.Manual;
 			_form.ShowInTaskbar = false;
-			var owner = _owner != null && !_owner.IsDisposed && _owner.IsHandleCreated && _owner.Visible ? _owner : null;
+			var owner = _owner?.FindForm() is Form f && !f.IsDisposed && f.IsHandleCreated && f.Visible ? f : null;
 			var area = owner != null ? owner.RectangleToScreen(owner.ClientRectangle) : Screen.PrimaryScreen.WorkingArea;
 			_form.Location = new Point(area.Left + (area.Width - _form.Width) / 2, area.Top + (area.Height - _form.Height) / 2);
 			if (owner != null) _form.Show(owner); else _form.Show();

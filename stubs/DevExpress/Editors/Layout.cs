@@ -27,7 +27,6 @@ namespace DevExpress.XtraLayout
 	public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 	public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
 	public enum SimpleLabelAutoSizeMode { None, Horizontal, Vertical, Height = Vertical }
-	public enum Locations { Default, Left, Top, Right, Bottom }
 
 	public class OptionsItemText
 	{

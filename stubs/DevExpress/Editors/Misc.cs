@@ -139,6 +139,14 @@ namespace DevExpress.XtraEditors
 
 	public enum NavigatorButtonType { Custom, First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
 
+	public interface INavigatableControl { void DoAction(NavigatorButtonType type); }
+
+	public enum TileItemBorderVisibility { Auto, Always, Never }
+	public enum TileControlHitTest { None, Item, Group }
+
+	/// <summary>A tile; its look is stored only.</summary>
+	public class TileItem { public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; } }
+
 	public abstract class NavigatorButtonBase
 	{
 		public bool Enabled { get; set; } = true;

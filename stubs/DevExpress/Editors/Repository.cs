@@ -195,7 +195,8 @@ namespace DevExpress.XtraEditors.Repository
 		public object ValueGrayed { get; set; }
 		public bool AllowGrayed { get; set; }
 		public HorzAlignment GlyphAlignment { get; set; }
-		public object CheckBoxOptions { get; set; }
+		public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
+		public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
 		public event EventHandler CheckedChanged;
 		public void RaiseCheckedChanged(object sender, EventArgs e) => CheckedChanged?.Invoke(sender, e);
 	}

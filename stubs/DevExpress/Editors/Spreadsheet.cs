@@ -303,6 +303,28 @@ namespace DevExpress.XtraSpreadsheet
 			Modified = false;
 			RefreshView();
 		}
+		/// <summary>Comma- or tab-separated text goes into Sheet1 cell by cell; a binary workbook shows as one placeholder cell.</summary>
+		public void LoadDocument(Stream stream)
+		{
+			var bytes = new MemoryStream();
+			stream.CopyTo(bytes);
+			var data = bytes.ToArray();
+			CreateNewDocument();
+			var sheet = document.Worksheets.Add("Sheet1");
+			if (data.Length > 1 && data[0] == (byte)'P' && data[1] == (byte)'K')
+				sheet.SetValue(0, 0, $"(spreadsheet file, {data.Length} bytes)");
+			else
+			{
+				var lines = System.Text.Encoding.UTF8.GetString(data).Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+				for (int r = 0; r < lines.Length; r++)
+				{
+					var cells = lines[r].Split(lines[r].Contains('\t') ? '\t' : ',');
+					for (int c = 0; c < cells.Length; c++) sheet.SetValue(r, c, cells[c]);
+				}
+			}
+			RefreshView();
+			DocumentLoaded?.Invoke(this, EventArgs.Empty);
+		}
 		public void BeginUpdate() => suspended = true;
 		public void EndUpdate() { suspended = false; RefreshView(); }
 		public void BeginInit() { }

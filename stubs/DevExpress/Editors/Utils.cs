@@ -16,6 +16,8 @@ namespace DevExpress.Utils
 		public string Text { get; set; }
 		public string Title { get; set; }
 		public SuperToolTip SuperTip { get; set; }
+		public DefaultBoolean AllowHtmlText { get; set; }
+		public ToolTipIconType IconType { get; set; }
 	}
 
 	public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
@@ -75,9 +77,20 @@ namespace DevExpress.Utils
 
 	public class SerializableAppearanceObject : AppearanceObject { }
 
-	public abstract class BaseToolTipItem
+	public enum Locations { Default, Left, Top, Right, Bottom }
+
+	public abstract class BaseToolTipObject
 	{
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
+	}
+
+	public class ImageOptions
+	{
+		public Image Image { get; set; }
+	}
+
+	public abstract class BaseToolTipItem : BaseToolTipObject
+	{
 		public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
 		public string Text { get; set; }
 		public int LeftIndent { get; set; }
@@ -85,9 +98,8 @@ namespace DevExpress.Utils
 		public Image Image { get; set; }
 	}
 
-	public class ToolTipItemImageOptions
+	public class ToolTipItemImageOptions : ImageOptions
 	{
-		public Image Image { get; set; }
 		public object SvgImage { get; set; }
 		public Size SvgImageSize { get; set; }
 	}
@@ -218,12 +230,14 @@ namespace DevExpress.Utils
 		public Color BorderColor { get; set; }
 		public BeakPanelBeakLocation BeakLocation { get; set; }
 		public bool CloseOnOuterClick { get; set; } = true;
+		public double Opacity { get; set; } = 1;
 	}
 
 	public class FlyoutPanelButtonOptions
 	{
 		public ContentAlignment ButtonPanelContentAlignment { get; set; }
 		public bool ShowButtonPanel { get; set; }
+		public List<DevExpress.XtraEditors.ButtonPanel.IBaseButton> Buttons { get; } = new List<DevExpress.XtraEditors.ButtonPanel.IBaseButton>();
 	}
 
 	/// <summary>A panel that stays hidden until ShowPopup/ShowBeakForm shows it over its owner.</summary>
@@ -241,8 +255,22 @@ namespace DevExpress.Utils
 		public void ShowBeakForm(Point location) { Popup(); Location = location; }
 		public void HidePopup() => Hide();
 		public void HideBeakForm() => Hide();
+		public event FlyoutPanelButtonClickEventHandler ButtonClick;
+		FlowLayoutPanel buttonPanel;
 		void Popup()
 		{
+			if (OptionsButtonPanel.ShowButtonPanel && buttonPanel == null)
+			{
+				// The button panel: one button per panel button, raising ButtonClick.
+				buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 28 };
+				foreach (var pb in OptionsButtonPanel.Buttons)
+				{
+					var b = new Button { Text = pb.Caption, AutoSize = true };
+					b.Click += (s, e) => ButtonClick?.Invoke(this, new FlyoutPanelButtonClickEventArgs(pb));
+					buttonPanel.Controls.Add(b);
+				}
+				Controls.Add(buttonPanel);
+			}
 			var host = OwnerControl as Control ?? Parent;
 			if (host != null && Parent == null) (host.FindForm() ?? host).Controls.Add(this);
 			if (host != null && Parent != null)

@@ -153,6 +153,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
 		public int GetRowHandle(int listSourceIndex) { var i = rows.IndexOf(listSourceIndex); return i < 0 ? GridControl.InvalidRowHandle : i; }
 		public int GetDataSourceRowIndex(int handle) => IsValidRowHandle(handle) ? rows[handle] : GridControl.InvalidRowHandle;
+		public bool IsObjectVisible(object row) => list != null && GetRowHandle(list.IndexOf(row)) != GridControl.InvalidRowHandle;
 		public object GetRow(int handle) => IsValidRowHandle(handle) && list != null && rows[handle] < list.Count ? list[rows[handle]] : null;
 		public object GetFocusedRow() => GetRow(focused);
 		public object FocusedRowObject => GetRow(focused);

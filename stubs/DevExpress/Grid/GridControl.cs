@@ -172,7 +172,8 @@ namespace DevExpress.XtraGrid
 	}
 
 	/// The record navigator under the grid: first/previous/next/last buttons and a "{0} of {1}" text.
-	public class GridControlNavigator : FlowLayoutPanel
+	/// <summary>The grid's navigator: moves the focused row, and raises ButtonClick for every button (custom ones too); a handler may set Handled.</summary>
+	public class GridControlNavigator : FlowLayoutPanel, DevExpress.XtraEditors.INavigatableControl
 	{
 		readonly GridControl grid;
 		readonly Label text = new Label { AutoSize = true, Margin = new Padding(6, 6, 6, 0) };
@@ -183,56 +184,47 @@ namespace DevExpress.XtraGrid
 			Dock = DockStyle.Bottom;
 			Height = 28;
 			Visible = false;
-			Add("|<", Buttons.First, v => v.MoveFirst());
-			Add("<", Buttons.Prev, v => v.MovePrev());
-			Controls.Add(text);
-			Add(">", Buttons.Next, v => v.MoveNext());
-			Add(">|", Buttons.Last, v => v.MoveLast());
-		}
-
-		void Add(string caption, NavigatorButtonBag bag, Action<ColumnView> act)
-		{
-			var b = new Button { Text = caption, Width = 30, Height = 22, Margin = new Padding(1) };
-			b.Click += (s, e) => { if (grid.MainView is ColumnView v) { act(v); UpdateText(); } };
-			bag.Control = b;
-			Controls.Add(b);
 		}
 
 		internal void UpdateText()
 		{
 			var v = grid.MainView as ColumnView;
+			Controls.Clear();
+			foreach (var nb in Buttons.All.Where(b => b.Visible && (b is DevExpress.XtraEditors.NavigatorCustomButton || b.ButtonType is DevExpress.XtraEditors.NavigatorButtonType.First or DevExpress.XtraEditors.NavigatorButtonType.Prev or DevExpress.XtraEditors.NavigatorButtonType.Next or DevExpress.XtraEditors.NavigatorButtonType.Last or DevExpress.XtraEditors.NavigatorButtonType.Remove)))
+			{
+				var b = new Button { Text = nb is DevExpress.XtraEditors.NavigatorCustomButton ? nb.Hint : nb.ButtonType switch { DevExpress.XtraEditors.NavigatorButtonType.First => "|<", DevExpress.XtraEditors.NavigatorButtonType.Prev => "<", DevExpress.XtraEditors.NavigatorButtonType.Next => ">", DevExpress.XtraEditors.NavigatorButtonType.Last => ">|", _ => "-" }, AutoSize = true, Height = 22, Enabled = nb.Enabled, Margin = new Padding(1) };
+				b.Click += (s, e) => Click(nb);
+				Controls.Add(b);
+				if (nb.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Prev) Controls.Add(text);
+			}
 			text.Text = string.Format(TextStringFormat ?? "Record {0} of {1}", v == null || v.FocusedRowHandle < 0 ? 0 : v.FocusedRowHandle + 1, v?.RowCount ?? 0);
-			foreach (var bag in new[] { Buttons.First, Buttons.Prev, Buttons.Next, Buttons.Last }) if (bag.Control != null) bag.Control.Visible = bag.Visible;
 		}
 
-		public NavigatorButtonsBag Buttons { get; } = new NavigatorButtonsBag();
-		public List<object> CustomButtons => Buttons.CustomButtons;
+		void Click(DevExpress.XtraEditors.NavigatorButtonBase button)
+		{
+			var e = new DevExpress.XtraEditors.NavigatorButtonClickEventArgs(button);
+			ButtonClick?.Invoke(this, e);
+			if (!e.Handled) DoAction(button.ButtonType);
+		}
+
+		public void DoAction(DevExpress.XtraEditors.NavigatorButtonType type)
+		{
+			if (grid.MainView is not ColumnView v) return;
+			switch (type)
+			{
+				case DevExpress.XtraEditors.NavigatorButtonType.First: v.MoveFirst(); break;
+				case DevExpress.XtraEditors.NavigatorButtonType.Prev: v.MovePrev(); break;
+				case DevExpress.XtraEditors.NavigatorButtonType.Next: v.MoveNext(); break;
+				case DevExpress.XtraEditors.NavigatorButtonType.Last: v.MoveLast(); break;
+			}
+			UpdateText();
+		}
+
+		public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick;
+		public DevExpress.XtraEditors.NavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.NavigatorButtons();
+		public DevExpress.XtraEditors.NavigatorCustomButtons CustomButtons => Buttons.CustomButtons;
 		public string TextStringFormat { get; set; }
-		public object NavigatableControl { get; set; }
-	}
-
-	public class NavigatorButtonsBag
-	{
-		public List<object> CustomButtons { get; } = new List<object>();
-		public NavigatorButtonBag First { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag Last { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag Next { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag Prev { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag NextPage { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag PrevPage { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag Append { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag Remove { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag Edit { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag EndEdit { get; } = new NavigatorButtonBag();
-		public NavigatorButtonBag CancelEdit { get; } = new NavigatorButtonBag();
-	}
-
-	public class NavigatorButtonBag
-	{
-		internal Control Control;
-		public bool Visible { get; set; } = true;
-		public bool Enabled { get; set; } = true;
-		public string Hint { get; set; }
+		public DevExpress.XtraEditors.INavigatableControl NavigatableControl => this;
 	}
 
 	/// Format rules are stored only; rows are drawn without them.

@@ -152,12 +152,11 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public object ImageScaleMode { get; set; }
 	}
 
-	public class TileViewItem
+	public class TileViewItem : DevExpress.XtraEditors.TileItem
 	{
 		public List<TileViewItemElement> Elements { get; } = new List<TileViewItemElement>();
 		public AppearanceBag AppearanceItem { get; } = new AppearanceBag();
 		public object BorderVisibility { get; set; }
-		public object AllowHtmlText { get; set; }
 		public object Tag { get; set; }
 		public string Caption { get; set; }
 		public string Description { get; set; }
@@ -184,6 +183,7 @@ namespace DevExpress.XtraGrid.Views.Tile.ViewInfo
 		public GridColumn Column { get; set; }
 		public bool InItem { get; set; }
 		public object ItemInfo => InItem ? (object)RowHandle : null;
+		public DevExpress.XtraEditors.TileControlHitTest HitTest => InItem ? DevExpress.XtraEditors.TileControlHitTest.Item : DevExpress.XtraEditors.TileControlHitTest.None;
 		public override bool IsValid => InItem;
 	}
 }
