@@ -71,7 +71,7 @@ namespace DevExpress.Utils.MVVM
 			}
 			if (member is PropertyInfo p && p.CanWrite && TryConvert(value, p.PropertyType, out var v))
 			{
-				if (!Equals(p.GetValue(owner, null), v)) p.SetValue(owner, v, null);
+				p.SetValue(owner, v, null);
 			}
 			else if (member is FieldInfo f && TryConvert(value, f.FieldType, out var fv)) f.SetValue(owner, fv);
 		}
