@@ -80,6 +80,45 @@ public class MainViewModelTests
 	}
 
 	[Fact]
+	public void StartDialogChoiceIsCarriedOut()
+	{
+		var (model, dialogs, _) = CreateModel(shown => shown.Commands.Last());
+		model.InitializeBindings();
+		model.ServiceContainer.RegisterService(new FakeStartupItems());
+
+		model.ShowStartupItems();
+
+		Assert.Equal("Change Database", Assert.Single(dialogs.Calls).Title);
+	}
+
+	[Fact]
+	public void EditedSettingsAreSaved()
+	{
+		var (model, _, _) = CreateModel();
+		model.ServiceContainer.RegisterService(new FakeObjectEdit());
+
+		model.EditApplicationSettings();
+		ApplicationSettings.Default.SkinName = null;
+		ApplicationSettings.LoadDefaultSettings();
+
+		Assert.Equal("Edited", ApplicationSettings.Default.SkinName);
+	}
+
+	[Fact]
+	public async Task RefreshReadsTheDatabaseStateAgainAndExitEndsTheProgram()
+	{
+		var (model, _, _) = CreateModel();
+		model.InitializeBindings();
+		model.CurrentDatabaseDescription = null;
+
+		await model.RefreshDatabaseData();
+		model.ExitApplication();
+
+		Assert.Contains("Runsheets: 7", model.CurrentDatabaseDescription);
+		Assert.Equal(MainViewModel.ApplicationState.Exiting, model.ProgramState);
+	}
+
+	[Fact]
 	public async Task ChangePasswordNeedsMatchingPasswordsAndTheRightOldOne()
 	{
 		var (model, _, _) = CreateModel();
@@ -143,6 +182,16 @@ public class FakeDialogService : IDialogService
 		Calls.Add(shown);
 		return (UICommand)_Answer(shown);
 	}
+}
+
+public class FakeStartupItems : dalleTia.Client.Model.Services.ISelectStartupItemService
+{
+	public dalleTia.Client.Model.Services.ProgramStartupItem SelectStartupItem() => dalleTia.Client.Model.Services.ProgramStartupItem.OpenDatabase;
+}
+
+public class FakeObjectEdit : dalleTia.Client.Model.Services.IObjectEditService
+{
+	public void EditObject(object obj) => ((ApplicationSettings)obj).SkinName = "Edited";
 }
 
 public class FakeMessageBoxService : IMessageBoxService
