@@ -31,23 +31,8 @@ namespace DevExpress.Spreadsheet
 		public static Workbook Load(Stream stream)
 		{
 			var book = new Workbook();
-			var bytes = new MemoryStream();
-			stream.CopyTo(bytes);
-			bytes.Position = 0;
 			var set = new DataSet();
-			try { set.ReadXml(bytes, XmlReadMode.ReadSchema); }
-			catch (System.Xml.XmlException)
-			{
-				bytes.Position = 0;
-				var sheet = book.Worksheets.Add("Sheet1");
-				var lines = new StreamReader(bytes).ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
-				for (int r = 0; r < lines.Length; r++)
-				{
-					var cells = lines[r].Split(',');
-					for (int c = 0; c < cells.Length; c++) if (cells[c].Length > 0) sheet.SetValue(r, c, cells[c].Trim('"'));
-				}
-				return book;
-			}
+			set.ReadXml(stream, XmlReadMode.ReadSchema);
 			foreach (DataTable table in set.Tables)
 			{
 				var sheet = book.Worksheets.Add(table.TableName);

@@ -167,8 +167,6 @@ namespace DevExpress.XtraEditors.ViewInfo
 
 namespace DevExpress.Utils
 {
-	public enum Locations { Default, Left, Top, Right, Bottom }
-
 	/// <summary>The serialized images of an image collection (a designer resource); the stand-in keeps none.</summary>
 	[Serializable]
 	public class ImageCollectionStreamer { }
@@ -177,23 +175,5 @@ namespace DevExpress.Utils
 	{
 		readonly Dictionary<int, string> keys = new Dictionary<int, string>();
 		public void SetKeyName(int index, string name) => keys[index] = name;
-	}
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-	public class CheckBoxOptions
-	{
-		public CheckBoxStyle Style { get; set; }
-		public Size SvgImageSize { get; set; }
-	}
-}
-
-namespace DevExpress.XtraEditors.Repository
-{
-	public class CheckEditImageOptions
-	{
-		public DevExpress.Utils.Svg.SvgImage SvgImageChecked { get; set; }
-		public DevExpress.Utils.Svg.SvgImage SvgImageUnchecked { get; set; }
 	}
 }
