@@ -131,7 +131,7 @@ namespace DevExpress.XtraBars.Ribbon
 		{
 			foreach (ToolStripItem i in items.Cast<ToolStripItem>().ToArray())
 			{
-				if (i is ToolStripDropDownItem d && i.Tag is BarButtonItem) d.DropDown = null;
+				if (i is ToolStripDropDownItem d && i.Tag is BarButtonItem) d.DropDown = new ToolStripDropDownMenu(); // Mono cannot set null here
 				i.Dispose();
 			}
 			items.Clear();

@@ -100,16 +100,20 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-	public class PanelControl : Panel
+	public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
 	{
+		void System.ComponentModel.ISupportInitialize.BeginInit() { }
+		void System.ComponentModel.ISupportInitialize.EndInit() { }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public new BorderStyles BorderStyle { get; set; }
 		public bool ShowCaption { get; set; }
 		public string Caption { get; set; }
 	}
 
-	public class GroupControl : GroupBox
+	public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
 	{
+		void System.ComponentModel.ISupportInitialize.BeginInit() { }
+		void System.ComponentModel.ISupportInitialize.EndInit() { }
 		public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
 		public bool ShowCaption { get; set; } = true;
 	}
