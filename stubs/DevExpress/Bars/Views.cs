@@ -118,6 +118,9 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
 		protected override BaseDocument CreateDocument(Control control) => new Document();
 
+		// Tab captions show as text; HTML tags in them are dropped.
+		static string PlainCaption(BaseDocument document) => System.Text.RegularExpressions.Regex.Replace(document.Caption ?? string.Empty, "<[^>]*>", string.Empty);
+
 		protected override void ShowDocument(BaseDocument document)
 		{
 			Host.GetType();
@@ -129,7 +132,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 					if (DocumentGroups.Count == 0) DocumentGroups.Add(new DocumentGroup());
 					DocumentGroups[0].Items.Add(d);
 				}
-				page = new TabPage(document.Caption) { Tag = document };
+				page = new TabPage(PlainCaption(document)) { Tag = document };
 				_tabs.TabPages.Add(page);
 			}
 			if (document.Control != null && document.Control.Parent != page) page.Controls.Add(document.Control);
@@ -160,7 +163,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		internal override void OnCaptionChanged(BaseDocument document)
 		{
 			var page = _tabs?.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == document);
-			if (page != null) page.Text = document.Caption;
+			if (page != null) page.Text = PlainCaption(document);
 		}
 	}
 }
@@ -244,7 +247,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 				var col = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1, RowCount = columns[i].Count, Margin = Padding.Empty };
 				foreach (var d in columns[i])
 				{
-					col.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / columns[i].Count));
+					// A document with a Height keeps it; the others share the rest.
+				col.RowStyles.Add(d is Document { Height: > 0 } doc ? new RowStyle(SizeType.Absolute, doc.Height) : new RowStyle(SizeType.Percent, 100f / columns[i].Count));
 					col.Controls.Add(CreatePanel(d));
 				}
 				_host.Controls.Add(col, i, 0);
