@@ -26,7 +26,28 @@ public class ImagesViewModel : InstrumentPanelViewModel
 
 	public int CurrentImagePosition { get => GetValue<int>(); set => SetValue(value); }
 
-	public InstrumentImage CurrentInstrumentImage { get => GetValue<InstrumentImage>(); set => SetValue(value); }
+	/// <summary>
+	/// The plant does not serve image files, so a page shows as a placeholder naming its file.
+	/// </summary>
+	public InstrumentImage CurrentInstrumentImage
+	{
+		get => GetValue<InstrumentImage>();
+		set { if (SetValue(value)) CurrentImage = value == null ? null : Placeholder(value); }
+	}
+
+	private static Image Placeholder(InstrumentImage page)
+	{
+		var image = new Bitmap(850, 1100);
+		using (var g = Graphics.FromImage(image))
+		using (var font = new Font(FontFamily.GenericSansSerif, 28))
+		{
+			g.Clear(Color.White);
+			g.DrawRectangle(Pens.Gray, 20, 20, image.Width - 41, image.Height - 41);
+			var text = $"Page {page.PageInInstrument} (volume page {page.PageInVolume})\n{page.Folder}/{page.FileName}\n\nImage not available";
+			g.DrawString(text, font, Brushes.Gray, new RectangleF(60, 60, image.Width - 120, image.Height - 120), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+		}
+		return image;
+	}
 
 	public ObservableCollection<InstrumentAttachment> CurrentAttachments { get => GetValue<ObservableCollection<InstrumentAttachment>>(); private set => SetValue(value); }
 

@@ -100,8 +100,10 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-	public class PanelControl : Panel
+	public class PanelControl : Panel, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public new BorderStyles BorderStyle { get; set; }
 		public bool ShowCaption { get; set; }
@@ -224,7 +226,7 @@ namespace DevExpress.XtraEditors
 		public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
-		public DateTime DateTime { get => Value; set { Value = value; Checked = true; } }
+		public DateTime DateTime { get => Value; set { if (value < MinDate || value > MaxDate) Checked = false; else { Value = value; Checked = true; } } }
 		[Bindable(true)]
 		public object EditValue
 		{
