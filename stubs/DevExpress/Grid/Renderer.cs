@@ -264,6 +264,15 @@ namespace DevExpress.XtraGrid
 		{
 			base.OnCellBeginEdit(e);
 			if (!e.Cancel && view != null && !view.RaiseShowingEditor()) e.Cancel = true;
+			if (Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is XtraEditors.Repository.RepositoryItem ri && (ri.ReadOnly || ri is XtraEditors.Repository.RepositoryItemButtonEdit)) e.Cancel = true;
+		}
+
+		/// <summary>A cell with a button editor raises its first button's click; a check editor raises CheckedChanged after the value is written.</summary>
+		protected override void OnCellClick(DataGridViewCellEventArgs e)
+		{
+			base.OnCellClick(e);
+			if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is XtraEditors.Repository.RepositoryItemButtonEdit be && be.Buttons.Count > 0 && !ReadOnly)
+				be.RaiseButtonClick(be, new XtraEditors.Controls.ButtonPressedEventArgs(be.Buttons[0]));
 		}
 
 		protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); view?.RaiseHiddenEditor(); }
@@ -272,8 +281,10 @@ namespace DevExpress.XtraGrid
 		{
 			base.OnCellValueChanged(e);
 			if (syncing || view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex].Tag is GridColumn c)) return;
-			view.SetRowCellValue(e.RowIndex, c, Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+			var value = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+			view.SetRowCellValue(e.RowIndex, c, value);
 			(view as GridView)?.RaiseRowUpdated(e.RowIndex);
+			if (c.ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit ce) ce.RaiseCheckedChanged(new XtraEditors.CheckEdit { Checked = value is bool b && b }, EventArgs.Empty);
 		}
 
 		protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
