@@ -60,6 +60,21 @@ public class InstrumentViewersTests
 	}
 
 	[Fact]
+	public void NeighborsAddThePagesOfTheNextInstrumentsInTheVolume()
+	{
+		var id = new Guid("00000000-0000-0000-0000-000000001001");
+		var images = new ImagesViewModel();
+		images.SetInstrument(new Instrument { InstrumentUniqueID = id, InstrumentImages = Rows<InstrumentImage>("InstrumentImage", $"InstrumentUniqueID = '{id}'") });
+
+		images.IsNeighborsChanged();
+		var shown = images.CurrentImages.Select(i => i.FileName).ToList();
+		images.IsNeighborsChanged();
+
+		Assert.Equal(new[] { "2020-0112.tif", "2020-0113.tif", "2020-0118.tif", "2020-0119.tif" }, shown);
+		Assert.Equal(2, images.CurrentImages.Count);
+	}
+
+	[Fact]
 	public async Task TownshipNotesAreSavedOnThePlant()
 	{
 		var row = Rows<TownshipProperty>("TownshipProperty", "InstrumentTownshipID = 2").Single();

@@ -2,7 +2,9 @@ using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
 
 using dalleTia.Client.Model.Attachments;
+using dalleTia.Client.Model.Commands.Instruments;
 using dalleTia.Client.Model.DataSets.Runsheets;
+using dalleTia.Common.DataMapper;
 
 namespace dalleTia.Client.Model.Models.Instruments;
 
@@ -22,7 +24,10 @@ public class ImagesViewModel : InstrumentPanelViewModel
 
 	public ICallback Callback { get; set; }
 
-	public List<InstrumentImage> CurrentImages => CurrentInstrument?.InstrumentImages;
+	/// <summary>
+	/// The instrument's pages, with the neighbouring instruments' pages of the volume while ShowNeighbors.
+	/// </summary>
+	public List<InstrumentImage> CurrentImages { get => GetValue<List<InstrumentImage>>(); private set => SetValue(value); }
 
 	public int CurrentImagePosition { get => GetValue<int>(); set => SetValue(value); }
 
@@ -83,7 +88,7 @@ public class ImagesViewModel : InstrumentPanelViewModel
 			.GroupBy(a => Folder(a.FileName))
 			.Select(g => new AttachmentNode { Attachments = g.Key, Children = g.Select(a => new AttachmentNode { Attachments = a.FileName }).ToList() })
 			.ToList();
-		RaisePropertyChanged(nameof(CurrentImages));
+		ShowImages();
 		CurrentImagePosition = 0;
 		CurrentInstrumentImage = CurrentImages?.FirstOrDefault();
 		Callback?.CurrentInstrumentChanged(CurrentInstrument);
@@ -95,11 +100,22 @@ public class ImagesViewModel : InstrumentPanelViewModel
 		return slash < 0 ? "Attachments" : fileName.Substring(0, slash);
 	}
 
-	/// <summary>
-	/// Toggles the neighbouring volume pages; they come from the plant's image store, which the
-	/// replacement does not serve yet.
-	/// </summary>
-	public void IsNeighborsChanged() => ShowNeighbors = !ShowNeighbors;
+	public void IsNeighborsChanged()
+	{
+		ShowNeighbors = !ShowNeighbors;
+		ShowImages();
+	}
+
+	private void ShowImages()
+	{
+		var images = CurrentInstrument?.InstrumentImages;
+		if (ShowNeighbors && CurrentInstrument != null)
+		{
+			var (_, data) = new GetNeighborImagesCommand().ExecuteCommandWaitDataSet(new GetNeighborImagesCommand.Request { InstrumentUniqueID = CurrentInstrument.InstrumentUniqueID });
+			images = images.Concat(data.Tables["InstrumentImage"].ToList<InstrumentImage>()).OrderBy(i => i.PageInVolume).ThenBy(i => i.PageInInstrument).ToList();
+		}
+		CurrentImages = images;
+	}
 
 	public Task PrintInstrumentImages(CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
 
