@@ -228,7 +228,7 @@ namespace DevExpress.XtraEditors
 		public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
-		public DateTime DateTime { get => Value; set { Value = value; Checked = true; } }
+		public DateTime DateTime { get => Value; set { if (value < MinDate || value > MaxDate) Checked = false; else { Value = value; Checked = true; } } }
 		[Bindable(true)]
 		public object EditValue
 		{
