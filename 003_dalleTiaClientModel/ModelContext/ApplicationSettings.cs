@@ -58,9 +58,12 @@ public class ApplicationSettings
 	/// </summary>
 	public static void LoadDefaultSettings()
 	{
-		if (!File.Exists(SettingsFile)) return;
-		using var stream = File.OpenRead(SettingsFile);
-		Default = (ApplicationSettings)new XmlSerializer(typeof(ApplicationSettings)).Deserialize(stream);
+		lock (typeof(ApplicationSettings))
+		{
+			if (!File.Exists(SettingsFile)) return;
+			using var stream = File.OpenRead(SettingsFile);
+			Default = (ApplicationSettings)new XmlSerializer(typeof(ApplicationSettings)).Deserialize(stream);
+		}
 	}
 
 	/// <summary>
@@ -70,9 +73,18 @@ public class ApplicationSettings
 	{
 		try
 		{
-			Utils.ForceDirectories(Utils.ApplicationDataFolder);
-			using var stream = File.Create(SettingsFile);
-			new XmlSerializer(typeof(ApplicationSettings)).Serialize(stream, Default);
+			// Written whole to a side file first, so a reader never meets half a file.
+			lock (typeof(ApplicationSettings))
+			{
+				Utils.ForceDirectories(Utils.ApplicationDataFolder);
+				string temp = SettingsFile + ".new";
+				using (var stream = File.Create(temp))
+				{
+					new XmlSerializer(typeof(ApplicationSettings)).Serialize(stream, Default);
+				}
+				File.Copy(temp, SettingsFile, true);
+				File.Delete(temp);
+			}
 		}
 		catch (IOException) when (ignoreErrors)
 		{
