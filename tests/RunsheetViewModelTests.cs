@@ -15,8 +15,11 @@ public class RunsheetViewModelTests
 	private readonly AnsweringMessageBoxService _Messages = new AnsweringMessageBoxService(MessageResult.Yes);
 	private Func<FakeDialogService.Shown, object> _DialogAnswer = shown => shown.Commands.First();
 
+	private readonly PlantManagerFixture _Fixture;
+
 	public RunsheetViewModelTests(PlantManagerFixture fixture)
 	{
+		_Fixture = fixture;
 		ApplicationSettings.Default.UserName = "jsmith";
 		ApplicationSettings.Default.DatabaseName = "Harris County";
 		_Main.ServiceContainer.RegisterService("Runsheets", _Documents);
@@ -53,6 +56,18 @@ public class RunsheetViewModelTests
 
 		_Main.OpenRunsheet(new Runsheet { RunsheetID = 1 });
 		Assert.Single(_Documents.Documents);
+	}
+
+	[Fact]
+	public void DeletedRunsheetIsMarkedOnTheServerAndClosed()
+	{
+		var model = Open(3);
+
+		model.DeleteRunsheet();
+
+		Assert.Empty(_Documents.Documents);
+		Assert.True((bool)_Fixture.Store["Runsheet"].Select("RunsheetID = 3")[0]["IsMarkedForDelete"]);
+		new dalleTia.Client.Model.Commands.Runsheets.RestoreRunsheetsCommand().ExecuteCommand(new() { RunsheetIDs = new List<int> { 3 } });
 	}
 
 	[Fact]

@@ -1,3 +1,4 @@
+using dalleTia.Client.Model.Commands.Runsheets;
 using dalleTia.Client.Model.DataSets.Runsheets;
 using DevExpress.Mvvm;
 
@@ -42,7 +43,15 @@ public partial class RunsheetViewModel
 	public void AddInstrumentsToBasket() => NotAvailable("Add to basket");
 	public void RestoreRunsheetInstrumentsInBasket() => NotAvailable("Restore instruments in Basket");
 	public void CreateRunsheet() => NotAvailable("Create runsheet");
-	public void DeleteRunsheet() => NotAvailable("Delete runsheet");
+	/// <summary>
+	/// Marks the runsheet for delete (Restore RS in the runsheet list brings it back) and closes it.
+	/// </summary>
+	public void DeleteRunsheet()
+	{
+		if (GetService<IMessageBoxService>()?.ShowMessage($"Delete runsheet {Runsheet.RunsheetName}?", "Delete runsheet", MessageButton.YesNo, MessageIcon.Question) != MessageResult.Yes) return;
+		new DeleteRunsheetCommand().ExecuteCommand(new DeleteRunsheetCommand.Request { RunsheetID = RunsheetID });
+		Main?.RunsheetsService?.FindDocument(this)?.Close();
+	}
 	public void DetachFromOrder() => NotAvailable("Detach from order");
 	public void MoveToOrder() => NotAvailable("Move to order");
 	public void RenameOrder() => NotAvailable("Rename order");
