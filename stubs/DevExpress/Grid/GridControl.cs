@@ -190,9 +190,9 @@ namespace DevExpress.XtraGrid
 		{
 			var v = grid.MainView as ColumnView;
 			Controls.Clear();
-			foreach (var nb in Buttons.All.Where(b => b.Visible && (b is DevExpress.XtraEditors.NavigatorCustomButton || b.ButtonType is DevExpress.XtraEditors.NavigatorButtonType.First or DevExpress.XtraEditors.NavigatorButtonType.Prev or DevExpress.XtraEditors.NavigatorButtonType.Next or DevExpress.XtraEditors.NavigatorButtonType.Last or DevExpress.XtraEditors.NavigatorButtonType.Remove)))
+			foreach (var nb in Buttons.All.Where(b => b.Visible && (b is DevExpress.XtraEditors.NavigatorCustomButton || b.ButtonType is DevExpress.XtraEditors.NavigatorButtonType.First or DevExpress.XtraEditors.NavigatorButtonType.Prev or DevExpress.XtraEditors.NavigatorButtonType.Next or DevExpress.XtraEditors.NavigatorButtonType.Last or DevExpress.XtraEditors.NavigatorButtonType.Append or DevExpress.XtraEditors.NavigatorButtonType.Remove)))
 			{
-				var b = new Button { Text = nb is DevExpress.XtraEditors.NavigatorCustomButton ? nb.Hint : nb.ButtonType switch { DevExpress.XtraEditors.NavigatorButtonType.First => "|<", DevExpress.XtraEditors.NavigatorButtonType.Prev => "<", DevExpress.XtraEditors.NavigatorButtonType.Next => ">", DevExpress.XtraEditors.NavigatorButtonType.Last => ">|", _ => "-" }, AutoSize = true, Height = 22, Enabled = nb.Enabled, Margin = new Padding(1) };
+				var b = new Button { Text = nb is DevExpress.XtraEditors.NavigatorCustomButton ? nb.Hint : nb.ButtonType switch { DevExpress.XtraEditors.NavigatorButtonType.First => "|<", DevExpress.XtraEditors.NavigatorButtonType.Prev => "<", DevExpress.XtraEditors.NavigatorButtonType.Next => ">", DevExpress.XtraEditors.NavigatorButtonType.Last => ">|", DevExpress.XtraEditors.NavigatorButtonType.Append => "+", _ => "-" }, AutoSize = true, Height = 22, Enabled = nb.Enabled, Margin = new Padding(1) };
 				b.Click += (s, e) => Click(nb);
 				Controls.Add(b);
 				if (nb.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Prev) Controls.Add(text);
@@ -216,6 +216,9 @@ namespace DevExpress.XtraGrid
 				case DevExpress.XtraEditors.NavigatorButtonType.Prev: v.MovePrev(); break;
 				case DevExpress.XtraEditors.NavigatorButtonType.Next: v.MoveNext(); break;
 				case DevExpress.XtraEditors.NavigatorButtonType.Last: v.MoveLast(); break;
+				// Append and Remove work on a bound BindingSource: a new row, or the focused row gone.
+				case DevExpress.XtraEditors.NavigatorButtonType.Append when grid.DataSource is BindingSource append: append.AddNew(); append.EndEdit(); v.MoveLast(); break;
+				case DevExpress.XtraEditors.NavigatorButtonType.Remove when grid.DataSource is BindingSource remove && v.GetFocusedRow() is object row: remove.Remove(row); break;
 			}
 			UpdateText();
 		}
