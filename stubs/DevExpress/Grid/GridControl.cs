@@ -190,7 +190,8 @@ namespace DevExpress.XtraGrid
 		{
 			var v = grid.MainView as ColumnView;
 			Controls.Clear();
-			foreach (var nb in Buttons.All.Where(b => b.Visible && (b is DevExpress.XtraEditors.NavigatorCustomButton || b.ButtonType is DevExpress.XtraEditors.NavigatorButtonType.First or DevExpress.XtraEditors.NavigatorButtonType.Prev or DevExpress.XtraEditors.NavigatorButtonType.Next or DevExpress.XtraEditors.NavigatorButtonType.Last or DevExpress.XtraEditors.NavigatorButtonType.Append or DevExpress.XtraEditors.NavigatorButtonType.Remove)))
+			// Append shows only on an editable view.
+			foreach (var nb in Buttons.All.Where(b => b.Visible && (b.ButtonType != DevExpress.XtraEditors.NavigatorButtonType.Append || grid.MainView?.Editable == true) && (b is DevExpress.XtraEditors.NavigatorCustomButton || b.ButtonType is DevExpress.XtraEditors.NavigatorButtonType.First or DevExpress.XtraEditors.NavigatorButtonType.Prev or DevExpress.XtraEditors.NavigatorButtonType.Next or DevExpress.XtraEditors.NavigatorButtonType.Last or DevExpress.XtraEditors.NavigatorButtonType.Append or DevExpress.XtraEditors.NavigatorButtonType.Remove)))
 			{
 				var b = new Button { Text = nb is DevExpress.XtraEditors.NavigatorCustomButton ? nb.Hint : nb.ButtonType switch { DevExpress.XtraEditors.NavigatorButtonType.First => "|<", DevExpress.XtraEditors.NavigatorButtonType.Prev => "<", DevExpress.XtraEditors.NavigatorButtonType.Next => ">", DevExpress.XtraEditors.NavigatorButtonType.Last => ">|", DevExpress.XtraEditors.NavigatorButtonType.Append => "+", _ => "-" }, AutoSize = true, Height = 22, Enabled = nb.Enabled, Margin = new Padding(1) };
 				b.Click += (s, e) => Click(nb);
