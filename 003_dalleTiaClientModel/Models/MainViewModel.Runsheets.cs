@@ -47,9 +47,14 @@ public partial class MainViewModel
 	{
 		var model = ActiveRunsheetModel;
 		if (model != null && model.ConfirmClose()) RunsheetsService.FindDocument(model)?.Close();
+		UIHelper?.UpdateRunsheetDescription();
 	}
 
-	public void CloseAllRunsheets() => ConfirmCloseAllRunsheets();
+	public void CloseAllRunsheets()
+	{
+		ConfirmCloseAllRunsheets();
+		UIHelper?.UpdateRunsheetDescription();
+	}
 
 	/// <summary>
 	/// Closes every runsheet, asking to save changed ones; false when the user cancelled.

@@ -51,6 +51,7 @@ public partial class RunsheetViewModel
 		if (GetService<IMessageBoxService>()?.ShowMessage($"Delete runsheet {Runsheet.RunsheetName}?", "Delete runsheet", MessageButton.YesNo, MessageIcon.Question) != MessageResult.Yes) return;
 		new DeleteRunsheetCommand().ExecuteCommand(new DeleteRunsheetCommand.Request { RunsheetID = RunsheetID });
 		Main?.RunsheetsService?.FindDocument(this)?.Close();
+		Main?.UIHelper?.UpdateRunsheetDescription();
 	}
 	public void DetachFromOrder() => NotAvailable("Detach from order");
 	public void MoveToOrder() => NotAvailable("Move to order");

@@ -452,6 +452,7 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 			Load(RunsheetID);
 			var document = Main?.RunsheetsService?.FindDocument(this);
 			if (document != null) document.Title = ApplicationSettings.Default.FormatRunsheetHeaders ? HtmlTitle : Title;
+			Main?.UIHelper?.UpdateRunsheetDescription();
 		}, "Rename runsheet");
 	}
 
