@@ -186,6 +186,12 @@ namespace DevExpress.XtraGrid
 				Forward(e, v.RaiseMouseDown, owner.RaiseMouseDown);
 				return;
 			}
+			// With check boxes, a click on a row ticks that row alone (Ctrl+click adds or removes it).
+			if (checkCol && hit != null && e.Button == MouseButtons.Left && hit.HitTest == GridHitTest.RowCell && hit.RowHandle >= 0)
+			{
+				if ((ModifierKeys & Keys.Control) != 0) v.InvertRowSelection(hit.RowHandle);
+				else { v.ClearSelection(); v.SelectRow(hit.RowHandle); }
+			}
 			if (hit != null && e.Button == MouseButtons.Left && hit.HitTest == GridHitTest.Column && hit.Column.OptionsColumn.AllowSort)
 			{
 				var c = hit.Column;
