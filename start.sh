@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
-# The README's start command: builds what is missing, starts the plant manager replacement on
+# The README's start command: installs and builds what is missing, starts the plant manager replacement on
 # 127.0.0.1:8765 and then the client (under Xvfb where there is no display).
 set -euo pipefail
 cd "$(dirname "$0")"
+bash .ci/install
 client=002_dalleTiaClientViewWinForms/bin/Debug/dalleTia.Client.View.WinForms.exe
 [ -f "$client" ] || dotnet build dalleTia.slnx -nologo -v q -clp:ErrorsOnly
 (cd stubs/PlantManager/bin/Debug && exec mono PlantManager.exe http://127.0.0.1:8765/) &
