@@ -147,10 +147,12 @@ public class RunsheetViewModelTests
 		_Messages.Answer = MessageResult.Cancel;
 		var closing = new System.ComponentModel.CancelEventArgs();
 
+		_Main.ExitApplication();
 		_Main.ApplicationClosing(closing);
 
 		Assert.True(closing.Cancel);
 		Assert.Single(_Documents.Documents);
+		Assert.Equal(MainViewModel.ApplicationState.Running, _Main.ProgramState);
 	}
 
 	[Fact]

@@ -111,7 +111,12 @@ public partial class MainViewModel : ViewModelBase
 	public void ApplicationClosing(CancelEventArgs e)
 	{
 		e.Cancel = e.Cancel || !ConfirmCloseAllRunsheets();
-		if (e.Cancel) return;
+		if (e.Cancel)
+		{
+			// Still running, so a later Exit closes the window again.
+			ProgramState = ApplicationState.Running;
+			return;
+		}
 		ProgramState = ApplicationState.Exiting;
 		_Timer?.Dispose();
 	}
