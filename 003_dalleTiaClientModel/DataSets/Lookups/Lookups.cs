@@ -55,3 +55,13 @@ public class Township
 	[DataMapperColumn] public string Range { get; set; }
 	[DataMapperColumn] public string USRS { get; set; }
 }
+
+/// <summary>
+/// A party name of the plant: a grantor or grantee of instruments.
+/// </summary>
+[DataMapperTable("Party")]
+public class Party
+{
+	[DataMapperColumn] public int? PartyNameID { get; set; }
+	[DataMapperColumn] public string Name { get; set; }
+}
