@@ -85,3 +85,11 @@ public interface IPrintReportService
 	void EditReport(DevExpress.XtraReports.UI.XtraReport report);
 	void PrintReport(DevExpress.XtraReports.UI.XtraReport report);
 }
+
+public interface ISelectItemsService
+{
+	/// <summary>
+	/// Lets the user tick items of the list (one only unless multiSelect); null when cancelled.
+	/// </summary>
+	List<string> SelectItems(string title, IEnumerable<string> items, IEnumerable<string> selected, bool multiSelect);
+}

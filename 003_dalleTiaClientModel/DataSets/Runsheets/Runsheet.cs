@@ -30,17 +30,23 @@ public class Runsheet
 
 	public string Title => string.IsNullOrWhiteSpace(Description) ? RunsheetName : $"{RunsheetName} - {Description}";
 
-	[DataMapperRelation("Runsheet_RunsheetSearch", ChildType = typeof(RunsheetSearch))]
-	public List<RunsheetSearch> RunsheetSearches { get; set; } = new List<RunsheetSearch>();
+	[DataMapperRelation("Runsheet_RunsheetSearch", ChildType = typeof(RunsheetSearchDescription))]
+	public List<RunsheetSearchDescription> RunsheetSearches { get; set; } = new List<RunsheetSearchDescription>();
 }
 
+/// <summary>
+/// A search saved with a runsheet: what it looked for, as text and as its criteria (JSON).
+/// </summary>
 [DataMapperTable("RunsheetSearch")]
-public class RunsheetSearch
+public class RunsheetSearchDescription
 {
 	[DataMapperColumn] public int SearchID { get; set; }
 	[DataMapperColumn] public int SearchNumber { get; set; }
 	[DataMapperColumn] public DateTime DateCreated { get; set; }
+	[DataMapperColumn] public DateTime? DateUpdated { get; set; }
+	[DataMapperColumn] public string UserName { get; set; }
 	[DataMapperColumn] public string SearchDescription { get; set; }
+	[DataMapperColumn] public string SearchData { get; set; }
 }
 
 [DataMapperTable("RunsheetNote")]

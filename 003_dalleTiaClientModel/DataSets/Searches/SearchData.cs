@@ -1,12 +1,7 @@
 using dalleTia.Client.Model.DataSets.Lookups;
+using dalleTia.Client.Model.Models.Searches;
 
 namespace dalleTia.Client.Model.DataSets.Searches;
-
-/// <summary>
-/// How two groups of criteria are joined: both must match (And, "Narrow the search") or either
-/// (Or, "Broaden the search").
-/// </summary>
-public enum SearchJoinMode { And, Or }
 
 /// <summary>
 /// One row of the multi-instrument search: a record type with a volume and a page range, or an

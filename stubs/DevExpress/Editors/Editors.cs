@@ -422,7 +422,10 @@ namespace DevExpress.XtraEditors
 		public SuperToolTip SuperTip { get; set; }
 		public string ToolTip { get; set; }
 		public bool AllowFocus { get; set; } = true;
-		public bool AllowHtmlDraw { get; set; }
+		public DefaultBoolean AllowHtmlDraw { get; set; }
+		public string ToolTipTitle { get; set; }
+		public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+		public ToolTipIconType ToolTipIconType { get; set; }
 		public BorderStyles ButtonStyle { get; set; }
 		public DefaultBoolean AllowGlyphSkinning { get; set; }
 		public bool ShowFocusRectangle { get; set; }

@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout
 	public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } public bool ShowPropertyGrid { get; set; } }
 	public class OptionsView { public bool UseDefaultDragAndDropRendering { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } public bool ShareLookAndFeelWithChildren { get; set; } public bool DrawItemBorders { get; set; } }
 	public class OptionsFocus { public bool EnableAutoTabOrder { get; set; } = true; public bool ActivateSelectedControlOnGotFocus { get; set; } }
-	public class OptionsToolTip { public string ToolTip { get; set; } public string ToolTipTitle { get; set; } }
+	public class OptionsToolTip { public string ToolTip { get; set; } public string ToolTipTitle { get; set; } public ToolTipIconType ToolTipIconType { get; set; } public DefaultBoolean AllowHtmlString { get; set; } }
 
 	/// <summary>An item of the layout tree; Location/Size are in designer pixels inside the parent group's content area.</summary>
 	public abstract class BaseLayoutItem : Component, ISupportInitialize
@@ -91,6 +91,7 @@ namespace DevExpress.XtraLayout
 		public VertAlignment ContentVertAlignment { get; set; }
 		public ContentAlignment ControlAlignment { get; set; }
 		public bool ContentVisible { get; set; } = true;
+		public int TextToControlDistance { get; set; }
 		public bool TrimClientAreaToControl { get; set; } = true;
 	}
 
@@ -118,6 +119,20 @@ namespace DevExpress.XtraLayout
 		public bool ExpandButtonVisible { get; set; }
 		public bool ExpandOnDoubleClick { get; set; }
 		public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+		/// <summary>Buttons in the group's header, drawn before its caption; a click raises CustomButtonClick, and a check button CustomButtonChecked or CustomButtonUnchecked too.</summary>
+		public DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButtonCollection();
+		public GroupElementLocation HeaderButtonsLocation { get; set; }
+		public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick, CustomButtonChecked, CustomButtonUnchecked;
+		public void RaiseCustomButtonClick(DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton button)
+		{
+			var args = new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button);
+			if (button.Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton)
+			{
+				button.Checked = !button.Checked;
+				(button.Checked ? CustomButtonChecked : CustomButtonUnchecked)?.Invoke(this, args);
+			}
+			CustomButtonClick?.Invoke(this, args);
+		}
 		public LayoutControlItem AddItem(string text, Control control) { var item = new LayoutControlItem { Text = text, Control = control }; Items.Add(item); Owner?.PerformLayout(); return item; }
 		public LayoutControlItem AddItem() { var item = new LayoutControlItem(); Items.Add(item); return item; }
 		public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
@@ -128,16 +143,30 @@ namespace DevExpress.XtraLayout
 	{
 		int selected;
 		public LayoutGroupItemCollection TabPages => Items;
-		public int SelectedTabPageIndex { get => selected; set { selected = value; Owner?.PerformLayout(); SelectedPageChanged?.Invoke(this, EventArgs.Empty); } }
+		public int SelectedTabPageIndex { get => selected; set { var old = SelectedTabPage; selected = value; Owner?.PerformLayout(); SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(SelectedTabPage, old)); } }
 		public LayoutControlGroup SelectedTabPage { get => TabPages.ElementAtOrDefault(selected) as LayoutControlGroup; set => SelectedTabPageIndex = Math.Max(0, TabPages.IndexOf(value)); }
-		public event EventHandler SelectedPageChanged;
+		public event LayoutTabPageChangedEventHandler SelectedPageChanged;
 		public DefaultBoolean MultiLine { get; set; }
 		public DefaultBoolean HeaderAutoFill { get; set; }
-		public List<DevExpress.XtraTab.Buttons.CustomHeaderButton> CustomHeaderButtons { get; } = new List<DevExpress.XtraTab.Buttons.CustomHeaderButton>();
+		public new List<DevExpress.XtraTab.Buttons.CustomHeaderButton> CustomHeaderButtons { get; } = new List<DevExpress.XtraTab.Buttons.CustomHeaderButton>();
 		public event DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventHandler CustomHeaderButtonClick;
 		public void RaiseCustomHeaderButtonClick(DevExpress.XtraTab.Buttons.CustomHeaderButton button) => CustomHeaderButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.CustomHeaderButtonEventArgs(button));
 		public LayoutControlGroup AddTabPage(string text) { var g = new LayoutControlGroup { Text = text }; TabPages.Add(g); return g; }
 	}
+
+	public class LayoutHitInfo
+	{
+		public BaseLayoutItem Item { get; internal set; }
+		public bool IsGroup => Item is LayoutControlGroup;
+	}
+
+	public class LayoutTabPageChangedEventArgs : EventArgs
+	{
+		public LayoutTabPageChangedEventArgs(LayoutControlGroup page, LayoutControlGroup prevPage) { Page = page; PrevPage = prevPage; }
+		public LayoutControlGroup Page { get; }
+		public LayoutControlGroup PrevPage { get; }
+	}
+	public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
 
 	/// <summary>
 	/// Places every visible item's control at its Location/Size (stretched to the control's width and height when larger),
@@ -149,6 +178,8 @@ namespace DevExpress.XtraLayout
 		bool arranging;
 		readonly List<(Rectangle bounds, string text, bool group, bool bold)> captions = new List<(Rectangle, string, bool, bool)>();
 		readonly List<(Rectangle header, TabbedControlGroup tabs, int index)> tabHeaders = new List<(Rectangle, TabbedControlGroup, int)>();
+		readonly List<(Rectangle bounds, Action click, string text, bool pressed)> headerButtons = new List<(Rectangle, Action, string, bool)>();
+		readonly List<(Rectangle bounds, BaseLayoutItem item)> itemBounds = new List<(Rectangle, BaseLayoutItem)>();
 		public LayoutControl() { AutoScroll = true; DoubleBuffered = true; Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false, Name = "Root" }; }
 		public LayoutControlGroup Root { get => root; set { root = value; PerformLayout(); } }
 		public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
@@ -157,6 +188,9 @@ namespace DevExpress.XtraLayout
 		public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public bool AllowCustomization { get; set; }
+		public ToolTipController ToolTipController { get; set; }
+		/// <summary>The innermost group or item whose area holds the point.</summary>
+		public LayoutHitInfo CalcHitInfo(Point point) => new LayoutHitInfo { Item = itemBounds.LastOrDefault(b => b.bounds.Contains(point)).item };
 		public LayoutControlItem AddItem(string text, Control control) => Root.AddItem(text, control);
 		public void BeginInit() { }
 		public void EndInit() => PerformLayout();
@@ -181,6 +215,8 @@ namespace DevExpress.XtraLayout
 			{
 				captions.Clear();
 				tabHeaders.Clear();
+				headerButtons.Clear();
+				itemBounds.Clear();
 				var design = Root.Size.IsEmpty ? ClientSize : Root.Size;
 				float sx = Math.Max(1f, ClientSize.Width / (float)Math.Max(1, design.Width));
 				float sy = Math.Max(1f, ClientSize.Height / (float)Math.Max(1, design.Height));
@@ -196,9 +232,19 @@ namespace DevExpress.XtraLayout
 		{
 			bool borders = g.GroupBordersVisible && !isRoot || g.GroupBordersVisible && isRoot && g.TextVisible;
 			bool tabbed = g is TabbedControlGroup;
+			if (visible) itemBounds.Add((Rectangle.Round(r), g));
+			float buttonsX = r.X + 8;
 			if (visible && borders && !tabbed)
 			{
-				captions.Add((Rectangle.Round(r), g.TextVisible ? g.Text : null, true, true));
+				foreach (var b in g.CustomHeaderButtons.Where(b => b.Visible))
+				{
+					var w = TextRenderer.MeasureText(b.Caption ?? "", Font).Width + 12;
+					var button = b;
+					headerButtons.Add((new Rectangle((int)buttonsX, (int)r.Y + 4, w, 20), () => g.RaiseCustomButtonClick(button), b.Caption, b.Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton && b.Checked));
+					buttonsX += w + 2;
+				}
+				var captionBounds = Rectangle.Round(r);
+				captions.Add((captionBounds, g.TextVisible ? g.Text : null, true, true));
 			}
 			RectangleF content;
 			if (tabbed)
@@ -213,6 +259,14 @@ namespace DevExpress.XtraLayout
 					var hr = new Rectangle((int)hx, (int)r.Y, w, 22);
 					if (visible) { tabHeaders.Add((hr, t, i)); captions.Add((hr, page.Text, true, i == t.SelectedTabPageIndex)); }
 					hx += w;
+				}
+				foreach (var b in t.CustomHeaderButtons.Where(b => b.Visible))
+				{
+					var text = string.IsNullOrEmpty(b.Caption) ? (b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Right ? ">" : "<") : b.Caption;
+					var w = TextRenderer.MeasureText(text, Font).Width + 12;
+					var button = b;
+					if (visible) headerButtons.Add((new Rectangle((int)hx + 4, (int)r.Y + 1, w, 20), () => t.RaiseCustomHeaderButtonClick(button), text, false));
+					hx += w + 6;
 				}
 				content = new RectangleF(r.X + 2, r.Y + 24, r.Width - 4, r.Height - 26);
 			}
@@ -235,6 +289,7 @@ namespace DevExpress.XtraLayout
 					ir = new RectangleF(content.X, content.Y + flowY * sy, content.Width, h);
 					if (itemVisible) flowY += h;
 				}
+				if (itemVisible && !(item is LayoutControlGroup)) itemBounds.Add((Rectangle.Round(ir), item));
 				if (item is LayoutControlGroup sub) ArrangeGroup(sub, ir, sx, sy, itemVisible, false);
 				else if (item is LayoutControlItem lci) PlaceItem(lci, Rectangle.Round(ir), itemVisible);
 				else if (itemVisible && item is SimpleLabelItem) captions.Add((Rectangle.Round(ir), item.Text, false, false));
@@ -283,18 +338,25 @@ namespace DevExpress.XtraLayout
 					if (!string.IsNullOrEmpty(text))
 					{
 						using var f = new Font(Font, bold ? FontStyle.Bold : FontStyle.Regular);
-						var tr = b.Height > 24 ? new Rectangle(b.X + 8, b.Y + 6, b.Width - 16, Font.Height + 4) : b;
+						int indent = b.Height > 24 ? headerButtons.Where(h => h.bounds.Y == b.Y + 4 && h.bounds.X >= b.X && h.bounds.X < b.Right).Select(h => h.bounds.Right - b.X).DefaultIfEmpty(0).Max() : 0;
+						var tr = b.Height > 24 ? new Rectangle(b.X + 8 + indent, b.Y + 6, b.Width - 16 - indent, Font.Height + 4) : b;
 						TextRenderer.DrawText(e.Graphics, text.Replace("&&", "&"), f, tr, ForeColor, TextFormatFlags.VerticalCenter | (b.Height > 24 ? TextFormatFlags.Left : TextFormatFlags.HorizontalCenter) | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
 					}
 				}
 				else if (!string.IsNullOrEmpty(text))
 					TextRenderer.DrawText(e.Graphics, text, Font, b, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
 			}
+			foreach (var (b, _, text, pressed) in headerButtons)
+			{
+				ButtonRenderer.DrawButton(e.Graphics, b, text, Font, false, pressed ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed : System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+			}
 		}
 
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
 			base.OnMouseClick(e);
+			foreach (var (bounds, click, _, _) in headerButtons)
+				if (bounds.Contains(e.Location)) { click(); PerformLayout(); return; }
 			foreach (var (header, tabs, index) in tabHeaders)
 				if (header.Contains(e.Location)) { tabs.SelectedTabPageIndex = index; break; }
 		}

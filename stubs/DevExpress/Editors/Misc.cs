@@ -62,6 +62,20 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 	}
 
 	/// <summary>Checks the rules set per control and marks failures with a WinForms ErrorProvider.</summary>
+	/// <summary>An error mark beside a control: a WinForms ErrorProvider.</summary>
+	public class DXErrorProvider : Component, ISupportInitialize
+	{
+		readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+		public DXErrorProvider() { }
+		public DXErrorProvider(IContainer container) { container?.Add(this); }
+		public ContainerControl ContainerControl { get; set; }
+		public void SetError(Control control, string errorText, ErrorType errorType = ErrorType.Default) => errors.SetError(control, errorType == ErrorType.None ? string.Empty : errorText ?? string.Empty);
+		public string GetError(Control control) => errors.GetError(control);
+		public void BeginInit() { }
+		public void EndInit() { }
+		protected override void Dispose(bool disposing) { if (disposing) errors.Dispose(); base.Dispose(disposing); }
+	}
+
 	public class DXValidationProvider : Component, ISupportInitialize
 	{
 		readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();

@@ -120,9 +120,12 @@ namespace DevExpress.XtraEditors
 
 	public class XtraScrollableControl : ScrollableControl { }
 
-	/// <summary>A SplitContainer; Panel1/Panel2 are its panels.</summary>
+	/// <summary>A SplitContainer; Panel1/Panel2 fill its panels.</summary>
 	public class SplitContainerControl : SplitContainer
 	{
+		public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
+		public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel();
+		public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel();
 		public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
 		public int SplitterPosition { get => SplitterDistance; set { if (value > 0) try { SplitterDistance = value; } catch (InvalidOperationException) { } } }
 		public SplitFixedPanel FixedPanel2 { get; set; }
@@ -135,6 +138,12 @@ namespace DevExpress.XtraEditors
 		public string Text1 { get; set; }
 		public string Text2 { get; set; }
 		public bool ShowCaption { get; set; }
+	}
+	public class SplitGroupPanel : Panel, ISupportInitialize
+	{
+		public SplitGroupPanel() { Dock = DockStyle.Fill; }
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 	public enum SplitFixedPanel { None, Panel1, Panel2 }
 	public enum SplitPanelVisibility { Both, Panel1, Panel2 }
@@ -153,7 +162,7 @@ namespace DevExpress.XtraEditors
 	public class ListBoxControl : ListBox
 	{
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public IStyleController StyleController { get; set; }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public bool HotTrackItems { get; set; }
 		public new ObjectCollectionEx Items => new ObjectCollectionEx(this);
 		public class ObjectCollectionEx : System.Collections.IEnumerable
@@ -181,7 +190,7 @@ namespace DevExpress.XtraEditors
 	{
 		public CheckedListBoxControl() { CheckOnClick = true; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public IStyleController StyleController { get; set; }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
 		public event ItemCheckingEventHandler ItemChecking;
 		public int CheckedItemsCount => base.CheckedItems.Count;
@@ -207,7 +216,7 @@ namespace DevExpress.XtraEditors
 	{
 		public SpinEdit() { Properties.OwnerEdit = this; Properties.Changed += (s, e) => Apply(); Maximum = decimal.MaxValue; Minimum = decimal.MinValue; }
 		public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
-		public IStyleController StyleController { get; set; }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		[Bindable(true)]
 		public object EditValue { get => Value; set => Value = value == null || value is DBNull ? 0 : Math.Max(Minimum, Math.Min(Maximum, Convert.ToDecimal(value))); }
@@ -226,7 +235,7 @@ namespace DevExpress.XtraEditors
 	{
 		public DateEdit() { Properties.OwnerEdit = this; ShowCheckBox = true; Checked = false; Format = DateTimePickerFormat.Short; }
 		public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
-		public IStyleController StyleController { get; set; }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		public DateTime DateTime { get => Value; set { if (value < MinDate || value > MaxDate) Checked = false; else { Value = value; Checked = true; } } }
 		[Bindable(true)]
@@ -244,7 +253,7 @@ namespace DevExpress.XtraEditors
 		object editValue;
 		public RadioGroup() { Properties.OwnerEdit = this; Properties.Changed += (s, e) => Rebuild(); Size = new Size(100, 96); }
 		public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
-		public IStyleController StyleController { get; set; }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		public event EventHandler SelectedIndexChanged;
 		public int SelectedIndex { get => Properties.Items.ToList().FindIndex(i => Equals(i.Value, editValue)); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
@@ -308,7 +317,7 @@ namespace DevExpress.XtraEditors
 		public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
 		public RepositoryItemMarqueeProgressBar Properties { get; } = new RepositoryItemMarqueeProgressBar();
 		public string Text2 { get; set; }
-		public IStyleController StyleController { get; set; }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		[Bindable(true)]
 		public object EditValue { get; set; }
 	}
@@ -326,6 +335,7 @@ namespace DevExpress.XtraWaitForm
 		readonly Label description = new Label { Dock = DockStyle.Top, Height = 18 };
 		readonly ProgressBar bar = new ProgressBar { Dock = DockStyle.Top, Height = 12, Style = ProgressBarStyle.Marquee };
 		public ProgressPanel() { Controls.Add(bar); Controls.Add(description); Controls.Add(caption); Size = new Size(246, 66); }
+		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public string Caption { get => caption.Text; set => caption.Text = value; }
 		public string Description { get => description.Text; set => description.Text = value; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Controls
 {
-	public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Combo, Ellipsis, Delete, Search, Clear, SpinUp, SpinDown, SpinLeft, SpinRight, DropDown }
+	public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Combo, Ellipsis, Delete, Search, Clear, SpinUp, SpinDown, SpinLeft, SpinRight, DropDown, Collapse }
 	public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 	public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
 	public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
@@ -148,7 +148,7 @@ namespace DevExpress.XtraEditors.Repository
 		public bool ShowNullValuePromptWhenFocused { get; set; }
 		public CharacterCasing CharacterCasing { get; set; }
 		public HorzAlignment HorizontalAlignment { get; set; }
-		public object Mask { get; set; }
+		public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
 		public string EditMask { get; set; }
 		public bool AllowNullInput { get; set; } = true;
 	}

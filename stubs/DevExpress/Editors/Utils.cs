@@ -26,6 +26,7 @@ namespace DevExpress.Utils
 		public Control SelectedControl { get; }
 		public Point ControlMousePosition { get; }
 		public ToolTipControlInfo Info { get; set; }
+		public object SelectedObject { get; set; }
 	}
 	public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
 
@@ -78,6 +79,7 @@ namespace DevExpress.Utils
 	public class SerializableAppearanceObject : AppearanceObject { }
 
 	public enum Locations { Default, Left, Top, Right, Bottom }
+	public enum GroupElementLocation { Default, BeforeText, AfterText }
 
 	public abstract class BaseToolTipObject
 	{

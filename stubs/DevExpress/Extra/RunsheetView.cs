@@ -15,6 +15,33 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 	public class ButtonImageOptions
 	{
 		public Image Image { get; set; }
+		public Size SvgImageSize { get; set; }
+	}
+
+	/// <summary>A button in a layout group's header; a check button keeps its Checked state.</summary>
+	public class GroupBoxButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton, DevExpress.XtraBars.Docking2010.IButton, DevExpress.XtraBars.Docking2010.IButtonProperties
+	{
+		public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int width, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool visible, bool isChecked, bool isLeft, object tag, int groupIndex)
+		{
+			Caption = caption; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Checked = isChecked; Tag = tag;
+		}
+		public string Caption { get; set; }
+		public object Tag { get; set; }
+		public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
+		public bool Checked { get; set; }
+		public bool? IsChecked => Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton ? Checked : (bool?)null;
+		public bool Visible { get; set; }
+		public bool Enabled { get; set; }
+		public string ToolTip { get; set; }
+		public ButtonImageOptions ImageOptions { get; }
+		public Image Image => ImageOptions?.Image;
+		public DevExpress.XtraBars.Docking2010.IButtonProperties Properties => this;
+	}
+
+	public class GroupBoxButtonCollection : List<GroupBoxButton>
+	{
+		public void AddRange(DevExpress.XtraEditors.ButtonPanel.IBaseButton[] buttons) => base.AddRange(buttons.Cast<GroupBoxButton>());
+		public GroupBoxButton this[string caption] => this.FirstOrDefault(b => b.Caption == caption);
 	}
 }
 

@@ -11,7 +11,6 @@ using dalleTia.Client.View.WinForms.Extensions;
 using dalleTia.Client.View.WinForms.Services;
 using dalleTia.Client.View.WinForms.Views;
 using System.ComponentModel;
-using static DevExpress.XtraEditors.Mask.MaskSettings;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches;
 

@@ -4,9 +4,7 @@ using System.Linq.Expressions;
 using DevExpress.Utils.MVVM;
 using DevExpress.XtraEditors;
 using dalleTia.Client.Model.Models.Searches;
-using dalleTia.Client.Model.Resources;
 using dalleTia.Client.View.WinForms.Extensions;
-using dalleTia.Client.View.WinForms.Views.Logic;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches;
 

@@ -11,20 +11,15 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList.Nodes;
-using dalleTia.Client.Model.Models.Exports;
 using dalleTia.Client.View.WinForms.Extensions;
 using dalleTia.Client.Model.Models.Searches;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraWaitForm;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraPdfViewer;
-using DevExpress.Pdf.Native;
 using dalleTia.Common;
-using dalleTia.Client.Model.DataSets.Users;
 using dalleTia.Client.Model;
-using dalleTia.Client.Model.Models.Attachments;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
-using DevExpress.Utils.Html.Internal;
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.Services;
 using DevExpress.XtraEditors;
@@ -12,19 +11,12 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet;
 using dalleTia.Client.Model.Models.Searches;
-using dalleTia.Client.View.WinForms.Views.DataSets.Runsheets;
 using dalleTia.Client.View.WinForms.Services;
-using dalleTia.Client.View.WinForms.Views.SearchViews;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraTab.ViewInfo;
-using DevExpress.Map;
 using dalleTia.Client.Model.DataSets.Searches;
-using dalleTia.Client.View.WinForms.Views.DataSets.Searches;
-using dalleTia.Client.Model.DataSets.Projects;
-using dalleTia.Client.View.WinForms.Views.DataSets.Projects;
 using System.Collections.ObjectModel;
 using dalleTia.Client.Model.DataSets.Lookups;
-using dalleTia.Client.View.WinForms.Views.DataSets.Lookups;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches
 {

@@ -1,37 +1,20 @@
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.UI;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout.HitInfo;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraScheduler;
 using DevExpress.XtraTreeList;
-using dalleTia.Client.Model.Auxiliary;
-using dalleTia.Client.Model.Models.HelpSystems;
 using dalleTia.Client.Model.Models.Searches;
 using dalleTia.Client.View.WinForms.Extensions;
-using dalleTia.Client.View.WinForms.Utils;
 using dalleTia.Common;
-using dalleTia.Common.Model;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches {
-    [ViewType(typeof(SearchViewModel2))]
     public partial class SearchView2: BaseViewControl, INotifyPropertyChanged {
-        public SearchView2() {
-            InitializeComponent();
-
-            mvvmContext.ViewModelSet += MvvmContext_ViewModelSet;
-
-            SetupTooltips();
-
-        }
 
         /// <summary>
         /// Bindings are set up only at run time and only once the view model exists, so the

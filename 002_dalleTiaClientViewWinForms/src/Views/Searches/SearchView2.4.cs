@@ -1,12 +1,9 @@
 namespace dalleTia.Client.View.WinForms.Views.Searches;
 
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
-using DevExpress.Export;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.Utils.Animation;
-using DevExpress.Utils.ExceptionHandling;
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.Services;
 using DevExpress.XtraEditors;
@@ -26,24 +23,13 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraTab.ViewInfo;
-using dalleTia.ApplicationProcessingException;
-using dalleTia.Business.Common.ExceptionHandling;
-using dalleTia.Client.Model.Constants;
 using dalleTia.Client.Model.DataSets;
 using dalleTia.Client.Model.DataSets.Lookups;
 using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.Models.Searches;
-using dalleTia.Client.View.WinForms.Commands;
 using dalleTia.Client.View.WinForms.DialogUtils;
-using dalleTia.Client.View.WinForms.Helpers;
 using dalleTia.Client.View.WinForms.Services;
 using dalleTia.Client.View.WinForms.Views.Runsheets;
-using dalleTia.Client.View.WinForms.Views.Searches.SearchDetailViews;
-using dalleTia.Common.Components.Logging;
-using dalleTia.DataAccess.Enums;
-using dalleTia.DataAccess.Helpers;
-using dalleTia.Reporting.Common;
-using dalleTia.Reporting.Common.Metadata;
 
 public partial class SearchView2 : BaseViewControl, INotifyPropertyChanged
 {
@@ -1374,7 +1360,7 @@ public partial class SearchView2 : BaseViewControl, INotifyPropertyChanged
         this.btnJoinMain.Size = new System.Drawing.Size(1376, 22);
         this.btnJoinMain.StyleController = this.layoutControl;
         this.btnJoinMain.TabIndex = 11;
-        this.btnJoinMain.Text = this.NarrowText;
+        this.btnJoinMain.Text = NarrowText;
         // 
         // btnGrantors
         // 
@@ -1401,7 +1387,7 @@ public partial class SearchView2 : BaseViewControl, INotifyPropertyChanged
         this.btnJoinDetails.Size = new System.Drawing.Size(1376, 22);
         this.btnJoinDetails.StyleController = this.layoutControl;
         this.btnJoinDetails.TabIndex = 17;
-        this.btnJoinDetails.Text = this.BroadenText;
+        this.btnJoinDetails.Text = BroadenText;
         // 
         // btnSdProperties
         // 
