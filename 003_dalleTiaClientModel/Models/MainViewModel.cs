@@ -286,9 +286,6 @@ public partial class MainViewModel : ViewModelBase
 
 	#region Commands of other areas
 
-	public void ShowSearch() { }
-	public void ShowSearch2() { }
-	public void ShowSearch2_1() { }
 	public void MergeRunsheets() { }
 	public void NewOrder() { }
 	public void SelectOrder() { }

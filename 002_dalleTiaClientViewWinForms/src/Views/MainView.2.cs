@@ -48,6 +48,7 @@ namespace dalleTia.Client.View.WinForms.Views
             this.mvvmContext.RegisterDefaultService(new ObjectEditService(this));
             this.mvvmContext.RegisterDefaultService(new KeyboardMouseStateService());
             this.mvvmContext.RegisterDefaultService(new InputBoxService(this));
+            this.mvvmContext.RegisterDefaultService(new SelectItemsService(this));
 
             
             this.mvvmContext.RegisterDefaultService(DevExpress.Utils.MVVM.Services.FolderBrowserDialogService.Create(this, new DevExpress.Utils.MVVM.Services.FolderBrowserDialogServiceOptions() { Description = "LORRALIN Title Plant" }));

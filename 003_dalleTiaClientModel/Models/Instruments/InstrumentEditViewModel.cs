@@ -1,4 +1,6 @@
 using dalleTia.Client.Model.DataSets.Runsheets;
+using dalleTia.Client.Model.ModelContext;
+using dalleTia.Client.Model.Services;
 using DevExpress.Spreadsheet;
 
 namespace dalleTia.Client.Model.Models.Instruments;
@@ -31,10 +33,24 @@ public class InstrumentEditViewModel : InstrumentPanelViewModel
 		}
 	}
 
-	// The pick lists, the master lookup and the parties/properties sheet are not written yet.
-	public void ShowRecordTypes() => throw new NotSupportedException("Picking a record type is not available yet.");
+	public void ShowRecordTypes() => PickType("Record type", ApplicationModelContext.DatabaseContext?.RecordTypes.Select(t => t.Name), i => i.RecordType, (i, name) => i.RecordType = name);
 
-	public void ShowInstrumentTypes() => throw new NotSupportedException("Picking an instrument type is not available yet.");
+	public void ShowInstrumentTypes() => PickType("Instrument type", ApplicationModelContext.DatabaseContext?.InstrumentTypes.Select(t => t.Name), i => i.InstrumentType, (i, name) => i.InstrumentType = name);
+
+	/// <summary>
+	/// The type pick list with the instrument's type ticked; the one ticked becomes its type.
+	/// </summary>
+	private void PickType(string title, IEnumerable<string> names, Func<Instrument, string> get, Action<Instrument, string> set)
+	{
+		var instrument = CurrentInstrument;
+		if (instrument == null) return;
+		var picked = GetService<ISelectItemsService>()?.SelectItems(title, names ?? Enumerable.Empty<string>(), new[] { get(instrument) }, false);
+		if (picked == null || picked.Count == 0) return;
+		set(instrument, picked[0]);
+		RaisePropertyChanged(nameof(CurrentInstrument));
+	}
+
+	// The master lookup and the parties/properties sheet are not written yet.
 
 	public void LookupMasters() => throw new NotSupportedException("Looking up masters is not available yet.");
 

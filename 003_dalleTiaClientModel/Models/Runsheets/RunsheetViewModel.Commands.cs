@@ -23,11 +23,6 @@ public partial class RunsheetViewModel
 	public void ShowDatabaseUsage() => Main?.ShowDatabaseUsage();
 	public void EditApplicationSettings() => Main?.EditApplicationSettings();
 
-	public void ShowSearch2IntoRunsheet() => NotAvailable("Add Search to Current RS");
-	public void ShowSearch2LastSearch() => NotAvailable("Reload last search");
-	public void ReplaceSearches() => NotAvailable("Replace searches");
-	public void ReExecuteSearches() => NotAvailable("Update runsheet");
-	public void ReExecuteSearchesInOpenRunsheets() => NotAvailable("Update open runsheets");
 	public void ShowInstrumentsReport(string layout) => NotAvailable($"Report {layout}");
 	public void ShowAllInstrumentsReport(string layout) => NotAvailable($"Report {layout} of all runsheets");
 	public void ShowInstrumentsSpreadsheet(string layout) => NotAvailable($"Spreadsheet {layout}");

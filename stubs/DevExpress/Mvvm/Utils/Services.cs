@@ -151,7 +151,6 @@ namespace DevExpress.Utils.MVVM.Services
 			form.ClientSize = new Size(Math.Max(viewSize.Width, commands.Sum(c => Width(c) + pad) + pad), viewSize.Height + buttonHeight + 2 * pad);
 			view.Bounds = new Rectangle(0, 0, form.ClientSize.Width, viewSize.Height);
 			view.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-			form.Controls.Add(view);
 			UICommand clicked = null;
 			var x = form.ClientSize.Width;
 			foreach (var command in Enumerable.Reverse(commands))
@@ -177,6 +176,9 @@ namespace DevExpress.Utils.MVVM.Services
 				if (command.IsCancel) form.CancelButton = button;
 				form.Controls.Add(button);
 			}
+			// The view comes in once the buttons are there, so that it finds them when its parent changes.
+			form.Controls.Add(view);
+			view.TabIndex = 0;
 			if (vm is IDocumentContent content) content.DocumentOwner = new DialogOwner(form);
 			var result = form.ShowDialog(OwnerWindow);
 			if (clicked != null && ToDialogResult(clicked) == result) return clicked;
