@@ -159,6 +159,7 @@ public partial class MainViewModel : ViewModelBase
 		{
 			Waiting = false;
 		}
+		UIHelper?.UpdateRunsheetDescription();
 	}
 
 	public async Task RefreshDatabaseData()
