@@ -66,7 +66,7 @@ namespace DevExpress.XtraBars.Navigation
 	/// <summary>Page buttons in a vertical strip on the left; the selected visible page fills the rest under a caption header.</summary>
 	public class NavigationPane : Control, ISupportInitialize
 	{
-		readonly ToolStrip _buttons = new ToolStrip { Dock = DockStyle.Left, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow, GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, Width = 84, ShowItemToolTips = true };
+		readonly ToolStrip _buttons = new ToolStrip { Dock = DockStyle.Left, LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, ShowItemToolTips = true };
 		readonly FlowLayoutPanel _header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26, WrapContents = false, BackColor = SystemColors.ControlLight };
 		NavigationPageBase _selected;
 		bool _initializing;
