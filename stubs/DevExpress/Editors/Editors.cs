@@ -344,7 +344,6 @@ namespace DevExpress.XtraEditors
 	/// <summary>A Label; AllowHtmlString strips the tags from Text.</summary>
 	public class LabelControl : Label
 	{
-		string rawText;
 		public LabelControl() { AutoSize = false; Size = new Size(75, 14); }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
@@ -363,7 +362,8 @@ namespace DevExpress.XtraEditors
 		public LineStyle LineStyle { get; set; }
 		public bool LineVisible { get; set; }
 		public event HyperlinkClickEventHandler HyperlinkClick;
-		public override string Text { get => rawText ?? base.Text; set { rawText = value; base.Text = AllowHtmlString ? Html.Strip(value) : value; } }
+		// The label paints its Text, so the HTML tags are gone from it.
+		public override string Text { get => base.Text; set => base.Text = AllowHtmlString ? Html.Strip(value) : value; }
 		/// <summary>Applies the Appearance font deltas, colours and horizontal alignment once the label is created.</summary>
 		protected override void OnCreateControl()
 		{

@@ -338,7 +338,7 @@ namespace DevExpress.XtraLayout
 					if (!string.IsNullOrEmpty(text))
 					{
 						using var f = new Font(Font, bold ? FontStyle.Bold : FontStyle.Regular);
-						int indent = b.Height > 24 ? headerButtons.Where(h => h.bounds.Y == b.Y + 4 && h.bounds.X >= b.X && h.bounds.X < b.Right).Select(h => h.bounds.Right - b.X).DefaultIfEmpty(0).Max() : 0;
+						int indent = b.Height > 24 ? headerButtons.Where(h => Math.Abs(h.bounds.Y - b.Y - 4) <= 1 && h.bounds.X >= b.X && h.bounds.X < b.Right).Select(h => h.bounds.Right - b.X).DefaultIfEmpty(0).Max() : 0;
 						var tr = b.Height > 24 ? new Rectangle(b.X + 8 + indent, b.Y + 6, b.Width - 16 - indent, Font.Height + 4) : b;
 						TextRenderer.DrawText(e.Graphics, text.Replace("&&", "&"), f, tr, ForeColor, TextFormatFlags.VerticalCenter | (b.Height > 24 ? TextFormatFlags.Left : TextFormatFlags.HorizontalCenter) | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
 					}

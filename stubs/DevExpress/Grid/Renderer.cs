@@ -31,6 +31,8 @@ namespace DevExpress.XtraGrid
 
 		ColumnView View => owner.MainView as ColumnView;
 
+		bool HasNewItemRow => view is GridView gv && gv.OptionsView.NewItemRowPosition != NewItemRowPosition.None && view.Editable && owner.DataSource is BindingSource bs && bs.AllowNew;
+
 		public void Render(ColumnView v)
 		{
 			if (v.IsUpdateLocked) return;
@@ -74,6 +76,8 @@ namespace DevExpress.XtraGrid
 				}
 				Rows.Clear();
 				if (Columns.Count > 0) for (int h = 0; h < v.RowCount; h++) Rows.Add(RowValues(h));
+				// The new-item row: a blank row below the others whose first value adds a row to the bound list.
+				if (Columns.Count > 0 && HasNewItemRow) Rows.Add();
 				ApplyFocus(v.FocusedRowHandle);
 				ApplySelection();
 			}
@@ -159,7 +163,7 @@ namespace DevExpress.XtraGrid
 		protected override void OnCurrentCellChanged(EventArgs e)
 		{
 			base.OnCurrentCellChanged(e);
-			if (syncing || view == null || CurrentCell == null) return;
+			if (syncing || view == null || CurrentCell == null || CurrentCell.RowIndex >= view.RowCount) return;
 			var c = Columns[CurrentCell.ColumnIndex].Tag as GridColumn;
 			if (c != null && c != view.focusedColumn) view.FocusedColumn = c;
 			view.SetFocus(CurrentCell.RowIndex, false);
@@ -170,7 +174,7 @@ namespace DevExpress.XtraGrid
 			base.OnSelectionChanged(e);
 			if (syncing || view == null) return;
 			// With check boxes only the ticks select; otherwise the rows the user selected are the selection.
-			if (!checkCol) view.SetSelectionFromGrid(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+			if (!checkCol) view.SetSelectionFromGrid(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Where(h => h < view.RowCount));
 			syncing = true;
 			try { ApplySelection(); } finally { syncing = false; }
 		}
@@ -288,6 +292,25 @@ namespace DevExpress.XtraGrid
 			base.OnCellValueChanged(e);
 			if (syncing || view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex].Tag is GridColumn c)) return;
 			var value = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+			if (e.RowIndex >= view.RowCount)
+			{
+				// Added once the editor has closed, since adding draws the rows anew.
+				var v = view;
+				BeginInvoke((MethodInvoker)(() =>
+				{
+					int next = CurrentCell?.ColumnIndex ?? e.ColumnIndex;
+					var source = (BindingSource)owner.DataSource;
+					var row = source.AddNew();
+					source.EndEdit();
+					int h = v.GetRowHandle(source.IndexOf(row));
+					v.SetRowCellValue(h, c, value);
+					if (Columns[next].Tag is GridColumn nc) v.FocusedColumn = nc;
+					v.FocusedRowHandle = h;
+					RefreshRow(v, h);
+					(v as GridView)?.RaiseRowUpdated(h);
+				}));
+				return;
+			}
 			view.SetRowCellValue(e.RowIndex, c, value);
 			(view as GridView)?.RaiseRowUpdated(e.RowIndex);
 			if (c.ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit ce) ce.RaiseCheckedChanged(new XtraEditors.CheckEdit { Checked = value is bool b && b }, EventArgs.Empty);
