@@ -75,8 +75,6 @@ namespace PlantManager.Handlers
 			instruments.Columns.Add("IsExistInOtherRunsheetsSearches", typeof(bool));
 			instruments.Columns.Add("IsExistInOtherRunsheetsNonSearches", typeof(bool));
 			instruments.Columns.Add("IsRecentlyModified", typeof(bool));
-			instruments.Columns.Add("GFGroup", typeof(string));
-			instruments.Columns.Add("GFGroup_ReturnTo", typeof(string));
 			instruments.Columns.Add("RunsheetFlags", typeof(string));
 			foreach (DataRow row in instruments.Rows)
 			{
