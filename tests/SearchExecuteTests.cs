@@ -51,7 +51,7 @@ public class SearchExecuteTests
 	[InlineData("{GF:'gf-2020',GFGroup_ReturnTo:'lone star'}", new[] { 14 })]
 	[InlineData("{Notes:'release'}", new[] { 2, 3 })]
 	[InlineData("{AddressCity:'houston',AddressZip:'77064'}", new[] { 1, 14 })]
-	[InlineData("{FreeSearch:true,Volumes:'2019',FreeSearchData:[{RecordType:'DR',Volume:'1432',PageFrom:'200',PageTo:'210'},{InstrumentType:'REL',Year:2020,FileNumberFrom:'2300',FileNumberTo:'2500'}]}", new[] { 5, 11, 15 })]
+	[InlineData("{FreeSearch:true,Volumes:'2019',FreeSearchData:[{RecordType:'DR',Volume:'1432',PageFrom:'200',PageTo:'210'},{InstrumentType:'REL',Year:2020,FileNumberFrom:'2300',FileNumberTo:'2500'},{}]}", new[] { 5, 11, 15 })]
 	[InlineData("{Parties:[{Name:'lone star'}]}", new[] { 7, 11, 14, 15 })]
 	[InlineData("{GrantorGrantee:true,Parties:[{Name:'x'}],Grantors:[{PartyNameID:21}],Grantees:[{Name:'LONE STAR'}]}", new[] { 14 })]
 	[InlineData("{Subdivisions:[{SubdivisionID:2}],SdLots:'3'}", new[] { 6, 7, 11 })]
@@ -109,6 +109,7 @@ public class SearchExecuteTests
 				new FreeSearchData { InstrumentType = "WD" },
 				new FreeSearchData { Volume = "2020", PageFrom = "120", PageTo = "100" },
 				new FreeSearchData { Year = 2020, PageFrom = "1" },
+				new FreeSearchData(),
 			},
 		}).Rows;
 		Assert.Equal(new (int?, int?, string)[]
@@ -118,6 +119,7 @@ public class SearchExecuteTests
 			(null, null, "A volume or a year is needed."),
 			(null, null, "The pages 120-100 end before they start."),
 			(null, null, "Pages need a volume."),
+			(null, null, null),
 		}, rows.Select(r => (r.InstrumentCount, r.ImageCount, r.ErrorMessage)));
 
 		var str = new UpdateFreeSTRSearchDataCommand().ExecuteCommand(new UpdateFreeSTRSearchDataCommand.Request

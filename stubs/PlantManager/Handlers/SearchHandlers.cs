@@ -56,6 +56,15 @@ namespace PlantManager.Handlers
 			return string.IsNullOrEmpty(text) ? null : text;
 		}
 
+		private static readonly string[] FreeFields = { "RecordType", "InstrumentType", "Volume", "PageFrom", "PageTo", "Year", "FileNumberFrom", "FileNumberTo" };
+
+		private static readonly string[] FreeSTRFields = { "Section", "TownShip", "Range", "Lots", "USRS", "Quarters", "Acreages", "Notes" };
+
+		/// <summary>
+		/// A free row with nothing typed in (as the grid's new row) is left out.
+		/// </summary>
+		private static bool IsBlank(JToken row, string[] fields) => fields.All(f => Text(row[f]) == null);
+
 		private static bool Contains(string value, string text) => value != null && value.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0;
 
 		private static bool IsNumber(string text, out decimal number) => decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number);
@@ -289,6 +298,7 @@ namespace PlantManager.Handlers
 			foreach (var row in c["FreeSTRSearchData"]?.Children() ?? Enumerable.Empty<JToken>())
 			{
 				number++;
+				if (IsBlank(row, FreeSTRFields)) continue;
 				try
 				{
 					kinds.Add(("TownshipProperty", FreeSTRRow(row)));
@@ -339,6 +349,7 @@ namespace PlantManager.Handlers
 				foreach (var row in c["FreeSearchData"]?.Children() ?? Enumerable.Empty<JToken>())
 				{
 					number++;
+					if (IsBlank(row, FreeFields)) continue;
 					try
 					{
 						rows.Add(FreeRow(plant, row));
@@ -412,6 +423,7 @@ namespace PlantManager.Handlers
 			foreach (var row in rows)
 			{
 				row["InstrumentCount"] = row["ImageCount"] = row["ErrorMessage"] = null;
+				if (IsBlank(row, FreeFields)) continue;
 				try
 				{
 					var test = FreeRow(plant, row);
@@ -438,6 +450,7 @@ namespace PlantManager.Handlers
 			foreach (var row in rows)
 			{
 				row["InstrumentCount"] = row["PropertyCount"] = row["ErrorMessage"] = null;
+				if (IsBlank(row, FreeSTRFields)) continue;
 				try
 				{
 					var test = FreeSTRRow(row);
