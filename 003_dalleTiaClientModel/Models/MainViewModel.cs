@@ -292,7 +292,6 @@ public partial class MainViewModel : ViewModelBase
 	public void MergeRunsheets() { }
 	public void NewOrder() { }
 	public void SelectOrder() { }
-	public void ShowMapViewer() { }
 	public void SelectBasketRunsheet(object parameter) { }
 	public void ShowBasketRunsheet() { }
 	public void SaveBasketRunsheet() { }

@@ -22,7 +22,7 @@ namespace DevExpress.XtraMap
 		public override string ToString() => "OpenStreetMap tiles";
 	}
 
-	public abstract class MapDataAdapterBase { internal abstract IEnumerable<string> Describe(); }
+	public abstract class MapDataAdapterBase { internal abstract IEnumerable<string> Describe(); internal List<GeoPoint> Points { get; } = new List<GeoPoint>(); }
 
 	/// <summary>Reads the placemarks (name, description) of a KML document.</summary>
 	public class KmlFileDataAdapter : MapDataAdapterBase
@@ -31,7 +31,13 @@ namespace DevExpress.XtraMap
 		public void LoadFromStream(Stream stream)
 		{
 			_placemarks.Clear();
+			Points.Clear();
 			var doc = XDocument.Load(stream);
+			foreach (var c in doc.Descendants().Where(e => e.Name.LocalName == "coordinates").SelectMany(e => e.Value.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)))
+			{
+				var lonLat = c.Split(',').Select(v => double.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+				Points.Add(new GeoPoint(lonLat[1], lonLat[0]));
+			}
 			foreach (var p in doc.Descendants().Where(e => e.Name.LocalName == "Placemark"))
 			{
 				string Child(string name) => p.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value?.Trim();
@@ -74,7 +80,18 @@ namespace DevExpress.XtraMap
 		public object ToolTipController { get; set; }
 		public GeoPoint CenterPoint { get => _center; set { _center = value; ShowLayers(); } }
 		public double ZoomLevel { get => _zoom; set { _zoom = value; ShowLayers(); } }
-		public void ZoomToFitLayerItems(IEnumerable<LayerBase> layers) => ShowLayers();
+		/// <summary>Centres the map on the layers' shapes, at the zoom level at which they fit.</summary>
+		public void ZoomToFitLayerItems(IEnumerable<LayerBase> layers)
+		{
+			var points = layers.OfType<VectorItemsLayer>().Where(l => l.Data != null).SelectMany(l => l.Data.Points).ToList();
+			if (points.Count > 0)
+			{
+				double south = points.Min(p => p.Latitude), north = points.Max(p => p.Latitude), west = points.Min(p => p.Longitude), east = points.Max(p => p.Longitude);
+				_center = new GeoPoint((south + north) / 2, (west + east) / 2);
+				_zoom = Math.Max(1, Math.Min(20, Math.Floor(Math.Log(360 / Math.Max(Math.Max(north - south, east - west), 1e-6), 2))));
+			}
+			ShowLayers();
+		}
 		public void BeginInit() { }
 		public void EndInit() { }
 

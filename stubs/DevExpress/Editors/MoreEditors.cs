@@ -275,26 +275,28 @@ namespace DevExpress.XtraEditors
 		}
 	}
 
-	public class CheckedComboBoxEdit : ButtonEdit
+	public class CheckedComboBoxEdit : ButtonEdit, DevExpress.Utils.Win.IPopupControl
 	{
-		public CheckedComboBoxEdit() : base(new RepositoryItemCheckedComboBoxEdit()) { Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo)); ButtonClick += (s, e) => ShowPopup(); }
+		public CheckedComboBoxEdit() : base(new RepositoryItemCheckedComboBoxEdit()) { ButtonClick += (s, e) => ShowPopup(); }
 		public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)PropertiesCore;
 		public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
 		public void SetEditValue(object value) => EditValue = value;
 		public event EventHandler Popup;
 		public event ClosedEventHandler Closed;
+		public Control PopupWindow { get; private set; }
 		/// <summary>Shows the items as a checked list in a drop-down; closing it writes the checked values into EditValue.</summary>
 		public void ShowPopup()
 		{
-			var list = new CheckedListBox { CheckOnClick = true, Width = Math.Max(Width, 150), Height = Math.Min(300, 18 * Math.Max(1, Properties.Items.Count) + 6) };
+			var list = new CheckedListBoxControl { Width = Math.Max(Width, 150), Height = Math.Min(300, 18 * Math.Max(1, Properties.Items.Count) + 6) };
 			foreach (var i in Properties.Items) list.Items.Add(i, i.CheckState == CheckState.Checked);
-			var drop = new ToolStripDropDown { Padding = Padding.Empty };
-			drop.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty, Margin = Padding.Empty });
+			var drop = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(list);
+			PopupWindow = drop;
 			drop.Closed += (s, e) =>
 			{
 				for (int k = 0; k < list.Items.Count; k++) ((CheckedListBoxItem)list.Items[k]).CheckState = list.GetItemCheckState(k);
 				RefreshEditValue();
 				Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
+				PopupWindow = null;
 			};
 			Popup?.Invoke(this, EventArgs.Empty);
 			drop.Show(this, new Point(0, Height));

@@ -5,12 +5,12 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.Utils.MVVM;
+using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 
 using dalleTia.Client.Model.DataSets.Maps;

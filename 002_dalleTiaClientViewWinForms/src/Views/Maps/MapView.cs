@@ -1,18 +1,11 @@
 using DevExpress.Utils;
 using DevExpress.Utils.MVVM;
-using DevExpress.Utils.MVVM.Services;
 using DevExpress.XtraEditors;
 using dalleTia.Client.Model.Models.Maps;
-using dalleTia.Common.Persistent.Maps;
 using System.ComponentModel;
 using System.Text;
 
-using DevExpress.Data;
-using DevExpress.Export;
-using DevExpress.Export.Xl;
-
 using DevExpress.XtraMap;
-using DevExpress.XtraMap.Native;
 
 namespace dalleTia.Client.View.WinForms.Views.Maps
 {
