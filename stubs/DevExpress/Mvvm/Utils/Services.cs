@@ -147,7 +147,9 @@ namespace DevExpress.Utils.MVVM.Services
 			ViewLocator.Embed(view);
 			const int pad = 8, buttonHeight = 26;
 			int Width(UICommand c) => Math.Max(80, TextRenderer.MeasureText(c.Caption?.ToString() ?? string.Empty, SystemFonts.DefaultFont).Width + 20);
-			var viewSize = view.Size;
+			// The dialog stays on the screen: the view is no taller than the screen leaves above the buttons.
+			var area = Screen.PrimaryScreen.WorkingArea;
+			var viewSize = new Size(Math.Min(view.Width, area.Width - 16), Math.Min(view.Height, area.Height - buttonHeight - 2 * pad - 40));
 			form.ClientSize = new Size(Math.Max(viewSize.Width, commands.Sum(c => Width(c) + pad) + pad), viewSize.Height + buttonHeight + 2 * pad);
 			view.Bounds = new Rectangle(0, 0, form.ClientSize.Width, viewSize.Height);
 			view.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -180,6 +182,9 @@ namespace DevExpress.Utils.MVVM.Services
 			form.Controls.Add(view);
 			view.TabIndex = 0;
 			if (vm is IDocumentContent content) content.DocumentOwner = new DialogOwner(form);
+			var ownerBounds = (OwnerWindow as Control)?.FindForm()?.Bounds ?? area;
+			form.StartPosition = FormStartPosition.Manual;
+			form.Location = new Point(Math.Max(area.Left, Math.Min(ownerBounds.X + (ownerBounds.Width - form.Width) / 2, area.Right - form.Width)), Math.Max(area.Top, Math.Min(ownerBounds.Y + (ownerBounds.Height - form.Height) / 2, area.Bottom - form.Height)));
 			var result = form.ShowDialog(OwnerWindow);
 			if (clicked != null && ToDialogResult(clicked) == result) return clicked;
 			return result == DialogResult.Cancel
