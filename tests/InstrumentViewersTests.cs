@@ -22,7 +22,7 @@ public class InstrumentViewersTests
 		new MainViewModel().InitializeBindings();
 	}
 
-	private class Grid<T> : IGridControlHelper<T> where T : class, new()
+	internal class Grid<T> : IGridControlHelper<T> where T : class, new()
 	{
 		public T FocusedObject { get; set; }
 		public bool IsDisposed => false;
