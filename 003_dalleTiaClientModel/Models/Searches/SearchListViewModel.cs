@@ -37,16 +37,14 @@ public class SearchListViewModel : ViewModelBase
 		try
 		{
 			new DeleteRunsheetSearchesCommand().ExecuteCommand(new DeleteRunsheetSearchesCommand.Request { RunsheetID = RunsheetID, SearchIDs = selected.Select(s => s.SearchID).ToList() });
-			foreach (var search in selected) Searches.Remove(search);
+			Searches = new ObservableCollection<RunsheetSearchDescription>(Searches.Except(selected));
 			Changed = true;
+			Waiting = false;
 		}
 		catch (Exception ex)
 		{
-			GetService<IMessageBoxService>()?.ShowMessage(ex.Message, "Delete searches", MessageButton.OK, MessageIcon.Error);
-		}
-		finally
-		{
 			Waiting = false;
+			GetService<IMessageBoxService>()?.ShowMessage(ex.Message, "Delete searches", MessageButton.OK, MessageIcon.Error);
 		}
 	}
 }

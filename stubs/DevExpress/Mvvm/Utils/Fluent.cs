@@ -70,7 +70,12 @@ namespace DevExpress.Utils.MVVM
 			{
 				var value = Binder.SafeEval(() => get(ViewModel));
 				if (value != null && ReferenceEquals(bindingSource.DataSource, value)) bindingSource.ResetBindings(false);
-				else bindingSource.DataSource = value ?? (object)itemType;
+				else
+				{
+					// Mono keeps the position when the list is swapped and fails reading a position the new list lacks.
+					if (bindingSource.Count > 0) bindingSource.Position = 0;
+					bindingSource.DataSource = value ?? (object)itemType;
+				}
 				// A list that is not an IBindingList tells BindingSource nothing of its changes.
 				if (observed != null) observed.CollectionChanged -= Reset;
 				observed = value is IBindingList ? null : value as INotifyCollectionChanged;
