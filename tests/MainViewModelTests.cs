@@ -8,8 +8,11 @@ namespace dalleTia.Tests;
 [Collection(PlantManagerCollection.Name)]
 public class MainViewModelTests
 {
+	private readonly PlantManagerFixture _Fixture;
+
 	public MainViewModelTests(PlantManagerFixture fixture)
 	{
+		_Fixture = fixture;
 		ApplicationSettings.Default.UserName = "jsmith";
 		ApplicationSettings.Default.DatabaseName = "Harris County";
 	}
@@ -114,7 +117,7 @@ public class MainViewModelTests
 		await model.RefreshDatabaseData();
 		model.ExitApplication();
 
-		Assert.Contains("Runsheets: 7", model.CurrentDatabaseDescription);
+		Assert.Contains($"Runsheets: {_Fixture.Store["Runsheet"].Select("DatabaseID = 1").Length}", model.CurrentDatabaseDescription);
 		Assert.Equal(MainViewModel.ApplicationState.Exiting, model.ProgramState);
 	}
 

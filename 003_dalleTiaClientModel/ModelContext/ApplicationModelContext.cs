@@ -18,7 +18,7 @@ public static class ApplicationModelContext
 	/// <summary>
 	/// The open order; null when none is open.
 	/// </summary>
-	public static object Order { get; set; }
+	public static dalleTia.Client.Model.DataSets.Runsheets.Order Order { get; set; }
 
 	public static bool IsLandman => User?.IsLandman == true;
 }

@@ -14,7 +14,7 @@ public partial class MainViewModel
 	public void SearchRunsheets()
 	{
 		var order = ApplicationModelContext.Order;
-		var list = new RunsheetListViewModel { MultiSelect = true, OrderID = order?.GetType().GetProperty("OrderID")?.GetValue(order) as int?, ParentViewModel = this };
+		var list = new RunsheetListViewModel { MultiSelect = true, OrderID = order?.OrderID, ParentViewModel = this };
 		string title = order == null ? "Non-Order Runsheets" : "Order Runsheets";
 		if (GetService<IDialogService>()?.ShowDialog(MessageButton.OKCancel, title, "RunsheetListView", list) != MessageResult.OK) return;
 		foreach (var runsheet in list.GetChosenRunsheets().Where(r => !r.IsMarkedForDelete))

@@ -290,8 +290,6 @@ public partial class MainViewModel : ViewModelBase
 	public void ShowSearch2() { }
 	public void ShowSearch2_1() { }
 	public void MergeRunsheets() { }
-	public void NewOrder() { }
-	public void SelectOrder() { }
 	public void ShowMapViewer() { }
 	public void SelectBasketRunsheet(object parameter) { }
 	public void ShowBasketRunsheet() { }

@@ -15,6 +15,12 @@ public class SaveRunsheetCommand : SendMessageCommand<SaveRunsheetCommand.Reques
 		public int RunsheetID { get; set; }
 		public string RunsheetName { get; set; }
 		public string Description { get; set; }
+
+		/// <summary>
+		/// The order to move the runsheet to; 0 detaches it from its order.
+		/// </summary>
+		public int? OrderID { get; set; }
+
 		public List<InstrumentChange> Instruments { get; set; }
 	}
 

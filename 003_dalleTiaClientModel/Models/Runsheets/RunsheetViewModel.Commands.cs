@@ -53,10 +53,6 @@ public partial class RunsheetViewModel
 		Main?.RunsheetsService?.FindDocument(this)?.Close();
 		Main?.UIHelper?.UpdateRunsheetDescription();
 	}
-	public void DetachFromOrder() => NotAvailable("Detach from order");
-	public void MoveToOrder() => NotAvailable("Move to order");
-	public void RenameOrder() => NotAvailable("Rename order");
-	public void DeleteOrder() => NotAvailable("Delete order");
 	public void EditInstrumentNotes() => NotAvailable("Instrument Notes");
 	public void SendReviewRequest() => NotAvailable("Request review");
 	public void ShareRunsheet() => NotAvailable("Share runsheet");

@@ -107,6 +107,7 @@ namespace PlantManager.Handlers
 		{
 			var runsheet = RunsheetRow(context);
 			if (context.Parameter["RunsheetName"]?.Type == JTokenType.String) RunsheetListHandlers.SaveRunsheet(context);
+			if (context.Parameter["OrderID"]?.Type == JTokenType.Integer) OrderHandlers.MoveRunsheet(context, runsheet);
 			var joins = JoinRows(context, runsheet.Field<int>("RunsheetID")).ToDictionary(j => j.Field<Guid>("InstrumentUniqueID"));
 			foreach (var change in context.Parameter["Instruments"]?.Children() ?? Enumerable.Empty<JToken>())
 			{

@@ -282,7 +282,7 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
             // mvvmContext
             // 
             mvvmContext.ContainerControl = this;
-            mvvmContext.ViewModelType = typeof(NewOrderViewModel);
+            mvvmContext.ViewModelType = typeof(dalleTia.Client.Model.Models.Runsheets.NewOrderViewModel);
             mvvmContext.ViewModelSet += MvvmContext_ViewModelSet;
             // 
             // dxErrorProvider

@@ -1,7 +1,6 @@
 #pragma warning disable IDE0130
 
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
@@ -9,18 +8,12 @@ using System.Windows.Forms;
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.Services;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList.Columns;
-using dalleTia.Client.Model;
 using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Extensions;
 using dalleTia.Client.View.WinForms.Services;
-using dalleTia.Common.Extensions;
 
 namespace dalleTia.Client.View.WinForms.Views.Runsheets;
 
@@ -259,6 +252,14 @@ public partial class OrderListView : BaseViewControl, OrderListViewModel.IUIHelp
     void BindingOrders_CurrentChanged(object sender, EventArgs e)
     {
         UpdateOrderProperties();
+    }
+
+    public void UpdateOrdersGrid()
+    {
+        // The view model dropped an order (deleted for good): list its orders again.
+        bindingOrders.Clear();
+        foreach (Order order in mvvmContext.OfType<OrderListViewModel>().ViewModel.Orders ?? Enumerable.Empty<Order>())
+            bindingOrders.Add(order);
     }
 
     public void UpdateOrderProperties()
