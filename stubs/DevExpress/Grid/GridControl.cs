@@ -121,6 +121,8 @@ namespace DevExpress.XtraGrid
 		void OnListChanged(object sender, ListChangedEventArgs e)
 		{
 			if (e.ListChangedType == ListChangedType.ItemChanged && MainView is ColumnView cv) { Grid.Invalidate(); return; }
+			// Mono's BindingSource raises no CurrentChanged when its first row comes (.NET's does); a reset does.
+			if (e.ListChangedType == ListChangedType.ItemAdded && dataSource is BindingSource first && first.Count == 1) { first.ResetBindings(false); return; }
 			if (IsHandleCreated && InvokeRequired) BeginInvoke(new Action(RefreshDataSource)); else RefreshDataSource();
 		}
 
@@ -231,7 +233,7 @@ namespace DevExpress.XtraGrid
 		public DevExpress.XtraEditors.INavigatableControl NavigatableControl => this;
 	}
 
-	/// Format rules are stored only; rows are drawn without them.
+	/// A format rule: where its Rule fits the Column's value, the row (ApplyToRow) or the column takes its appearance.
 	public class GridFormatRule : Component
 	{
 		public bool ApplyToRow { get; set; }

@@ -160,9 +160,10 @@ namespace DevExpress.XtraGrid
 		{
 			base.OnCurrentCellChanged(e);
 			if (syncing || view == null || CurrentCell == null) return;
+			// The row first: a new focused column shows the focus again, on the focused row.
 			var c = Columns[CurrentCell.ColumnIndex].Tag as GridColumn;
-			if (c != null && c != view.focusedColumn) view.FocusedColumn = c;
 			view.SetFocus(CurrentCell.RowIndex, false);
+			if (c != null && c != view.focusedColumn) view.FocusedColumn = c;
 		}
 
 		protected override void OnSelectionChanged(EventArgs e)
@@ -304,6 +305,14 @@ namespace DevExpress.XtraGrid
 			base.OnCellFormatting(e);
 			if (!(view is GridView gv) || e.RowIndex < 0 || e.RowIndex >= Rows.Count || e.ColumnIndex < 0) return;
 			var a = new AppearanceBag();
+			// Format rules that fit the row's value in their column give the row or that column their style.
+			var column = Columns[e.ColumnIndex].Tag as GridColumn;
+			foreach (var rule in gv.FormatRules.Where(r => r.Enabled && r.Column != null && (r.ApplyToRow || r.Column == column || r.ColumnApplyTo == column)))
+			{
+				if (!(rule.Rule is XtraEditors.FormatConditionRuleBase f) || !f.IsFit(gv.GetRowCellValue(e.RowIndex, rule.Column))) continue;
+				if (f.Appearance.Options.UseForeColor) a.ForeColor = f.Appearance.ForeColor;
+				if (f.Appearance.Options.UseFont) a.FontStyleDelta |= f.Appearance.FontStyleDelta;
+			}
 			gv.RaiseStyles(e.RowIndex, null, a);
 			if (Columns[e.ColumnIndex].Tag is GridColumn c) gv.RaiseStyles(e.RowIndex, c, a);
 			if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;

@@ -260,6 +260,7 @@ public partial class OrderListView : BaseViewControl, OrderListViewModel.IUIHelp
         bindingOrders.Clear();
         foreach (Order order in mvvmContext.OfType<OrderListViewModel>().ViewModel.Orders ?? Enumerable.Empty<Order>())
             bindingOrders.Add(order);
+        UpdateOrderProperties();
     }
 
     public void UpdateOrderProperties()
