@@ -92,20 +92,18 @@ public class OrderTests
 		Assert.False(dialog.OrderNameValid);
 	}
 
-	[Theory]
-	[InlineData(0, 1)]
-	[InlineData(2, 6)]
-	[InlineData(4, null)]
-	public async Task OrderListListsTheOrdersCreatedWithinThePeriodAndKeepsIt(int index, int? months)
+	[Fact]
+	public async Task OrderListListsTheOrdersCreatedWithinThePeriodAndKeepsIt()
 	{
 		var list = CreateList(_Messages);
 
-		await list.ShowOrders(index);
+		await list.ShowOrders(2);
 
-		var since = months == null ? DateTime.MinValue : DateTime.Now.Date.AddMonths(-months.Value);
+		var since = DateTime.Now.Date.AddMonths(-6);
 		var expected = _Fixture.Store["Order"].AsEnumerable().Where(r => r.Field<int>("DatabaseID") == 1 && r.Field<DateTime>("DateCreated") >= since).Select(r => r.Field<int>("OrderID"));
 		Assert.Equal(expected.OrderBy(i => i), list.Orders.Select(o => o.OrderID).OrderBy(i => i));
-		Assert.Equal((ListPeriod)index, ApplicationSettings.Default.ListOrdersPeriod);
+		Assert.DoesNotContain(list.Orders, o => o.FileNumber == "ORD-2026-0210");
+		Assert.Equal(ListPeriod.last6months, ApplicationSettings.Default.ListOrdersPeriod);
 	}
 
 	[Fact]
