@@ -288,8 +288,6 @@ public partial class MainViewModel : ViewModelBase
 	#region Commands of other areas
 
 	public void MergeRunsheets() { }
-	public void NewOrder() { }
-	public void SelectOrder() { }
 	public void SelectBasketRunsheet(object parameter) { }
 	public void ShowBasketRunsheet() { }
 	public void SaveBasketRunsheet() { }
