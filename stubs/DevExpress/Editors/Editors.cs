@@ -423,6 +423,8 @@ namespace DevExpress.XtraEditors
 		public string ToolTip { get; set; }
 		public bool AllowFocus { get; set; } = true;
 		public DefaultBoolean AllowHtmlDraw { get; set; }
+		// An HTML caption shows as its plain text.
+		public override string Text { get => base.Text; set => base.Text = AllowHtmlDraw == DefaultBoolean.True ? Html.Strip(value) : value; }
 		public string ToolTipTitle { get; set; }
 		public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
 		public ToolTipIconType ToolTipIconType { get; set; }
