@@ -281,7 +281,7 @@ namespace DevExpress.XtraSpreadsheet
 	/// <summary>Shows the active worksheet of Document in a grid, with a tab per worksheet below it; edits go into the worksheet's cells.</summary>
 	public class SpreadsheetControl : Control, System.ComponentModel.ISupportInitialize
 	{
-		readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50 };
+		readonly DataGridView grid = new DevExpress.XtraGrid.FocusSafeDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50 };
 		readonly TabControl tabs = new TabControl { Dock = DockStyle.Bottom, Height = 24, Alignment = TabAlignment.Bottom };
 		Workbook document;
 		bool refreshing, suspended;

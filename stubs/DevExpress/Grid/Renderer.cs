@@ -7,8 +7,18 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
+	/// <summary>A DataGridView that survives Mono's losing focus with a current cell of rows drawn anew, which otherwise ends the program.</summary>
+	class FocusSafeDataGridView : DataGridView
+	{
+		protected override void OnLostFocus(EventArgs e)
+		{
+			try { base.OnLostFocus(e); }
+			catch (ArgumentException) { }
+		}
+	}
+
 	/// Row i of this DataGridView is row handle i of the view; column 0 is the check-box selector when shown.
-	class GridDataGridView : DataGridView
+	class GridDataGridView : FocusSafeDataGridView
 	{
 		readonly GridControl owner;
 		ColumnView view;
