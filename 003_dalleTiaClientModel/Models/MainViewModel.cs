@@ -289,15 +289,9 @@ public partial class MainViewModel : ViewModelBase
 	public void ShowSearch() { }
 	public void ShowSearch2() { }
 	public void ShowSearch2_1() { }
-	public void MergeRunsheets() { }
 	public void NewOrder() { }
 	public void SelectOrder() { }
 	public void ShowMapViewer() { }
-	public void SelectBasketRunsheet(object parameter) { }
-	public void ShowBasketRunsheet() { }
-	public void SaveBasketRunsheet() { }
-	public void NewBasket() { }
-	public void MergeInstrumentsToBasket() { }
 	public void ShowLookups() { }
 
 	#endregion

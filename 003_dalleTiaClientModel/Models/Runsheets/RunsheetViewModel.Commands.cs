@@ -38,11 +38,6 @@ public partial class RunsheetViewModel
 	public void ShowBigImages() => NotAvailable("Big image");
 	public void CreateRunsheetFolder() => NotAvailable("Create commitment");
 	public void DeleteRunsheetFolder() => NotAvailable("Delete commitment");
-	public void AddInstrumentsToRunsheet(Runsheet target) => NotAvailable("Add selected to RS");
-	public void MergeInstrumentsToRunsheet(Runsheet target) => NotAvailable("Merge Search to RS");
-	public void AddInstrumentsToBasket() => NotAvailable("Add to basket");
-	public void RestoreRunsheetInstrumentsInBasket() => NotAvailable("Restore instruments in Basket");
-	public void CreateRunsheet() => NotAvailable("Create runsheet");
 	/// <summary>
 	/// Marks the runsheet for delete (Restore RS in the runsheet list brings it back) and closes it.
 	/// </summary>
@@ -60,7 +55,6 @@ public partial class RunsheetViewModel
 	public void EditInstrumentNotes() => NotAvailable("Instrument Notes");
 	public void SendReviewRequest() => NotAvailable("Request review");
 	public void ShareRunsheet() => NotAvailable("Share runsheet");
-	public void CopyParts() => NotAvailable("Copy parts");
 
 	public Task SendErrorReport(string errorType, string description)
 	{

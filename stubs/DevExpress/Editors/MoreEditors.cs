@@ -200,6 +200,20 @@ namespace DevExpress.XtraEditors
 		public void UnCheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, false); }
 		public IEnumerable<object> CheckedValues => base.CheckedItems.Cast<object>().Select(o => o is CheckedListBoxItem i ? i.Value : o);
 		public void AddItems(IEnumerable<CheckedListBoxItem> items) { foreach (var i in items) base.Items.Add(i, i.CheckState); }
+		/// <summary>The items as CheckedListBoxItems, added with their CheckState; a non-int index finds an item by its Value.</summary>
+		public new CheckedItemCollection Items => new CheckedItemCollection(this);
+		public class CheckedItemCollection : System.Collections.IEnumerable
+		{
+			readonly CheckedListBox box;
+			internal CheckedItemCollection(CheckedListBox box) { this.box = box; }
+			public int Count => box.Items.Count;
+			public CheckedListBoxItem this[int index] => box.Items[index] as CheckedListBoxItem;
+			public CheckedListBoxItem this[object value] => box.Items.OfType<CheckedListBoxItem>().FirstOrDefault(i => Equals(i.Value, value));
+			public int Add(CheckedListBoxItem item) => box.Items.Add(item, item.CheckState);
+			public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
+			public void Clear() => box.Items.Clear();
+			public System.Collections.IEnumerator GetEnumerator() => box.Items.GetEnumerator();
+		}
 	}
 
 	/// <summary>A NumericUpDown; EditValue/Value is the number.</summary>

@@ -138,7 +138,7 @@ namespace DevExpress.XtraGrid.Views.Tile
 		public int RowIndex { get; set; }
 		public int ColumnIndex { get; set; }
 		public bool Visible { get; set; } = true;
-		public bool AnchorAlignment { get; set; }
+		public DevExpress.Utils.AnchorAlignment AnchorAlignment { get; set; }
 		public object AnchorElement { get; set; }
 		public int AnchorElementIndex { get; set; } = -1;
 		public bool AllowHtmlText { get; set; }

@@ -2,8 +2,6 @@ using System;
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.Services;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Tile;
 using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.View.WinForms.Extensions;

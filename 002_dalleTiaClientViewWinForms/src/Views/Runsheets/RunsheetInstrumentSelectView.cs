@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using DevExpress.Utils.MVVM;
 using DevExpress.Utils.MVVM.Services;
 using dalleTia.Client.Model.Code;
