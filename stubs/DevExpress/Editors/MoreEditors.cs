@@ -150,8 +150,10 @@ namespace DevExpress.XtraEditors
 		protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
 	}
 
-	public class ListBoxControl : ListBox
+	public class ListBoxControl : ListBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public IStyleController StyleController { get; set; }
 		public bool HotTrackItems { get; set; }
@@ -177,8 +179,10 @@ namespace DevExpress.XtraEditors
 	}
 
 	/// <summary>A CheckedListBox holding CheckedListBoxItem values.</summary>
-	public class CheckedListBoxControl : CheckedListBox
+	public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public CheckedListBoxControl() { CheckOnClick = true; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public IStyleController StyleController { get; set; }

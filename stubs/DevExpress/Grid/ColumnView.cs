@@ -336,7 +336,16 @@ namespace DevExpress.XtraGrid.Views.Base
 			RaiseSelectionChanged(action, handle);
 		}
 
-		internal void RaiseSelectionChanged(CollectionChangeAction action, int handle) => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(action, handle));
+		internal void RaiseSelectionChanged(CollectionChangeAction action, int handle)
+		{
+			var field = SelectorField;
+			if (field != null && !field.IsReadOnly) for (int i = 0; i < list.Count; i++) if (!Equals(field.GetValue(list[i]), selected.Contains(i))) field.SetValue(list[i], selected.Contains(i));
+			SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(action, handle));
+		}
+
+		// With check boxes, the rows' CheckBoxSelectorField holds their ticks.
+		PropertyDescriptor SelectorField => OptionsSelection.CheckBoxes && !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) && list != null
+			? ListBindingHelper.GetListItemProperties(list).Find(OptionsSelection.CheckBoxSelectorField, false) : null;
 
 		internal void SetSelectionFromGrid(IEnumerable<int> handles)
 		{
@@ -378,6 +387,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			selected.Clear();
 			if (list != null)
 				foreach (var o in selectedRows) { int i = list.IndexOf(o); if (i >= 0 && (sameList || true)) selected.Add(i); }
+			var field = SelectorField;
+			if (field != null) { selected.Clear(); for (int i = 0; i < list.Count; i++) if (field.GetValue(list[i]) is bool b && b) selected.Add(i); }
 			int nf = focusedRow != null && list != null ? GetRowHandle(list.IndexOf(focusedRow)) : GridControl.InvalidRowHandle;
 			if (nf < 0 && rows.Count > 0) nf = Math.Max(0, Math.Min(focused < 0 ? 0 : focused, rows.Count - 1));
 			if (GridControl?.MainView == this) GridControl.Grid.Render(this);

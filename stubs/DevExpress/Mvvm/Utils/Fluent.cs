@@ -70,7 +70,7 @@ namespace DevExpress.Utils.MVVM
 			{
 				var value = Binder.SafeEval(() => get(ViewModel));
 				if (value != null && ReferenceEquals(bindingSource.DataSource, value)) bindingSource.ResetBindings(false);
-				else bindingSource.DataSource = value ?? (object)itemType;
+				else ChainedBindingSources.SetDataSource(_Context.ContainerControl, bindingSource, value ?? (object)itemType);
 				// A list that is not an IBindingList tells BindingSource nothing of its changes.
 				if (observed != null) observed.CollectionChanged -= Reset;
 				observed = value is IBindingList ? null : value as INotifyCollectionChanged;

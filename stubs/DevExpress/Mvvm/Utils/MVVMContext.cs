@@ -54,6 +54,7 @@ namespace DevExpress.Utils.MVVM
 				_ByControl.Remove(value);
 				_ByControl.Add(value, this);
 				Hook(value, true);
+				ChainedBindingSources.Watch(value);
 			}
 		}
 
