@@ -3,6 +3,7 @@ using System.ComponentModel;
 using dalleTia.Client.Model.Code;
 using dalleTia.Client.Model.Commands.Runsheets;
 using dalleTia.Client.Model.DataSets.Runsheets;
+using dalleTia.Client.Model.Services;
 using dalleTia.Common.DataMapper;
 using DevExpress.Mvvm;
 
@@ -131,7 +132,12 @@ public partial class RunsheetViewModel
 		instrument.SurveyProperties = read.SurveyProperties;
 		instrument.TownshipProperties = read.TownshipProperties;
 		instrument.LegalProperties = read.LegalProperties;
-		if (instrument == CurrentInstrument) CurrentInstrumentChanged?.Invoke(this, EventArgs.Empty);
+		// The panels show the same instrument, so they are handed it anew to show its new lists.
+		foreach (var panel in instrument == CurrentInstrument ? _ChildViews.OfType<IInstrumentPanel>() : Enumerable.Empty<IInstrumentPanel>())
+		{
+			panel.SetInstrument(null);
+			panel.SetInstrument(instrument);
+		}
 		Callback?.RefreshDisplayedInstruments();
 	}
 }
