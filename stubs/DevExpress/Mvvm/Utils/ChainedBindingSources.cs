@@ -22,7 +22,18 @@ namespace DevExpress.Utils.MVVM
 			{
 				var member = _Members.GetOrCreateValue(source);
 				source.DataMemberChanged += (s, e) => { if (!string.IsNullOrEmpty(source.DataMember)) member.Value = source.DataMember; };
+				source.ListChanged += (s, e) => { if (source.Count == 0 && view.IsHandleCreated) view.BeginInvoke((Action)(() => ClearBound(view, source))); };
 			}
+		}
+
+		/// <summary>
+		/// Mono's bindings show the parent's item when the source they are bound to is empty; the text stays empty instead.
+		/// </summary>
+		private static void ClearBound(Control control, BindingSource source)
+		{
+			if (source.Count > 0) return;
+			if (control.DataBindings.Cast<Binding>().Any(b => b.DataSource == source && b.PropertyName == "Text")) control.Text = string.Empty;
+			foreach (Control child in control.Controls) ClearBound(child, source);
 		}
 
 		/// <summary>
