@@ -287,12 +287,6 @@ public partial class MainViewModel : ViewModelBase
 
 	#region Commands of other areas
 
-	public void MergeRunsheets() { }
-	public void SelectBasketRunsheet(object parameter) { }
-	public void ShowBasketRunsheet() { }
-	public void SaveBasketRunsheet() { }
-	public void NewBasket() { }
-	public void MergeInstrumentsToBasket() { }
 	public void ShowLookups() { }
 
 	#endregion

@@ -3,8 +3,9 @@ using dalleTia.Common.Commands;
 namespace dalleTia.Client.Model.Commands.Runsheets;
 
 /// <summary>
-/// Adds instruments to a runsheet, those it holds already aside, with the number of the search
-/// that found them (if any); answers with how many were added.
+/// Adds instruments to a runsheet, with the number of the search that found them (if any); one
+/// deleted there comes back unless a search found it again. Answers how many it did not list live
+/// before.
 /// </summary>
 public class AddRunsheetInstrumentsCommand : SendMessageCommand<AddRunsheetInstrumentsCommand.Request, AddRunsheetInstrumentsCommand.Response>
 {

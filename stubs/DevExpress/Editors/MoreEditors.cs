@@ -159,8 +159,10 @@ namespace DevExpress.XtraEditors
 		protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
 	}
 
-	public class ListBoxControl : ListBox
+	public class ListBoxControl : ListBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public bool HotTrackItems { get; set; }
@@ -186,8 +188,10 @@ namespace DevExpress.XtraEditors
 	}
 
 	/// <summary>A CheckedListBox holding CheckedListBoxItem values.</summary>
-	public class CheckedListBoxControl : CheckedListBox
+	public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public CheckedListBoxControl() { CheckOnClick = true; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
@@ -209,6 +213,20 @@ namespace DevExpress.XtraEditors
 		public void UnCheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, false); }
 		public IEnumerable<object> CheckedValues => base.CheckedItems.Cast<object>().Select(o => o is CheckedListBoxItem i ? i.Value : o);
 		public void AddItems(IEnumerable<CheckedListBoxItem> items) { foreach (var i in items) base.Items.Add(i, i.CheckState); }
+		/// <summary>The items as CheckedListBoxItems, added with their CheckState; a non-int index finds an item by its Value.</summary>
+		public new CheckedItemCollection Items => new CheckedItemCollection(this);
+		public class CheckedItemCollection : System.Collections.IEnumerable
+		{
+			readonly CheckedListBox box;
+			internal CheckedItemCollection(CheckedListBox box) { this.box = box; }
+			public int Count => box.Items.Count;
+			public CheckedListBoxItem this[int index] => box.Items[index] as CheckedListBoxItem;
+			public CheckedListBoxItem this[object value] => box.Items.OfType<CheckedListBoxItem>().FirstOrDefault(i => Equals(i.Value, value));
+			public int Add(CheckedListBoxItem item) => box.Items.Add(item, item.CheckState);
+			public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
+			public void Clear() => box.Items.Clear();
+			public System.Collections.IEnumerator GetEnumerator() => box.Items.GetEnumerator();
+		}
 	}
 
 	/// <summary>A NumericUpDown; EditValue/Value is the number.</summary>
@@ -297,7 +315,7 @@ namespace DevExpress.XtraEditors
 		public void ShowPopup()
 		{
 			var list = new CheckedListBoxControl { Width = Math.Max(Width, 150), Height = Math.Min(300, 18 * Math.Max(1, Properties.Items.Count) + 6) };
-			foreach (var i in Properties.Items) list.Items.Add(i, i.CheckState == CheckState.Checked);
+			foreach (var i in Properties.Items) list.Items.Add(i);
 			var drop = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(list);
 			PopupWindow = drop;
 			drop.Closed += (s, e) =>

@@ -518,41 +518,5 @@ namespace PlantManager.Handlers
 			context.Store.Save();
 			return CommandContext.Reply(new { });
 		}
-
-		/// <summary>
-		/// Adds the instruments a runsheet does not hold yet, with the search's number; to those it
-		/// holds, appends the number to their searches.
-		/// </summary>
-		[Command(CommandNames.AddRunsheetInstrumentsCommandName)]
-		public static RemoteResponse AddRunsheetInstruments(CommandContext context)
-		{
-			int runsheetID = RunsheetRow(context).Field<int>("RunsheetID");
-			int? searchNumber = (int?)context.Parameter["SearchNumber"];
-			var instruments = new HashSet<Guid>(context.Store["Instrument"].Select($"DatabaseID = {context.DatabaseID}").Select(Id));
-			var joins = context.Store["RunsheetInstrument"];
-			var held = joins.Select($"RunsheetID = {runsheetID}").ToDictionary(Id);
-			int added = 0;
-			foreach (var id in context.Parameter["InstrumentUniqueIDs"]?.Values<string>().Select(Guid.Parse).Distinct() ?? Enumerable.Empty<Guid>())
-			{
-				if (!instruments.Contains(id)) throw new InvalidOperationException($"Instrument {id} does not exist in the open database.");
-				if (held.TryGetValue(id, out var join))
-				{
-					var numbers = (join.Field<string>("SearchNums") ?? string.Empty).Split(',').Select(n => n.Trim()).Where(n => n.Length > 0).ToList();
-					if (searchNumber != null && !numbers.Contains(searchNumber.ToString())) join["SearchNums"] = string.Join(",", numbers.Append(searchNumber.ToString()));
-					continue;
-				}
-				join = joins.NewRow();
-				join["RunsheetID"] = runsheetID;
-				join["InstrumentUniqueID"] = id;
-				join["DateAdded"] = DateTime.Now;
-				join["IsDeleted"] = false;
-				join["FirstSearchNum"] = (object)searchNumber ?? DBNull.Value;
-				join["SearchNums"] = (object)searchNumber?.ToString() ?? DBNull.Value;
-				joins.Rows.Add(join);
-				added++;
-			}
-			context.Store.Save();
-			return CommandContext.Reply(new { AddedCount = added });
-		}
 	}
 }

@@ -74,7 +74,7 @@ namespace DevExpress.Utils.MVVM
 				{
 					// Mono keeps the position when the list is swapped and fails reading a position the new list lacks.
 					if (bindingSource.Count > 0) bindingSource.Position = 0;
-					bindingSource.DataSource = value ?? (object)itemType;
+					ChainedBindingSources.SetDataSource(_Context.ContainerControl, bindingSource, value ?? (object)itemType);
 				}
 				// A list that is not an IBindingList tells BindingSource nothing of its changes.
 				if (observed != null) observed.CollectionChanged -= Reset;
