@@ -46,20 +46,6 @@ public class InstrumentViewersTests
 	}
 
 	[Fact]
-	public void ImagesPanelListsThePagesAndShowsAPlaceholderForTheFocusedPage()
-	{
-		var images = new ImagesViewModel();
-		images.SetInstrument(new Instrument { InstrumentImages = Rows<InstrumentImage>("InstrumentImage", "InstrumentUniqueID = '00000000-0000-0000-0000-000000001001'") });
-		var first = images.CurrentImage;
-
-		images.CurrentInstrumentImage = images.CurrentImages[1];
-
-		Assert.Equal(new[] { "2020-0112.tif", "2020-0113.tif" }, images.CurrentImages.Select(i => i.FileName));
-		Assert.NotNull(first);
-		Assert.NotSame(first, images.CurrentImage);
-	}
-
-	[Fact]
 	public void NeighborsAddThePagesOfTheNextInstrumentsInTheVolume()
 	{
 		var id = new Guid("00000000-0000-0000-0000-000000001001");

@@ -122,5 +122,6 @@ public class InstrumentImage
 public class InstrumentAttachment
 {
 	[DataMapperColumn] public Guid InstrumentUniqueID { get; set; }
+	[DataMapperColumn] public string Folder { get; set; }
 	[DataMapperColumn] public string FileName { get; set; }
 }

@@ -4,14 +4,16 @@ using System.Text.RegularExpressions;
 using dalleTia.Client.Model.Attachments;
 using dalleTia.Client.Model.Commands.Instruments;
 using dalleTia.Client.Model.DataSets.Runsheets;
+using dalleTia.Client.Model.Services;
 using dalleTia.Common.DataMapper;
+using DevExpress.Mvvm;
 
 namespace dalleTia.Client.Model.Models.Instruments;
 
 /// <summary>
 /// The page images and attachments of the focused instrument.
 /// </summary>
-public class ImagesViewModel : InstrumentPanelViewModel
+public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 {
 	public interface ICallback
 	{
@@ -32,33 +34,86 @@ public class ImagesViewModel : InstrumentPanelViewModel
 	public int CurrentImagePosition { get => GetValue<int>(); set => SetValue(value); }
 
 	/// <summary>
-	/// The plant does not serve image files, so a page shows as a placeholder naming its file.
+	/// The focused page; its file is read from the plant manager into CurrentImage.
 	/// </summary>
 	public InstrumentImage CurrentInstrumentImage
 	{
 		get => GetValue<InstrumentImage>();
-		set { if (SetValue(value)) CurrentImage = value == null ? null : Placeholder(value); }
+		set { if (SetValue(value)) _ = LoadImage(value); }
 	}
 
-	private static Image Placeholder(InstrumentImage page)
+	/// <summary>
+	/// Reads the page off the UI thread while LoadingImage (and the main window's image progress)
+	/// shows; a page that is no longer focused when it arrives is dropped.
+	/// </summary>
+	private async Task LoadImage(InstrumentImage page)
 	{
-		var image = new Bitmap(850, 1100);
-		using (var g = Graphics.FromImage(image))
-		using (var font = new Font(FontFamily.GenericSansSerif, 28))
+		if (page == null)
 		{
-			g.Clear(Color.White);
-			g.DrawRectangle(Pens.Gray, 20, 20, image.Width - 41, image.Height - 41);
-			var text = $"Page {page.PageInInstrument} (volume page {page.PageInVolume})\n{page.Folder}/{page.FileName}\n\nImage not available";
-			g.DrawString(text, font, Brushes.Gray, new RectangleF(60, 60, image.Width - 120, image.Height - 120), new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+			CurrentImage = null;
+			return;
 		}
-		return image;
+		var ui = Main?.UIHelper;
+		LoadingImage = true;
+		ui?.StartImageProcessing();
+		try
+		{
+			var image = await Task.Run(() => ImagesReport.GetImage(page));
+			if (page == CurrentInstrumentImage) CurrentImage = image;
+		}
+		catch (Exception ex)
+		{
+			if (page != CurrentInstrumentImage) return;
+			CurrentImage = null;
+			ShowError(ex, "Image");
+		}
+		finally
+		{
+			LoadingImage = false;
+			ui?.EndImageProcessing();
+		}
 	}
+
+	private MainViewModel Main
+	{
+		get
+		{
+			object model = ParentViewModel;
+			while (model is ISupportParentViewModel child && model is not MainViewModel) model = child.ParentViewModel;
+			return model as MainViewModel;
+		}
+	}
+
+	private void ShowError(Exception ex, string caption) => GetService<IMessageBoxService>()?.ShowMessage(ex.Message, caption, MessageButton.OK, MessageIcon.Error);
 
 	public ObservableCollection<InstrumentAttachment> CurrentAttachments { get => GetValue<ObservableCollection<InstrumentAttachment>>(); private set => SetValue(value); }
 
 	public int CurrentAttachmentPosition { get => GetValue<int>(); set => SetValue(value); }
 
-	public InstrumentAttachment CurrentInstrumentAttachment { get => GetValue<InstrumentAttachment>(); set => SetValue(value); }
+	/// <summary>
+	/// The chosen attachment; its file is read from the plant manager and handed to the view,
+	/// which picks the viewer by its extension.
+	/// </summary>
+	public InstrumentAttachment CurrentInstrumentAttachment
+	{
+		get => GetValue<InstrumentAttachment>();
+		set { if (SetValue(value) && value != null) _ = LoadAttachment(value); }
+	}
+
+	private async Task LoadAttachment(InstrumentAttachment attachment)
+	{
+		byte[] content = null;
+		try
+		{
+			var id = CurrentInstrument?.InstrumentUniqueID ?? attachment.InstrumentUniqueID;
+			(_, content) = await Task.Run(() => new GetSingleAttachmentCommand().ExecuteCommand(new GetSingleAttachmentCommand.Request { InstrumentUniqueID = id, FileName = attachment.FileName }));
+		}
+		catch (Exception ex)
+		{
+			if (attachment == CurrentInstrumentAttachment) ShowError(ex, "Attachment");
+		}
+		if (attachment == CurrentInstrumentAttachment) Callback?.LoadAttachment(attachment.FileName, content);
+	}
 
 	public Image CurrentImage { get => GetValue<Image>(); set => SetValue(value); }
 
@@ -85,19 +140,14 @@ public class ImagesViewModel : InstrumentPanelViewModel
 		var attachments = CurrentInstrument?.InstrumentAttachments ?? new List<InstrumentAttachment>();
 		CurrentAttachments = new ObservableCollection<InstrumentAttachment>(attachments);
 		HierarchyTree = attachments
-			.GroupBy(a => Folder(a.FileName))
+			.GroupBy(a => string.IsNullOrEmpty(a.Folder) ? "Attachments" : a.Folder)
 			.Select(g => new AttachmentNode { Attachments = g.Key, Children = g.Select(a => new AttachmentNode { Attachments = a.FileName }).ToList() })
 			.ToList();
 		ShowImages();
 		CurrentImagePosition = 0;
 		CurrentInstrumentImage = CurrentImages?.FirstOrDefault();
 		Callback?.CurrentInstrumentChanged(CurrentInstrument);
-	}
-
-	private static string Folder(string fileName)
-	{
-		int slash = fileName?.LastIndexOfAny(new[] { '\\', '/' }) ?? -1;
-		return slash < 0 ? "Attachments" : fileName.Substring(0, slash);
+		RaisePropertyChanged(nameof(Title));
 	}
 
 	public void IsNeighborsChanged()
@@ -117,9 +167,68 @@ public class ImagesViewModel : InstrumentPanelViewModel
 		CurrentImages = images;
 	}
 
-	public Task PrintInstrumentImages(CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
+	/// <summary>
+	/// Prints the pages through the print service (each frame of a file a page) and counts them
+	/// as printed on the plant.
+	/// </summary>
+	private async Task Print(string title, IList<InstrumentImage> pages, Func<InstrumentImage, IEnumerable<Image>> toPages, CancellationToken cancellationToken)
+	{
+		if (pages.Count == 0)
+		{
+			GetService<IMessageBoxService>()?.ShowMessage("No pages to print.", title, MessageButton.OK, MessageIcon.Information);
+			return;
+		}
+		Waiting = true;
+		List<Image> images;
+		try
+		{
+			images = await Task.Run(() => pages.SelectMany(p => { cancellationToken.ThrowIfCancellationRequested(); return toPages(p); }).ToList(), cancellationToken);
+		}
+		finally
+		{
+			Waiting = false;
+		}
+		GetService<IPrintReportService>()?.PrintReport(ImagesReport.Create(title, images));
+		ImagesReport.LogPrinted(pages.Select(p => p.InstrumentUniqueID), images.Count);
+	}
 
-	public Task PrintImage(int rotateAngle, CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
+	private string PrintTitle => $"Images of {CurrentInstrument?.RtVolumePage}";
 
-	public Task PrintSelectedImages(CancellationToken cancellationToken) => throw new NotSupportedException("Printing images is not available yet.");
+	public Task PrintInstrumentImages(CancellationToken cancellationToken)
+		=> Print(PrintTitle, CurrentImages ?? new List<InstrumentImage>(), p => ImagesReport.Frames(ImagesReport.GetImage(p)), cancellationToken);
+
+	/// <summary>
+	/// Prints the page on screen (the frame shown) turned by the view's rotation.
+	/// </summary>
+	public Task PrintImage(int rotateAngle, CancellationToken cancellationToken)
+	{
+		var image = CurrentImage;
+		var page = CurrentInstrumentImage;
+		return Print(PrintTitle, image == null || page == null ? new List<InstrumentImage>() : new List<InstrumentImage> { page }, _ =>
+		{
+			var copy = new Bitmap(image);
+			copy.RotateFlip(rotateAngle switch { 90 => RotateFlipType.Rotate90FlipNone, 180 => RotateFlipType.Rotate180FlipNone, 270 => RotateFlipType.Rotate270FlipNone, _ => RotateFlipType.RotateNoneFlipNone });
+			return new[] { copy };
+		}, cancellationToken);
+	}
+
+	public Task PrintSelectedImages(CancellationToken cancellationToken)
+		=> Print(PrintTitle, CurrentImages?.Where(i => i.Selected).ToList() ?? new List<InstrumentImage>(), p => ImagesReport.Frames(ImagesReport.GetImage(p)), cancellationToken);
+
+	#region Big image window (IDocumentContent)
+
+	public IDocumentOwner DocumentOwner { get; set; }
+
+	public object Title => $"Images - {CurrentInstrument?.RtVolumePage}";
+
+	public void OnClose(System.ComponentModel.CancelEventArgs e)
+	{
+	}
+
+	/// <summary>
+	/// The window closed: stop following the runsheet's focused instrument.
+	/// </summary>
+	public void OnDestroy() => ParentViewModel = null;
+
+	#endregion
 }

@@ -28,14 +28,11 @@ public partial class RunsheetViewModel
 	public void ReplaceSearches() => NotAvailable("Replace searches");
 	public void ReExecuteSearches() => NotAvailable("Update runsheet");
 	public void ReExecuteSearchesInOpenRunsheets() => NotAvailable("Update open runsheets");
-	public void ShowInstrumentsReport(string layout) => NotAvailable($"Report {layout}");
+	public void ShowInstrumentsReport(string layout) { if (!ShowImagesReport(layout)) NotAvailable($"Report {layout}"); }
 	public void ShowAllInstrumentsReport(string layout) => NotAvailable($"Report {layout} of all runsheets");
 	public void ShowInstrumentsSpreadsheet(string layout) => NotAvailable($"Spreadsheet {layout}");
-	public void PrintImagesByInstrument() => NotAvailable("PDF by instrument");
 	public void SendInstrumentsReportByEmail() => NotAvailable("Email report");
 	public void SendImagesReportByEmail() => NotAvailable("Email images");
-	public void GenerateImagesLink() => NotAvailable("Image URL");
-	public void ShowBigImages() => NotAvailable("Big image");
 	public void CreateRunsheetFolder() => NotAvailable("Create commitment");
 	public void DeleteRunsheetFolder() => NotAvailable("Delete commitment");
 	public void AddInstrumentsToRunsheet(Runsheet target) => NotAvailable("Add selected to RS");

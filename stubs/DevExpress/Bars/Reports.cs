@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraReports and DevExpress.XtraPrinting (DevExpress WinForms suite): reports and tools that hold what they are given; designer and print dialog show the report's name.
+// Stand-in for DevExpress.XtraReports and DevExpress.XtraPrinting (DevExpress WinForms suite): reports and tools that hold what they are given; the designer shows the report's name, the print dialog its preview (ReportPages.cs).
 using System.ComponentModel;
 
 namespace DevExpress.XtraReports.Security
@@ -42,7 +42,7 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.XtraReports.UI
 {
-	public class XtraReport : Component
+	public partial class XtraReport : Component
 	{
 		public string Name { get; set; }
 		public string DisplayName { get; set; }
@@ -50,13 +50,13 @@ namespace DevExpress.XtraReports.UI
 		internal string Title => DisplayName ?? Name ?? GetType().Name;
 	}
 
-	/// <summary>Print tool: PrintDialog and the previews show a small form naming the report.</summary>
+	/// <summary>Print tool: PrintDialog shows the report's print preview; true when Print was chosen.</summary>
 	public class ReportPrintTool : IDisposable
 	{
 		public ReportPrintTool(XtraReport report, bool createDocument) { Report = report; }
 		public XtraReport Report { get; }
 		public bool AutoShowParametersPanel { get; set; }
-		public bool? PrintDialog() => ReportForm.ShowModal("Print", Report) == DialogResult.OK;
+		public bool? PrintDialog() { using (var f = new ReportPreviewForm(Report)) return f.ShowDialog() == DialogResult.OK; }
 		public void Dispose() { }
 	}
 
@@ -71,7 +71,6 @@ namespace DevExpress.XtraReports.UI
 			f.AcceptButton = ok;
 			return f;
 		}
-		internal static DialogResult ShowModal(string title, XtraReport report) { using (var f = Create(title, report)) return f.ShowDialog(); }
 	}
 
 	public class ReportDesignTool : IDisposable

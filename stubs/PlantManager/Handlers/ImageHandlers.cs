@@ -1,13 +1,110 @@
-// Stand-in part of the plant manager replacement: the page lists of instruments (image files are not served).
+// Stand-in part of the plant manager replacement: page images and attachments of instruments, served from the
+// files that ship with it (Files/{Repository}/{Folder}/{FileName}, Files/Attachments/{Folder}/{FileName}), and the image log.
 using System.Data;
 
 using dalleTia.Common.Commands;
 using dalleTia.Common.Communication;
+using Newtonsoft.Json.Linq;
 
 namespace PlantManager.Handlers
 {
 	public static class ImageHandlers
 	{
+		private static readonly string FilesFolder = Path.Combine(Path.GetDirectoryName(typeof(ImageHandlers).Assembly.Location), "Files");
+
+		/// <summary>
+		/// The bytes of a shipped file; a missing file is the server's error.
+		/// </summary>
+		private static byte[] ReadFile(params string[] parts)
+		{
+			var path = Path.Combine(new[] { FilesFolder }.Concat(parts.Select(p => p.Replace('/', Path.DirectorySeparatorChar))).ToArray());
+			if (!File.Exists(path)) throw new InvalidOperationException($"File {string.Join("/", parts)} does not exist on the plant.");
+			return File.ReadAllBytes(path);
+		}
+
+		/// <summary>
+		/// The rows of a table that belong to the given instruments of the open database; refuses
+		/// an instrument of no open database.
+		/// </summary>
+		private static List<DataRow> InstrumentRows(CommandContext context, string tableName, ICollection<Guid> ids)
+		{
+			var known = new HashSet<Guid>(context.DatabaseRows("Instrument").AsEnumerable().Select(r => r.Field<Guid>("InstrumentUniqueID")));
+			var unknown = ids.FirstOrDefault(id => !known.Contains(id));
+			if (unknown != Guid.Empty || ids.Count == 0) throw new InvalidOperationException($"Instrument {unknown} does not exist in the open database.");
+			return context.Store[tableName].AsEnumerable().Where(r => ids.Contains(r.Field<Guid>("InstrumentUniqueID"))).ToList();
+		}
+
+		private static Guid InstrumentID(CommandContext context) => (Guid?)context.Parameter["InstrumentUniqueID"] ?? Guid.Empty;
+
+		/// <summary>
+		/// The file of one page of an instrument (by its file name), as bytes.
+		/// </summary>
+		[Command(CommandNames.GetSingleImageCommandName)]
+		public static RemoteResponse GetSingleImage(CommandContext context)
+		{
+			var fileName = (string)context.Parameter["FileName"];
+			var page = InstrumentRows(context, "InstrumentImage", new[] { InstrumentID(context) }).FirstOrDefault(r => r.Field<string>("FileName") == fileName)
+				?? throw new InvalidOperationException($"Image {fileName} is not a page of the instrument.");
+			return new RemoteResponse { ParameterObject = "{}", OutputData = ReadFile(page.Field<string>("Repository"), page.Field<string>("Folder"), fileName) };
+		}
+
+		/// <summary>
+		/// The pages of the given instruments with their files' bytes (column Content).
+		/// </summary>
+		[Command(CommandNames.GetImagesCommandName)]
+		public static RemoteResponse GetImages(CommandContext context)
+		{
+			var ids = new HashSet<Guid>(context.Parameter["InstrumentUniqueIDs"]?.Values<string>().Select(Guid.Parse) ?? Enumerable.Empty<Guid>());
+			var result = context.Store["InstrumentImage"].Clone();
+			result.Columns.Add("Content", typeof(byte[]));
+			foreach (var page in InstrumentRows(context, "InstrumentImage", ids).OrderBy(r => r.Field<int>("PageInVolume")).ThenBy(r => r.Field<int>("PageInInstrument")))
+			{
+				result.ImportRow(page);
+				result.Rows[result.Rows.Count - 1]["Content"] = ReadFile(page.Field<string>("Repository"), page.Field<string>("Folder"), page.Field<string>("FileName"));
+			}
+			return CommandContext.Reply(null, result);
+		}
+
+		/// <summary>
+		/// The file of one attachment of an instrument, as bytes.
+		/// </summary>
+		[Command(CommandNames.GetSingleAttachmentCommandName)]
+		public static RemoteResponse GetSingleAttachment(CommandContext context)
+		{
+			var fileName = (string)context.Parameter["FileName"];
+			var attachment = InstrumentRows(context, "InstrumentAttachment", new[] { InstrumentID(context) }).FirstOrDefault(r => r.Field<string>("FileName") == fileName)
+				?? throw new InvalidOperationException($"{fileName} is not an attachment of the instrument.");
+			return new RemoteResponse { ParameterObject = "{}", OutputData = ReadFile("Attachments", attachment.Field<string>("Folder"), fileName) };
+		}
+
+		/// <summary>
+		/// Counts printed (or viewed) pages of instruments of the open database in today's usage
+		/// row of the user.
+		/// </summary>
+		[Command(CommandNames.LogImagesCommandName)]
+		public static RemoteResponse LogImages(CommandContext context)
+		{
+			var ids = new HashSet<Guid>(context.Parameter["InstrumentUniqueIDs"]?.Values<string>().Select(Guid.Parse) ?? Enumerable.Empty<Guid>());
+			InstrumentRows(context, "Instrument", ids);
+			int count = (int?)context.Parameter["ImageCount"] ?? 0;
+			string column = (bool?)context.Parameter["Printed"] == true ? "ImagesPrinted" : "ImagesViewed";
+			string userName = context.User.Field<string>("UserName");
+			var usage = context.Store["Usage"];
+			var row = usage.AsEnumerable().FirstOrDefault(r => r.Field<int>("DatabaseID") == context.DatabaseID && r.Field<DateTime>("Date") == DateTime.Today && r.Field<string>("UserName") == userName);
+			if (row == null)
+			{
+				row = usage.NewRow();
+				row["DatabaseID"] = context.DatabaseID;
+				row["Date"] = DateTime.Today;
+				row["UserName"] = userName;
+				row["Minutes"] = 0; row["ImagesViewed"] = 0; row["ImagesPrinted"] = 0; row["Charge"] = 0m;
+				usage.Rows.Add(row);
+			}
+			row[column] = row.Field<int>(column) + count;
+			context.Store.Save();
+			return CommandContext.Reply(new { });
+		}
+
 		/// <summary>
 		/// The pages of the nearest instruments before and after the given one in its volume
 		/// folder (by PageInVolume), from the open database.

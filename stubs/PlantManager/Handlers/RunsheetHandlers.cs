@@ -9,7 +9,7 @@ namespace PlantManager.Handlers
 {
 	public static class RunsheetHandlers
 	{
-		private static readonly string[] InstrumentParts = { "Grantor", "Grantee", "SubdivisionProperty", "SurveyProperty", "TownshipProperty", "LegalProperty", "InstrumentNote", "InstrumentImage" };
+		private static readonly string[] InstrumentParts = { "Grantor", "Grantee", "SubdivisionProperty", "SurveyProperty", "TownshipProperty", "LegalProperty", "InstrumentNote", "InstrumentImage", "InstrumentAttachment" };
 
 		private static readonly string[] JoinColumns = { "DateAdded", "IsDeleted", "RunsheetFolderID", "FirstSearchNum", "SearchNums", "Bookmark" };
 
