@@ -24,7 +24,20 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 
 	private static readonly Regex DigitalExtension = new Regex(@"^\.(gif|jpe|jfif|dib|emf|wmf|ico)$", RegexOptions.IgnoreCase);
 
-	public ICallback Callback { get; set; }
+	private ICallback _Callback;
+
+	/// <summary>
+	/// The view; once it is there it shows the current attachment.
+	/// </summary>
+	public ICallback Callback
+	{
+		get => _Callback;
+		set
+		{
+			_Callback = value;
+			if (value != null && CurrentInstrumentAttachment != null) _ = LoadAttachment(CurrentInstrumentAttachment);
+		}
+	}
 
 	/// <summary>
 	/// The instrument's pages, with the neighbouring instruments' pages of the volume while ShowNeighbors.
@@ -139,6 +152,7 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 	{
 		var attachments = CurrentInstrument?.InstrumentAttachments ?? new List<InstrumentAttachment>();
 		CurrentAttachments = new ObservableCollection<InstrumentAttachment>(attachments);
+		CurrentInstrumentAttachment = CurrentAttachments.FirstOrDefault();
 		HierarchyTree = attachments
 			.GroupBy(a => string.IsNullOrEmpty(a.Folder) ? "Attachments" : a.Folder)
 			.Select(g => new AttachmentNode { Attachments = g.Key, Children = g.Select(a => new AttachmentNode { Attachments = a.FileName }).ToList() })

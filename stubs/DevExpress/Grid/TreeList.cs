@@ -21,7 +21,8 @@ namespace DevExpress.XtraTreeList
 		public TreeListColumnCollection Columns { get; }
 		public new TreeListNodes Nodes => new TreeListNodes(base.Nodes);
 		public TreeListMultiSelection Selection => new TreeListMultiSelection(SelectedNode as TreeListNode);
-		public string ChildListFieldName { get; set; } = "";
+		public string ChildListFieldName { get => childListFieldName; set { childListFieldName = value; if (dataSource != null) RefreshDataSource(); } }
+		string childListFieldName = "";
 		public DevExpress.XtraGrid.Views.Base.AppearanceBag Appearance { get; } = new DevExpress.XtraGrid.Views.Base.AppearanceBag();
 		public string KeyFieldName { get; set; } = "ID";
 		public string ParentFieldName { get; set; } = "ParentID";
@@ -268,7 +269,7 @@ namespace DevExpress.XtraTreeList.Columns
 		readonly TreeList owner;
 		internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
 		public new void AddRange(IEnumerable<TreeListColumn> columns) { foreach (var c in columns) c.TreeList = owner; base.AddRange(columns); owner.RefreshDataSource(); }
-		public TreeListColumn AddVisible(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName, Visible = true, VisibleIndex = Count, TreeList = owner }; Add(c); return c; }
+		public TreeListColumn AddVisible(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName, Visible = true, VisibleIndex = Count, TreeList = owner }; Add(c); owner.RefreshDataSource(); return c; }
 		public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
 		public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
 	}

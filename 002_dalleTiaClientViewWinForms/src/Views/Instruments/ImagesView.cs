@@ -40,8 +40,13 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
                     };
     }
 
+    private bool _BindingsInitialized;
+
     private void InitializeBindings()
     {
+        // Load and ViewModelSet both come here; the bindings, services and callback are made once.
+        if (_BindingsInitialized) { return; }
+        _BindingsInitialized = true;
         var fluent = mvvmContext.OfType<ImagesViewModel>();
         fluent.ViewModel.InitializeBindings();
         fluent.ViewModel.Callback = this;
@@ -151,7 +156,8 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
                                image.SelectActiveFrame(FrameDimension.Page, frameIndex);
                                using (var ms = new MemoryStream())
                                {
-                                   image.Save(ms, ImageFormat.Tiff);
+                                   // PNG: the TIFF encoder of GDI+ under Mono (libgdiplus) crashes.
+                                   image.Save(ms, ImageFormat.Png);
                                    ms.Seek(0, SeekOrigin.Begin);
                                    // The saved single-frame copy replaces the local reference, so
                                    // the editor shows only the selected page while CurrentImage
