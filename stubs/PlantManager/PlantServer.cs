@@ -66,6 +66,14 @@ namespace PlantManager
 		{
 			try
 			{
+				if (context.Request.HttpMethod == "GET")
+				{
+					// A page's link (Image URL): the page file's bytes.
+					byte[] file;
+					lock (_Store) file = Handlers.ImageHandlers.PageFile(_Store, Uri.UnescapeDataString(context.Request.Url.AbsolutePath));
+					context.Response.OutputStream.Write(file, 0, file.Length);
+					return;
+				}
 				var request = (RemoteRequest)new DataContractSerializer(typeof(RemoteRequest)).ReadObject(context.Request.InputStream);
 				if (!_Handlers.TryGetValue(request.CommandName ?? string.Empty, out var handler))
 				{

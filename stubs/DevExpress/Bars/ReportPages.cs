@@ -100,17 +100,20 @@ namespace DevExpress.XtraReports.UI
 			{
 				document.Info.Title = ExportOptions.Pdf.DocumentOptions.Title ?? Title;
 				document.Info.Author = ExportOptions.Pdf.DocumentOptions.Author ?? string.Empty;
+				// Pages go in as JPEG and nothing is deflated: PDFsharp's deflate under Mono writes a bad checksum.
+				document.Options.NoCompression = true;
+				document.Options.CompressContentStreams = false;
 				foreach (var image in Pages)
 				{
 					var page = document.AddPage();
 					page.Width = XUnit.FromPoint(PageWidth * 0.72);
 					page.Height = XUnit.FromPoint(PageHeight * 0.72);
-					using (var png = new MemoryStream())
+					using (var jpeg = new MemoryStream())
 					{
-						using (var bitmap = new Bitmap(image)) bitmap.Save(png, ImageFormat.Png);
-						png.Position = 0;
+						using (var bitmap = new Bitmap(image)) bitmap.Save(jpeg, ImageFormat.Jpeg);
+						jpeg.Position = 0;
 						using (var gfx = XGraphics.FromPdfPage(page))
-						using (var picture = XImage.FromStream(png))
+						using (var picture = XImage.FromStream(jpeg))
 						{
 							var r = Fit(new SizeF(picture.PixelWidth, picture.PixelHeight), new SizeF((float)page.Width.Point, (float)page.Height.Point));
 							gfx.DrawImage(picture, r.X, r.Y, r.Width, r.Height);

@@ -34,6 +34,17 @@ namespace PlantManager.Handlers
 			return context.Store[tableName].AsEnumerable().Where(r => ids.Contains(r.Field<Guid>("InstrumentUniqueID"))).ToList();
 		}
 
+		/// <summary>
+		/// The file of the page whose link ends with Repository/Folder/FileName; refuses a path
+		/// that is no page.
+		/// </summary>
+		public static byte[] PageFile(PlantStore store, string path)
+		{
+			var page = store["InstrumentImage"].AsEnumerable().FirstOrDefault(r => path.EndsWith("/" + string.Join("/", r.Field<string>("Repository"), r.Field<string>("Folder"), r.Field<string>("FileName"))))
+				?? throw new InvalidOperationException($"{path} is not a page image.");
+			return ReadFile(page.Field<string>("Repository"), page.Field<string>("Folder"), page.Field<string>("FileName"));
+		}
+
 		private static Guid InstrumentID(CommandContext context) => (Guid?)context.Parameter["InstrumentUniqueID"] ?? Guid.Empty;
 
 		/// <summary>
