@@ -42,7 +42,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
 	public class DockingContainerCollection : List<DockingContainer> { }
 
-	/// <summary>Layout tree node from the designer; kept as data only.</summary>
+	/// <summary>Layout tree node from the designer; a widget view in free layout arranges its documents by it.</summary>
 	public class DockingContainer
 	{
 		public object Element { get; set; }
@@ -233,6 +233,19 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 		{
 			if (_host == null) return;
 			var docs = Documents.Where(d => d.Control != null).ToList();
+			if (LayoutMode == LayoutMode.FreeLayout && RootContainer.Nodes.Any(n => Shown(n, docs)))
+			{
+				// Free layout: the designer's docking containers, side by side or stacked by their
+				// Orientation, sharing the space equally.
+				_host.SuspendLayout();
+				foreach (Control c in _host.Controls.Cast<Control>().ToArray()) { _host.Controls.Remove(c); }
+				_host.ColumnStyles.Clear();
+				_host.RowStyles.Clear();
+				_host.ColumnCount = _host.RowCount = 1;
+				_host.Controls.Add(Arrange(RootContainer, docs), 0, 0);
+				_host.ResumeLayout();
+				return;
+			}
 			var columns = StackGroups.Select(g => g.Items.Where(docs.Contains).Cast<BaseDocument>().ToList()).Where(c => c.Count > 0).ToList();
 			var rest = docs.Where(d => !columns.Any(c => c.Contains(d))).ToList();
 			if (rest.Count > 0) columns.Add(rest);
@@ -254,6 +267,23 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 				_host.Controls.Add(col, i, 0);
 			}
 			_host.ResumeLayout();
+		}
+
+		static bool Shown(Tabbed.DockingContainer node, List<BaseDocument> docs) => node.Element is BaseDocument d ? docs.Contains(d) : node.Nodes.Any(n => Shown(n, docs));
+
+		Control Arrange(Tabbed.DockingContainer node, List<BaseDocument> docs)
+		{
+			if (node.Element is BaseDocument document) return CreatePanel(document);
+			var nodes = node.Nodes.Where(n => Shown(n, docs)).ToList();
+			bool across = node.Orientation == Orientation.Horizontal;
+			var table = new TableLayoutPanel { Dock = DockStyle.Fill, Margin = Padding.Empty, ColumnCount = across ? nodes.Count : 1, RowCount = across ? 1 : nodes.Count };
+			for (int i = 0; i < nodes.Count; i++)
+			{
+				if (across) table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / nodes.Count));
+				else table.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / nodes.Count));
+				table.Controls.Add(Arrange(nodes[i], docs), across ? i : 0, across ? 0 : i);
+			}
+			return table;
 		}
 
 		Control CreatePanel(BaseDocument d)
