@@ -18,12 +18,22 @@ public static class ImagesReport
 	/// <summary>
 	/// The page file of an instrument, read from the plant manager.
 	/// </summary>
-	public static Image GetImage(InstrumentImage page)
+	public static Image GetImage(InstrumentImage page) => ToImage(GetContent(page));
+
+	/// <summary>
+	/// The bytes of the page file of an instrument, read from the plant manager.
+	/// </summary>
+	public static byte[] GetContent(InstrumentImage page)
 	{
 		var (_, content) = new GetSingleImageCommand().ExecuteCommand(new GetSingleImageCommand.Request { InstrumentUniqueID = page.InstrumentUniqueID, FileName = page.FileName });
-		// The stream stays open: GDI+ reads the frames of a multi-page TIFF from it.
-		return Image.FromStream(new MemoryStream(content ?? throw new InvalidOperationException($"Image {page.FileName} is empty.")));
+		return content ?? throw new InvalidOperationException($"Image {page.FileName} is empty.");
 	}
+
+	/// <summary>
+	/// The image of a file's bytes; the stream stays open, GDI+ reads the frames of a multi-page
+	/// TIFF from it.
+	/// </summary>
+	public static Image ToImage(byte[] content) => Image.FromStream(new MemoryStream(content));
 
 	/// <summary>
 	/// The page files of the given instruments, in volume page order, by instrument.
@@ -32,7 +42,7 @@ public static class ImagesReport
 	{
 		var (_, data) = new GetImagesCommand().ExecuteCommandWaitDataSet(new GetImagesCommand.Request { InstrumentUniqueIDs = instrumentIDs.ToList() });
 		return data.Tables["InstrumentImage"].Rows.Cast<DataRow>()
-			.ToLookup(r => (Guid)r["InstrumentUniqueID"], r => Image.FromStream(new MemoryStream((byte[])r["Content"])));
+			.ToLookup(r => (Guid)r["InstrumentUniqueID"], r => ToImage((byte[])r["Content"]));
 	}
 
 	/// <summary>

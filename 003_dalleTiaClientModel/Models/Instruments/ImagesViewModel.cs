@@ -61,6 +61,7 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 	/// </summary>
 	private async Task LoadImage(InstrumentImage page)
 	{
+		_CurrentContent = null;
 		if (page == null)
 		{
 			CurrentImage = null;
@@ -71,8 +72,10 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 		ui?.StartImageProcessing();
 		try
 		{
-			var image = await Task.Run(() => ImagesReport.GetImage(page));
-			if (page == CurrentInstrumentImage) CurrentImage = image;
+			var content = await Task.Run(() => ImagesReport.GetContent(page));
+			if (page != CurrentInstrumentImage) return;
+			_CurrentContent = content;
+			CurrentImage = ImagesReport.ToImage(content);
 		}
 		catch (Exception ex)
 		{
@@ -86,6 +89,11 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 			ui?.EndImageProcessing();
 		}
 	}
+
+	/// <summary>
+	/// The file of the page shown; the view turns and disposes the images it is given.
+	/// </summary>
+	private byte[] _CurrentContent;
 
 	private MainViewModel Main
 	{
@@ -212,18 +220,15 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 		=> Print(PrintTitle, CurrentImages ?? new List<InstrumentImage>(), p => ImagesReport.Frames(ImagesReport.GetImage(p)), cancellationToken);
 
 	/// <summary>
-	/// Prints the page on screen (the frame shown) turned by the view's rotation.
+	/// Prints the page on screen (each frame of its file) turned by the view's rotation.
 	/// </summary>
 	public Task PrintImage(int rotateAngle, CancellationToken cancellationToken)
 	{
-		var image = CurrentImage;
+		var content = _CurrentContent;
 		var page = CurrentInstrumentImage;
-		return Print(PrintTitle, image == null || page == null ? new List<InstrumentImage>() : new List<InstrumentImage> { page }, _ =>
-		{
-			var copy = new Bitmap(image);
-			copy.RotateFlip(rotateAngle switch { 90 => RotateFlipType.Rotate90FlipNone, 180 => RotateFlipType.Rotate180FlipNone, 270 => RotateFlipType.Rotate270FlipNone, _ => RotateFlipType.RotateNoneFlipNone });
-			return new[] { copy };
-		}, cancellationToken);
+		var turn = rotateAngle switch { 90 => RotateFlipType.Rotate90FlipNone, 180 => RotateFlipType.Rotate180FlipNone, 270 => RotateFlipType.Rotate270FlipNone, _ => RotateFlipType.RotateNoneFlipNone };
+		return Print(PrintTitle, content == null || page == null ? new List<InstrumentImage>() : new List<InstrumentImage> { page },
+			_ => ImagesReport.Frames(ImagesReport.ToImage(content)).Select(frame => { frame.RotateFlip(turn); return frame; }).ToList(), cancellationToken);
 	}
 
 	public Task PrintSelectedImages(CancellationToken cancellationToken)
