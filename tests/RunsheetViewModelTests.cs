@@ -126,24 +126,23 @@ public class RunsheetViewModelTests
 	public void ClosingAChangedRunsheetAsksAndSavesIt()
 	{
 		var model = Open(1);
-		model.OpenRunsheetFolder(null);
-		model.Instruments.Single(i => i.InstrumentID == 4).Selected = true;
-		model.AddRunsheetFolderInstruments(model.Folders.Single(f => f.Name == "Chain of title"));
+		var instrument = model.Instruments.Single(i => i.InstrumentID == 4);
+		instrument.Remarks = "Closing saves it";
+		model.InstrumentEdited(instrument, null);
 		_Messages.Answer = MessageResult.Yes;
 
 		_Main.CloseAllRunsheets();
 
 		Assert.Contains("Save the changes to runsheet RS2?", _Messages.Texts);
 		Assert.Empty(_Documents.Documents);
-		Assert.Equal(1, Reload(1).Instruments.Single(i => i.InstrumentID == 4).RunsheetFolderID);
+		Assert.Equal("Closing saves it", Reload(1).Instruments.Single(i => i.InstrumentID == 4).Remarks);
 	}
 
 	[Fact]
 	public void CancellingTheSaveQuestionKeepsTheRunsheetAndTheProgramOpen()
 	{
 		var model = Open(1);
-		model.Instruments.First().Selected = true;
-		model.DeleteRunsheetFolderInstruments();
+		model.InstrumentEdited(model.Instruments.First(), null);
 		_Messages.Answer = MessageResult.Cancel;
 		var closing = new System.ComponentModel.CancelEventArgs();
 

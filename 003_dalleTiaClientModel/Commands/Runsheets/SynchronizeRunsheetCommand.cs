@@ -1,3 +1,4 @@
+using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Common.Commands;
 
 namespace dalleTia.Client.Model.Commands.Runsheets;
@@ -28,6 +29,17 @@ public class SynchronizeRunsheetCommand : SendMessageCommand<SynchronizeRunsheet
 		public DateTime? DateInstrument { get; set; }
 		public decimal? Amount { get; set; }
 		public string Remarks { get; set; }
+		public string GF_ { get; set; }
+
+		/// <summary>
+		/// The instrument's parts; each list sent replaces the plant's.
+		/// </summary>
+		public List<Grantor> Grantors { get; set; }
+		public List<Grantee> Grantees { get; set; }
+		public List<SubdivisionProperty> SubdivisionProperties { get; set; }
+		public List<SurveyProperty> SurveyProperties { get; set; }
+		public List<TownshipProperty> TownshipProperties { get; set; }
+		public List<LegalProperty> LegalProperties { get; set; }
 	}
 
 	public class Response

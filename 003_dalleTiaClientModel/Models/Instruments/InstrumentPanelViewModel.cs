@@ -20,6 +20,15 @@ public abstract class InstrumentPanelViewModel : ViewModelBase, IInstrumentPanel
 
 	public void SetInstrument(Instrument instrument) => CurrentInstrument = instrument;
 
+	/// <summary>
+	/// Shows the instrument again after its parts or notes changed.
+	/// </summary>
+	public void Refresh()
+	{
+		RaisePropertyChanged(nameof(CurrentInstrument));
+		OnCurrentInstrumentChanged();
+	}
+
 	public virtual void InitializeBindings()
 	{
 	}

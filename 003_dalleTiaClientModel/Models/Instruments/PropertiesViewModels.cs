@@ -49,6 +49,7 @@ public abstract class QuarterPropertiesViewModel<T> : PropertiesViewModel<T> whe
 		{
 			row.Quarters = editor.DisplayedQuarters;
 			Grid.RefreshDataSource();
+			(ParentViewModel as Runsheets.RunsheetViewModel)?.InstrumentEdited(CurrentInstrument, this);
 		}
 	}
 }

@@ -31,8 +31,6 @@ public partial class RunsheetViewModel
 	public void SendImagesReportByEmail() => NotAvailable("Email images");
 	public void GenerateImagesLink() => NotAvailable("Image URL");
 	public void ShowBigImages() => NotAvailable("Big image");
-	public void CreateRunsheetFolder() => NotAvailable("Create commitment");
-	public void DeleteRunsheetFolder() => NotAvailable("Delete commitment");
 	public void AddInstrumentsToRunsheet(Runsheet target) => NotAvailable("Add selected to RS");
 	public void MergeInstrumentsToRunsheet(Runsheet target) => NotAvailable("Merge Search to RS");
 	public void AddInstrumentsToBasket() => NotAvailable("Add to basket");
@@ -48,7 +46,6 @@ public partial class RunsheetViewModel
 		Main?.RunsheetsService?.FindDocument(this)?.Close();
 		Main?.UIHelper?.UpdateRunsheetDescription();
 	}
-	public void EditInstrumentNotes() => NotAvailable("Instrument Notes");
 	public void SendReviewRequest() => NotAvailable("Request review");
 	public void ShareRunsheet() => NotAvailable("Share runsheet");
 	public void CopyParts() => NotAvailable("Copy parts");

@@ -173,10 +173,12 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 	}
 
 	/// <summary>
-	/// Sends the folder and bookmark of every instrument; the runsheet is unchanged afterwards.
+	/// Sends the folder and bookmark of every instrument and the instruments edited; the runsheet
+	/// is unchanged afterwards.
 	/// </summary>
 	public void SaveRunsheet()
 	{
+		SynchronizeEdited();
 		new SaveRunsheetCommand().ExecuteCommand(new SaveRunsheetCommand.Request
 		{
 			RunsheetID = RunsheetID,
@@ -405,25 +407,6 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 
 	#endregion
 
-	#region Folders
-
-	public void AddRunsheetFolderInstruments(RunsheetFolder folder)
-	{
-		if (folder == null || folder.RunsheetFolderID == 0) return;
-		foreach (var instrument in SelectedInstruments) instrument.RunsheetFolderID = folder.RunsheetFolderID;
-		IsChanged = true;
-		RefreshInstruments();
-	}
-
-	public void DeleteRunsheetFolderInstruments()
-	{
-		foreach (var instrument in SelectedInstruments) instrument.RunsheetFolderID = null;
-		IsChanged = true;
-		RefreshInstruments();
-	}
-
-	#endregion
-
 	#region Notes, name, clone
 
 	public void EditRunsheetNotes()
@@ -504,7 +487,8 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 		Instruments = instruments.Select(i => new SynchronizeRunsheetCommand.InstrumentFields
 		{
 			InstrumentUniqueID = i.InstrumentUniqueID, RecordType = i.RecordType, InstrumentType = i.InstrumentType, Volume = i.Volume, StartPage = i.StartPage,
-			Year = i.Year, FileNumber = i.FileNumber, DateFiled = i.DateFiled, DateInstrument = i.DateInstrument, Amount = i.Amount, Remarks = i.Remarks,
+			Year = i.Year, FileNumber = i.FileNumber, DateFiled = i.DateFiled, DateInstrument = i.DateInstrument, Amount = i.Amount, Remarks = i.Remarks, GF_ = i.GF_,
+			Grantors = i.Grantors, Grantees = i.Grantees, SubdivisionProperties = i.SubdivisionProperties, SurveyProperties = i.SurveyProperties, TownshipProperties = i.TownshipProperties, LegalProperties = i.LegalProperties,
 		}).ToList(),
 	}).Count;
 

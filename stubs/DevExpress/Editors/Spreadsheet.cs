@@ -281,19 +281,29 @@ namespace DevExpress.XtraSpreadsheet
 	/// <summary>Shows the active worksheet of Document in a grid, with a tab per worksheet below it; edits go into the worksheet's cells.</summary>
 	public class SpreadsheetControl : Control, System.ComponentModel.ISupportInitialize
 	{
-		readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50 };
+		DataGridView grid;
 		readonly TabControl tabs = new TabControl { Dock = DockStyle.Bottom, Height = 24, Alignment = TabAlignment.Bottom };
 		Workbook document;
 		bool refreshing, suspended;
 		public SpreadsheetControl()
 		{
-			Controls.Add(grid);
 			Controls.Add(tabs);
 			tabs.SelectedIndexChanged += (s, e) => { if (!refreshing && tabs.SelectedIndex >= 0) Document.Worksheets.ActiveWorksheet = Document.Worksheets[tabs.SelectedIndex]; };
-			grid.CellValueChanged += (s, e) => Modified = true;
-			grid.CellEndEdit += (s, e) => CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
 			CreateNewDocument();
 			Document.Worksheets.Add("Sheet1");
+		}
+		/// <summary>A new grid for each document: Mono's grid, once a row was added in it, shows the next table short of rows.</summary>
+		void NewGrid()
+		{
+			var old = grid;
+			grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50, ReadOnly = old?.ReadOnly ?? false };
+			grid.CellValueChanged += (s, e) => Modified = true;
+			grid.CellEndEdit += (s, e) => CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
+			Controls.Add(grid);
+			grid.BringToFront();
+			if (old == null) return;
+			Controls.Remove(old);
+			old.Dispose();
 		}
 		public IWorkbook Document => document;
 		public bool Modified { get; set; }
@@ -309,6 +319,7 @@ namespace DevExpress.XtraSpreadsheet
 		public void CreateNewDocument() => CreateNewDocument(new Workbook());
 		void CreateNewDocument(Workbook book)
 		{
+			NewGrid();
 			document = book;
 			document.Changed += (s, e) => RefreshView();
 			Modified = false;

@@ -39,6 +39,8 @@ namespace DevExpress.Spreadsheet
 				for (int r = 0; r < table.Rows.Count; r++)
 					for (int c = 0; c < table.Columns.Count; c++)
 						if (!(table.Rows[r][c] is DBNull)) sheet.SetValue(r, c, table.Rows[r][c]);
+				// Column widths are not kept in the file: each column fits its text.
+				sheet.Columns.AutoFit(0, table.Columns.Count - 1);
 			}
 			return book;
 		}

@@ -171,8 +171,8 @@ namespace PlantManager.Handlers
 				var id = Guid.Parse((string)fields["InstrumentUniqueID"]);
 				var row = joins.Contains(id) ? table.AsEnumerable().FirstOrDefault(r => r.Field<Guid>("InstrumentUniqueID") == id) : null;
 				if (row == null) throw new InvalidOperationException($"Instrument {id} is not on runsheet {runsheet["RunsheetName"]}.");
-				bool changed = false;
-				foreach (var field in fields.Properties().Where(p => p.Name != "InstrumentUniqueID"))
+				bool changed = InstrumentEditHandlers.SaveParts(context, id, fields);
+				foreach (var field in fields.Properties().Where(p => p.Name != "InstrumentUniqueID" && !InstrumentEditHandlers.IsPart(p.Name)))
 				{
 					object value = field.Value.Type == JTokenType.Null ? DBNull.Value : field.Value.ToObject(table.Columns[field.Name].DataType);
 					if (Equals(row[field.Name], value)) continue;
