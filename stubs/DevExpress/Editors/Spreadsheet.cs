@@ -292,13 +292,18 @@ namespace DevExpress.XtraSpreadsheet
 			CreateNewDocument();
 			Document.Worksheets.Add("Sheet1");
 		}
-		/// <summary>A new grid for each document: Mono's grid, once a row was added in it, shows the next table short of rows.</summary>
+		/// <summary>A new grid for each worksheet shown: Mono's grid, once a row was added in it, shows the next table short of rows.</summary>
 		void NewGrid()
 		{
 			var old = grid;
 			grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50, ReadOnly = old?.ReadOnly ?? false };
 			grid.CellValueChanged += (s, e) => Modified = true;
-			grid.CellEndEdit += (s, e) => CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
+			grid.CellEndEdit += (s, e) =>
+			{
+				// A row typed into the grid's new row joins the worksheet's table only once its edit ends.
+				if (grid.DataSource != null && grid.BindingContext[grid.DataSource] is CurrencyManager rows) rows.EndCurrentEdit();
+				CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
+			};
 			Controls.Add(grid);
 			grid.BringToFront();
 			if (old == null) return;
@@ -319,7 +324,6 @@ namespace DevExpress.XtraSpreadsheet
 		public void CreateNewDocument() => CreateNewDocument(new Workbook());
 		void CreateNewDocument(Workbook book)
 		{
-			NewGrid();
 			document = book;
 			document.Changed += (s, e) => RefreshView();
 			Modified = false;
@@ -362,6 +366,7 @@ namespace DevExpress.XtraSpreadsheet
 				foreach (var ws in document.Worksheets) tabs.TabPages.Add(ws.Name);
 				var active = document.Worksheets.ActiveWorksheet;
 				if (active != null) tabs.SelectedIndex = document.Worksheets.ToList().IndexOf(active);
+				if (grid == null || !ReferenceEquals(grid.DataSource, active?.Table)) NewGrid();
 				grid.DataSource = active?.Table;
 				if (active != null)
 					foreach (DataGridViewColumn c in grid.Columns) c.Width = active.Columns[c.Index].WidthInPixels;

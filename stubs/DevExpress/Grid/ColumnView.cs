@@ -332,6 +332,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		void SelectionUpdated(CollectionChangeAction action, int handle)
 		{
+			WriteSelectorField();
 			if (GridControl?.MainView == this) GridControl.Grid.ShowSelection(this);
 			RaiseSelectionChanged(action, handle);
 		}
@@ -344,7 +345,17 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (now.SetEquals(selected)) return;
 			selected.Clear();
 			selected.UnionWith(now);
+			WriteSelectorField();
 			RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
+		}
+
+		// The check-box selector's field holds each row's selection: written when the selection changes, read when the rows refresh.
+		System.Reflection.PropertyInfo SelectorField(object row) => string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) ? null : row?.GetType().GetProperty(OptionsSelection.CheckBoxSelectorField) is { PropertyType: var t, CanWrite: true } p && t == typeof(bool) ? p : null;
+
+		void WriteSelectorField()
+		{
+			if (list == null) return;
+			for (int i = 0; i < list.Count; i++) SelectorField(list[i])?.SetValue(list[i], selected.Contains(i));
 		}
 
 		internal void OnColumnsChanged() { if (GridControl?.MainView == this && !IsUpdateLocked) GridControl.Grid.Render(this); }
@@ -378,6 +389,11 @@ namespace DevExpress.XtraGrid.Views.Base
 			selected.Clear();
 			if (list != null)
 				foreach (var o in selectedRows) { int i = list.IndexOf(o); if (i >= 0 && (sameList || true)) selected.Add(i); }
+			if (list != null && list.Count > 0 && SelectorField(list[0]) != null)
+			{
+				selected.Clear();
+				for (int i = 0; i < list.Count; i++) if (SelectorField(list[i])?.GetValue(list[i]) is true) selected.Add(i);
+			}
 			int nf = focusedRow != null && list != null ? GetRowHandle(list.IndexOf(focusedRow)) : GridControl.InvalidRowHandle;
 			if (nf < 0 && rows.Count > 0) nf = Math.Max(0, Math.Min(focused < 0 ? 0 : focused, rows.Count - 1));
 			if (GridControl?.MainView == this) GridControl.Grid.Render(this);
