@@ -177,12 +177,16 @@ public class InstrumentEditViewModel : InstrumentPanelViewModel
 		if (instrument == null) return;
 		try
 		{
-			var names = instrument.Grantors.Cast<Party>().Concat(instrument.Grantees).Select(p => p.Name).Where(n => !string.IsNullOrWhiteSpace(n)).Distinct().ToList();
-			var (_, parties) = new LookupPartiesCommand().ExecuteCommandWaitDataSet(new LookupPartiesCommand.Request { Names = names });
-			var masters = parties.Tables["Party"].ToList<DataSets.Lookups.Party>();
+			var masters = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+			foreach (var name in instrument.Grantors.Cast<Party>().Concat(instrument.Grantees).Select(p => p.Name?.Trim()).Where(n => !string.IsNullOrEmpty(n)).Distinct(StringComparer.OrdinalIgnoreCase))
+			{
+				var (_, parties) = new LookupPartiesCommand().ExecuteCommandWaitDataSet(new LookupPartiesCommand.Request { Filter = name });
+				var master = parties.Tables["Party"].ToList<DataSets.Lookups.Party>().FirstOrDefault(m => Same(m.Name, name));
+				if (master?.PartyNameID > 0) masters[name] = master.PartyNameID.Value;
+			}
 			foreach (var party in instrument.Grantors.Cast<Party>().Concat(instrument.Grantees))
 			{
-				party.PartyNameID = masters.FirstOrDefault(m => Same(m.Name, party.Name))?.PartyNameID ?? 0;
+				party.PartyNameID = masters.TryGetValue(party.Name?.Trim() ?? string.Empty, out var id) ? id : 0;
 			}
 			var subdivisions = Lookup<DataSets.Lookups.Subdivision>(CommandNames.LookupSubdivisionsCommandName);
 			foreach (var sd in instrument.SubdivisionProperties)

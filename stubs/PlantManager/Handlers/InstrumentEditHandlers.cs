@@ -11,19 +11,20 @@ namespace PlantManager.Handlers
 	public static class InstrumentEditHandlers
 	{
 		/// <summary>
-		/// The party names (PartyNameID, Name) of the open database's grantors and grantees that
-		/// match one of the names asked for, case aside.
+		/// The party names (PartyNameID, Name) of the open database's grantors and grantees whose
+		/// name holds the filter, case aside.
 		/// </summary>
 		[Command(CommandNames.LookupPartiesCommandName)]
 		public static RemoteResponse LookupParties(CommandContext context)
 		{
-			var names = new HashSet<string>(context.Parameter["Names"]?.Values<string>().Where(n => n != null).Select(n => n.Trim()) ?? Enumerable.Empty<string>(), StringComparer.OrdinalIgnoreCase);
+			var filter = ((string)context.Parameter["Filter"] ?? string.Empty).Trim();
+			if (filter.Length == 0) throw new InvalidOperationException("Enter a name to search for.");
 			var instruments = new HashSet<Guid>(context.Store["Instrument"].Select($"DatabaseID = {context.DatabaseID}").Select(r => r.Field<Guid>("InstrumentUniqueID")));
 			var parties = new DataTable("Party");
 			parties.Columns.Add("PartyNameID", typeof(int));
 			parties.Columns.Add("Name", typeof(string));
 			foreach (var party in context.Store["Grantor"].AsEnumerable().Concat(context.Store["Grantee"].AsEnumerable())
-				.Where(r => instruments.Contains(r.Field<Guid>("InstrumentUniqueID")) && r.Field<int?>("PartyNameID") > 0 && names.Contains(r.Field<string>("Name")?.Trim() ?? string.Empty))
+				.Where(r => instruments.Contains(r.Field<Guid>("InstrumentUniqueID")) && r.Field<int?>("PartyNameID") > 0 && (r.Field<string>("Name") ?? string.Empty).IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)
 				.GroupBy(r => r.Field<int>("PartyNameID")))
 			{
 				parties.Rows.Add(party.Key, party.First().Field<string>("Name"));

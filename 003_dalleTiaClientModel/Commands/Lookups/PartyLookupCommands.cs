@@ -5,7 +5,7 @@ using dalleTia.Common.Commands;
 namespace dalleTia.Client.Model.Commands.Lookups;
 
 /// <summary>
-/// The master party names of the open database that match the names given (table "Party").
+/// The party names of the open database (table "Party") whose name holds the text given.
 /// </summary>
 public class LookupPartiesCommand : GetResourceCommand<LookupPartiesCommand.Request, LookupPartiesCommand.Response, DataSet>
 {
@@ -13,7 +13,7 @@ public class LookupPartiesCommand : GetResourceCommand<LookupPartiesCommand.Requ
 
 	public class Request
 	{
-		public List<string> Names { get; set; } = new List<string>();
+		public string Filter { get; set; }
 	}
 
 	public class Response
