@@ -28,8 +28,6 @@ public partial class RunsheetViewModel
 	public void ShowInstrumentsSpreadsheet(string layout) => NotAvailable($"Spreadsheet {layout}");
 	public void SendInstrumentsReportByEmail() => NotAvailable("Email report");
 	public void SendImagesReportByEmail() => NotAvailable("Email images");
-	public void CreateRunsheetFolder() => NotAvailable("Create commitment");
-	public void DeleteRunsheetFolder() => NotAvailable("Delete commitment");
 	/// <summary>
 	/// Marks the runsheet for delete (Restore RS in the runsheet list brings it back) and closes it.
 	/// </summary>
@@ -40,7 +38,6 @@ public partial class RunsheetViewModel
 		Main?.RunsheetsService?.FindDocument(this)?.Close();
 		Main?.UIHelper?.UpdateRunsheetDescription();
 	}
-	public void EditInstrumentNotes() => NotAvailable("Instrument Notes");
 	public void SendReviewRequest() => NotAvailable("Request review");
 	public void ShareRunsheet() => NotAvailable("Share runsheet");
 

@@ -281,19 +281,34 @@ namespace DevExpress.XtraSpreadsheet
 	/// <summary>Shows the active worksheet of Document in a grid, with a tab per worksheet below it; edits go into the worksheet's cells.</summary>
 	public class SpreadsheetControl : Control, System.ComponentModel.ISupportInitialize
 	{
-		readonly DataGridView grid = new DevExpress.XtraGrid.FocusSafeDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50 };
+		DataGridView grid;
 		readonly TabControl tabs = new TabControl { Dock = DockStyle.Bottom, Height = 24, Alignment = TabAlignment.Bottom };
 		Workbook document;
 		bool refreshing, suspended;
 		public SpreadsheetControl()
 		{
-			Controls.Add(grid);
 			Controls.Add(tabs);
 			tabs.SelectedIndexChanged += (s, e) => { if (!refreshing && tabs.SelectedIndex >= 0) Document.Worksheets.ActiveWorksheet = Document.Worksheets[tabs.SelectedIndex]; };
-			grid.CellValueChanged += (s, e) => Modified = true;
-			grid.CellEndEdit += (s, e) => CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
 			CreateNewDocument();
 			Document.Worksheets.Add("Sheet1");
+		}
+		/// <summary>A new grid for each worksheet shown: Mono's grid, once a row was added in it, shows the next table short of rows.</summary>
+		void NewGrid()
+		{
+			var old = grid;
+			grid = new DevExpress.XtraGrid.FocusSafeDataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, RowHeadersWidth = 50, ReadOnly = old?.ReadOnly ?? false };
+			grid.CellValueChanged += (s, e) => Modified = true;
+			grid.CellEndEdit += (s, e) =>
+			{
+				// A row typed into the grid's new row joins the worksheet's table only once its edit ends.
+				if (grid.DataSource != null && grid.BindingContext[grid.DataSource] is CurrencyManager rows) rows.EndCurrentEdit();
+				CellEndEdit?.Invoke(this, new SpreadsheetCellValidatingEventArgs(ActiveWorksheet, new Cell(ActiveWorksheet, e.RowIndex, e.ColumnIndex)));
+			};
+			Controls.Add(grid);
+			grid.BringToFront();
+			if (old == null) return;
+			Controls.Remove(old);
+			old.Dispose();
 		}
 		public IWorkbook Document => document;
 		public bool Modified { get; set; }
@@ -351,6 +366,7 @@ namespace DevExpress.XtraSpreadsheet
 				foreach (var ws in document.Worksheets) tabs.TabPages.Add(ws.Name);
 				var active = document.Worksheets.ActiveWorksheet;
 				if (active != null) tabs.SelectedIndex = document.Worksheets.ToList().IndexOf(active);
+				if (grid == null || !ReferenceEquals(grid.DataSource, active?.Table)) NewGrid();
 				grid.DataSource = active?.Table;
 				if (active != null)
 					foreach (DataGridViewColumn c in grid.Columns) c.Width = active.Columns[c.Index].WidthInPixels;

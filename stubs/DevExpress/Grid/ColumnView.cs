@@ -343,8 +343,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(action, handle));
 		}
 
-		// With check boxes, the rows' CheckBoxSelectorField holds their ticks.
-		PropertyDescriptor SelectorField => OptionsSelection.CheckBoxes && !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) && list != null
+		// The rows' CheckBoxSelectorField holds their selection: written when it changes, read when the rows refresh.
+		PropertyDescriptor SelectorField => !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField) && list != null
 			? ListBindingHelper.GetListItemProperties(list).Find(OptionsSelection.CheckBoxSelectorField, false) : null;
 
 		internal void SetSelectionFromGrid(IEnumerable<int> handles)
