@@ -41,6 +41,12 @@ public class ApplicationSettings
 	[Category("Lists"), Description("How far back the order list goes.")]
 	public ListPeriod ListOrdersPeriod { get; set; }
 
+	[Category("Searches"), Description("How the party search dialog opens: Regular (a part of the name) or Advanced (\"Last; First\").")]
+	public PartiesSearchType PartiesSearchType { get; set; }
+
+	[Category("Searches"), Description("The party search dialog opens with Soundex and Synonyms ticked.")]
+	public bool ExtendedPartiesSearch { get; set; }
+
 	[Category("Runsheets"), Description("Layout a runsheet opens with: Widgets, SingleMonitor or a saved layout name; blank for the built-in one.")]
 	public string DefaultRunsheetViewName { get; set; }
 

@@ -36,6 +36,22 @@ namespace dalleTia.Common.Common
 		/// Highest bit in use is 1 &lt;&lt; 15 = 32768; a new right should take the next free bit,
 		/// never reuse one.
 		/// </summary>
-		UserRight_LORRALINAdministrator = 1 << 15
+		UserRight_LORRALINAdministrator = 1 << 15,
+		/// <summary>
+		/// Edit the party names and their notes (the party search).
+		/// </summary>
+		AddModifyDeletePartyName = 1 << 16,
+		/// <summary>
+		/// Edit and add subdivisions (the subdivision search).
+		/// </summary>
+		UpdateRights = 1 << 17,
+		/// <summary>
+		/// Edit and add surveys (the survey search).
+		/// </summary>
+		IC_Update_Survey_Attributes = 1 << 18,
+		/// <summary>
+		/// Edit and add townships (the township search).
+		/// </summary>
+		SearchEdit = 1 << 19,
 	}
 }

@@ -33,6 +33,13 @@ public class Subdivision
 	[DataMapperColumn] public int SubdivisionID { get; set; }
 	[DataMapperColumn] public string Name { get; set; }
 	[DataMapperColumn] public string PlatNum { get; set; }
+	[DataMapperColumn] public string Notes { get; set; }
+	[DataMapperColumn] public bool IsMaster { get; set; }
+	[DataMapperColumn] public int RtCount { get; set; }
+	[DataMapperColumn] public int ItCount { get; set; }
+	[DataMapperColumn] public int VolumeCount { get; set; }
+	[DataMapperColumn] public int InstrumentCount { get; set; }
+	[DataMapperColumn] public string Years { get; set; }
 }
 
 [DataMapperTable("Survey")]
@@ -44,6 +51,13 @@ public class Survey
 	[DataMapperColumn] public string SurveyNum { get; set; }
 	[DataMapperColumn] public string Block { get; set; }
 	[DataMapperColumn] public string Township { get; set; }
+	[DataMapperColumn] public string Notes { get; set; }
+	[DataMapperColumn] public bool IsMaster { get; set; }
+	[DataMapperColumn] public int RtCount { get; set; }
+	[DataMapperColumn] public int ItCount { get; set; }
+	[DataMapperColumn] public int VolumeCount { get; set; }
+	[DataMapperColumn] public int InstrumentCount { get; set; }
+	[DataMapperColumn] public string Years { get; set; }
 }
 
 [DataMapperTable("Township")]
@@ -54,14 +68,29 @@ public class Township
 	[DataMapperColumn] public string TownshipValue { get; set; }
 	[DataMapperColumn] public string Range { get; set; }
 	[DataMapperColumn] public string USRS { get; set; }
+	[DataMapperColumn] public string Notes { get; set; }
+	[DataMapperColumn] public bool IsMaster { get; set; }
+	[DataMapperColumn] public int RtCount { get; set; }
+	[DataMapperColumn] public int ItCount { get; set; }
+	[DataMapperColumn] public int VolumeCount { get; set; }
+	[DataMapperColumn] public int InstrumentCount { get; set; }
+	[DataMapperColumn] public string Years { get; set; }
 }
 
 /// <summary>
-/// A party name of the plant: a grantor or grantee of instruments.
+/// A party name of the plant: a grantor or grantee of instruments, with its notes and the counts
+/// of the instruments it stands on (Selected: ticked in a pick list).
 /// </summary>
 [DataMapperTable("Party")]
 public class Party
 {
 	[DataMapperColumn] public int? PartyNameID { get; set; }
 	[DataMapperColumn] public string Name { get; set; }
+	[DataMapperColumn] public string Notes { get; set; }
+	[DataMapperColumn] public int RtCount { get; set; }
+	[DataMapperColumn] public int ItCount { get; set; }
+	[DataMapperColumn] public int VolumeCount { get; set; }
+	[DataMapperColumn] public int InstrumentCount { get; set; }
+	[DataMapperColumn] public string Years { get; set; }
+	public bool Selected { get; set; }
 }

@@ -124,8 +124,27 @@ namespace DevExpress.XtraEditors
 			box.DoubleClick += (s, e) => OnDoubleClick(e);
 			box.MouseDown += (s, e) => OnMouseDown(e);
 			prompt.Click += (s, e) => box.Focus();
+			box.TextChanged += (s, e) => UpdateAutoComplete();
 		}
 		public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)PropertiesCore;
+		public event EventHandler<TextEditCustomizeAutoCompleteSourceEventArgs> CustomizeAutoCompleteSource;
+		/// <summary>
+		/// With a custom source, the handler gives the suggestions for the word typed last (after the last comma).
+		/// </summary>
+		void UpdateAutoComplete()
+		{
+			if (CustomizeAutoCompleteSource == null || Properties.AdvancedModeOptions.AutoCompleteSource != AutoCompleteSource.CustomSource) return;
+			int cut = box.Text.LastIndexOf(',') + 1;
+			var args = new TextEditCustomizeAutoCompleteSourceEventArgs(box.Text.Substring(cut).TrimStart());
+			CustomizeAutoCompleteSource(this, args);
+			if (!args.Handled || args.CustomSource == null) return;
+			var source = new AutoCompleteStringCollection();
+			string before = box.Text.Substring(0, cut) + (cut > 0 ? " " : string.Empty);
+			source.AddRange(args.CustomSource.Select(w => before + w).ToArray());
+			box.AutoCompleteCustomSource = source;
+			box.AutoCompleteSource = AutoCompleteSource.CustomSource;
+			box.AutoCompleteMode = AutoCompleteMode.Suggest;
+		}
 		public override string EditText => box.Text;
 		public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }
 		public int SelectionLength { get => box.SelectionLength; set => box.SelectionLength = value; }

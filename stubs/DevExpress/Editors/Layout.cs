@@ -176,6 +176,8 @@ namespace DevExpress.XtraLayout
 	{
 		LayoutControlGroup root;
 		bool arranging;
+		/// <summary>The focused control within the layout, or null.</summary>
+		public Control ActiveControl { get { Control c = FindForm(); while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl; return c != null && c != this && Contains(c) ? c : null; } }
 		readonly List<(Rectangle bounds, string text, bool group, bool bold)> captions = new List<(Rectangle, string, bool, bool)>();
 		readonly List<(Rectangle header, TabbedControlGroup tabs, int index)> tabHeaders = new List<(Rectangle, TabbedControlGroup, int)>();
 		readonly List<(Rectangle bounds, Action click, string text, bool pressed)> headerButtons = new List<(Rectangle, Action, string, bool)>();

@@ -14,9 +14,18 @@ namespace DevExpress.XtraEditors.Controls
 		public CheckedListBoxItem(object value, string description) : this(value) { Description = description; }
 		public CheckedListBoxItem(object value, string description, CheckState checkState) : this(value, description) { CheckState = checkState; }
 		public CheckedListBoxItem(object value, string description, CheckState checkState, bool enabled) : this(value, description, checkState) { Enabled = enabled; }
+		public CheckedListBoxItem(object value, string description, object tag) : this(value, description) { Tag = tag; }
+		CheckState checkState; string description;
+		internal CheckedListBox Owner { get; set; }
+		internal void SetCheckState(CheckState value) => checkState = value;
 		public object Value { get; set; }
-		public string Description { get; set; }
-		public CheckState CheckState { get; set; }
+		/// <summary>Set in code, the check state and the caption show in the owner list (its ItemCheck is raised).</summary>
+		public string Description { get => description; set { description = value; Owner?.Invalidate(); } }
+		public CheckState CheckState
+		{
+			get => checkState;
+			set { if (checkState == value) return; checkState = value; int i = Owner?.Items.IndexOf(this) ?? -1; if (i >= 0 && Owner.GetItemCheckState(i) != value) Owner.SetItemCheckState(i, value); }
+		}
 		public bool Enabled { get; set; } = true;
 		public object Tag { get; set; }
 		public override string ToString() => Description ?? Convert.ToString(Value);
@@ -188,7 +197,8 @@ namespace DevExpress.XtraEditors
 	/// <summary>A CheckedListBox holding CheckedListBoxItem values.</summary>
 	public class CheckedListBoxControl : CheckedListBox
 	{
-		public CheckedListBoxControl() { CheckOnClick = true; }
+		public CheckedListBoxControl() { CheckOnClick = true; Items = new CheckedListBoxItemCollection(this); }
+		public new CheckedListBoxItemCollection Items { get; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
@@ -200,7 +210,7 @@ namespace DevExpress.XtraEditors
 			ItemChecking?.Invoke(this, checking);
 			if (checking.Cancel) { ice.NewValue = ice.CurrentValue; return; }
 			base.OnItemCheck(ice);
-			if (ice.Index >= 0 && ice.Index < base.Items.Count && base.Items[ice.Index] is CheckedListBoxItem i) i.CheckState = ice.NewValue;
+			if (ice.Index >= 0 && ice.Index < base.Items.Count && base.Items[ice.Index] is CheckedListBoxItem i) i.SetCheckState(ice.NewValue);
 			BeginInvokeIfCreated(() => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(ice.Index, ice.NewValue)));
 		}
 		void BeginInvokeIfCreated(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
@@ -297,7 +307,7 @@ namespace DevExpress.XtraEditors
 		public void ShowPopup()
 		{
 			var list = new CheckedListBoxControl { Width = Math.Max(Width, 150), Height = Math.Min(300, 18 * Math.Max(1, Properties.Items.Count) + 6) };
-			foreach (var i in Properties.Items) list.Items.Add(i, i.CheckState == CheckState.Checked);
+			foreach (var i in Properties.Items) ((CheckedListBox)list).Items.Add(i, i.CheckState == CheckState.Checked);
 			var drop = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(list);
 			PopupWindow = drop;
 			drop.Closed += (s, e) =>

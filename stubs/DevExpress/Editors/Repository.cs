@@ -146,6 +146,7 @@ namespace DevExpress.XtraEditors.Repository
 		public string NullValuePrompt { get => nullValuePrompt; set { nullValuePrompt = value; OnChanged(); } }
 		public bool NullValuePromptShowForEmptyValue { get; set; }
 		public bool ShowNullValuePromptWhenFocused { get; set; }
+		public TextEditAdvancedModeOptions AdvancedModeOptions { get; } = new TextEditAdvancedModeOptions();
 		public CharacterCasing CharacterCasing { get; set; }
 		public HorzAlignment HorizontalAlignment { get; set; }
 		public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();

@@ -40,7 +40,7 @@ namespace DevExpress.Utils
 		public bool AllowHtmlText { get; set; }
 	}
 	public delegate void ToolTipControllerBeforeShowEventHandler(object sender, ToolTipControllerShowEventArgs e);
-	public enum BeakPanelBeakLocation { Default, Left, Top, Right, Bottom, Center }
+	public enum BeakPanelBeakLocation { Default, Left, Top, Right, Bottom, Center, TopRight }
 
 	public class TextOptions
 	{
@@ -292,5 +292,5 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Win
 {
-	public enum PopupToolWindowAnchor { Manual, Top, Bottom, Left, Right, Center, TopLeft, TopRight }
+	public enum PopupToolWindowAnchor { Manual, Top, Bottom, Left, Right, Center, TopLeft, TopRight, BottomRight }
 }

@@ -12,7 +12,6 @@ using dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Models.Searches;
 using dalleTia.Client.View.WinForms.Extensions;
 using dalleTia.Client.View.WinForms.Services;
-using dalleTia.Client.View.WinForms.Views.Main;
 using dalleTia.Common;
 using System;
 using System.Collections.Generic;

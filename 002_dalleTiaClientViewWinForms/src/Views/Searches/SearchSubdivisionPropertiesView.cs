@@ -14,7 +14,6 @@ using DevExpress.Utils.MVVM.Services;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonsPanelControl;
-using DevExpress.XtraLayout.Custom;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using dalleTia.Client.Model.DataSets.Lookups;
@@ -28,8 +27,7 @@ using dalleTia.Common;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.EditForm.Helpers;
-using static dalleTia.Common.Common;
+using dalleTia.Common.Common;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches

@@ -159,7 +159,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches {
         private void InitializeUI() {
             // Editing rights are checked once, at load. The grid, its navigator edit buttons and
             // the header Edit button all follow this flag.
-            bool mayChange = ApplicationModelContext.Database.HasRights(Common.UserRights.IC_Update_Survey_Attributes);
+            bool mayChange = ApplicationModelContext.Database.HasRights(Common.Common.UserRights.IC_Update_Survey_Attributes);
             viewSurveys.OptionsBehavior.Editable = mayChange;
             viewSurveys.OptionsBehavior.ReadOnly = !mayChange;
             gridSurveys.EmbeddedNavigator.Buttons.Edit.Visible = mayChange;

@@ -16,8 +16,6 @@ using DevExpress.Utils.MVVM;
 using DevExpress.XtraBars.Docking2010;
 using dalleTia.Client.Model.DataSets.Lookups;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Accessibility;
-using dalleTia.Client.View.WinForms.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
@@ -25,10 +23,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using System.Drawing;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace dalleTia.Client.View.WinForms.Views.Searches

@@ -58,6 +58,9 @@ namespace DevExpress.Utils.MVVM
 			if (!Binder.Subscribe(targetOwner, targetMember.Name + "Changed", Back) || targetMember.Name == "Text") Binder.Subscribe(targetOwner, "EditValueChanged", Back);
 		}
 
+		public void SetBinding<TTarget, TProperty>(TTarget target, Expression<Func<TTarget, TProperty>> targetPropertySelector, Expression<Func<TViewModel, TProperty>> sourcePropertySelector)
+			where TTarget : class => SetBinding<TTarget, TProperty, TProperty>(target, targetPropertySelector, sourcePropertySelector);
+
 		// Keeps bindingSource.DataSource on the selected collection (and, if given, Current on the selected item).
 		public void SetObjectDataSourceBinding<TSource>(BindingSource bindingSource, Expression<Func<TViewModel, TSource>> selectorExpression, Expression<Func<TViewModel, object>> currentItemSelector = null)
 		{
@@ -89,6 +92,9 @@ namespace DevExpress.Utils.MVVM
 		// Target's ItemClick (else Click) calls the method; the parameter, read at click time, replaces its first argument.
 		public void BindCommand(object target, Expression<Action<TViewModel>> commandSelector, Expression<Func<TViewModel, object>> commandParameterSelector = null)
 			=> new ViewModelCommand<TViewModel>(this, commandSelector, commandParameterSelector, commandParameterSelector != null).Bind(target);
+
+		public void BindCommand<T>(object target, Expression<Action<TViewModel, T>> commandSelector, Expression<Func<TViewModel, T>> commandParameterSelector)
+			=> new ViewModelCommand<TViewModel>(this, commandSelector, Expression.Lambda<Func<TViewModel, object>>(Expression.Convert(commandParameterSelector.Body, typeof(object)), commandParameterSelector.Parameters), true).Bind(target);
 
 		public void BindCommand(object target, Expression<Func<TViewModel, ICommand>> commandSelector, Expression<Func<TViewModel, object>> commandParameterSelector = null)
 			=> new ViewModelCommand<TViewModel>(this, commandSelector, commandParameterSelector).Bind(target);
