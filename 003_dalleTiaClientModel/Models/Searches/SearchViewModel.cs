@@ -7,7 +7,7 @@ namespace dalleTia.Client.Model.Models.Searches;
 /// The landman search: the target runsheet, then Search by Instrument and Options as dialogs;
 /// the search built so far shows as text with its counts.
 /// </summary>
-public class SearchViewModel : SearchViewModelBase
+public partial class SearchViewModel : SearchViewModelBase
 {
 	public SearchMainViewModel MainSearch { get; } = new SearchMainViewModel();
 
@@ -25,12 +25,6 @@ public class SearchViewModel : SearchViewModelBase
 	public void ShowMainSearchView() => ShowChild("Search by Instrument", "SearchMainView", MainSearch);
 
 	public void ShowOptionsSearchView() => ShowChild("Options", "SearchOptionsView", Options);
-
-	// The party and property search dialogs are filed as their own issue.
-	public void ShowPartiesSearchView() => ShowMessage("The party search dialog is not available yet.", MessageIcon.Information);
-	public void ShowSubdivisionPropertiesSearchView() => ShowMessage("The subdivision search dialog is not available yet.", MessageIcon.Information);
-	public void ShowSurveyPropertiesSearchView() => ShowMessage("The survey search dialog is not available yet.", MessageIcon.Information);
-	public void ShowTownshipPropertiesSearchView() => ShowMessage("The township search dialog is not available yet.", MessageIcon.Information);
 
 	/// <summary>
 	/// Shows a part of the search as a dialog; its criteria count only when OK closes it.
@@ -64,6 +58,7 @@ public class SearchViewModel : SearchViewModelBase
 		criteria.ApplyPriorRefRestrictions = Options.ApplySearchRestrictions;
 		criteria.PriorRefLevel = Options.PriorRefLevel;
 		criteria.ForwardRefLevel = Options.ForwardRefLevel;
+		AddPicked(criteria);
 		return criteria;
 	}
 }

@@ -97,14 +97,46 @@ public class SearchViewModel2 : SearchViewModelBase
 
 	#region Dialogs
 
-	// The party and property search dialogs are filed as their own issue; until they are in, the
-	// names and properties are typed into the form's lists.
-	public void ShowPartiesSearchView() => ShowMessage("Type the names into the Parties list; the party search dialog is not available yet.", DevExpress.Mvvm.MessageIcon.Information);
-	public void ShowGrantorsSearchView() => ShowPartiesSearchView();
-	public void ShowGranteesSearchView() => ShowPartiesSearchView();
-	public void ShowSubdivisionPropertiesSearchView() => ShowMessage("The subdivision search dialog is not available yet.", DevExpress.Mvvm.MessageIcon.Information);
-	public void ShowSurveyPropertiesSearchView() => ShowMessage("The survey search dialog is not available yet.", DevExpress.Mvvm.MessageIcon.Information);
-	public void ShowTownshipPropertiesSearchView() => ShowMessage("The township search dialog is not available yet.", DevExpress.Mvvm.MessageIcon.Information);
+	public void ShowPartiesSearchView() => ShowParties(SearchPartiesViewModel.Mode.Parties);
+	public void ShowGrantorsSearchView() => ShowParties(SearchPartiesViewModel.Mode.Grantors);
+	public void ShowGranteesSearchView() => ShowParties(SearchPartiesViewModel.Mode.Grantees);
+
+	/// <summary>
+	/// The party search for one list; OK puts its lists into the form and shows that list's tab.
+	/// </summary>
+	private void ShowParties(SearchPartiesViewModel.Mode mode)
+	{
+		var dialog = ShowPartiesDialog(mode, SelectedParties, SelectedGrantors, SelectedGrantees);
+		if (dialog == null) return;
+		SelectedParties = dialog.SelectedParties;
+		SelectedGrantors = dialog.SelectedGrantors;
+		SelectedGrantees = dialog.SelectedGrantees;
+		PartiesSearchMode = mode == SearchPartiesViewModel.Mode.Parties ? PartiesSearchModeEnum.Parties : PartiesSearchModeEnum.GrantorGrantee;
+	}
+
+	public void ShowSubdivisionPropertiesSearchView()
+	{
+		var dialog = ShowSubdivisionsDialog(SdBlocks, SdLots, SdNotes, SdIncludeEmpty);
+		if (dialog == null) return;
+		SelectedSubdivisions = Picked(dialog.Chosen, SelectedSubdivisions);
+		(SdBlocks, SdLots, SdNotes, SdIncludeEmpty) = (dialog.Blocks, dialog.Lots, dialog.Notes, dialog.IncludeEmpty);
+	}
+
+	public void ShowSurveyPropertiesSearchView()
+	{
+		var dialog = ShowSurveysDialog(SvAcres, SvQuarters, SvLots, SvNotes, SvIncludeEmpty);
+		if (dialog == null) return;
+		SelectedSurveys = Picked(dialog.Chosen, SelectedSurveys);
+		(SvAcres, SvQuarters, SvLots, SvNotes, SvIncludeEmpty) = (dialog.Acres, dialog.Quarters, dialog.Lots, dialog.Notes, dialog.IncludeEmpty);
+	}
+
+	public void ShowTownshipPropertiesSearchView()
+	{
+		var dialog = ShowTownshipsDialog(StrAcres, StrQuarters, StrLots, StrNotes, StrIncludeEmpty);
+		if (dialog == null) return;
+		SelectedTownships = Picked(dialog.Chosen, SelectedTownships);
+		(StrAcres, StrQuarters, StrLots, StrNotes, StrIncludeEmpty) = (dialog.Acres, dialog.Quarters, dialog.Lots, dialog.Notes, dialog.IncludeEmpty);
+	}
 
 	#endregion
 
@@ -295,9 +327,9 @@ public class SearchViewModel2 : SearchViewModelBase
 			FreeSearch = MainSearchMode == MainDetailsSearchModeEnum.FreeSearch,
 			FreeSearchData = FreeSearchData?.ToList() ?? new List<FreeSearchData>(),
 			GrantorGrantee = PartiesSearchMode == PartiesSearchModeEnum.GrantorGrantee,
-			Parties = Named(SelectedParties),
-			Grantors = Named(SelectedGrantors),
-			Grantees = Named(SelectedGrantees),
+			Parties = PartiesSearchMode == PartiesSearchModeEnum.Parties ? Named(SelectedParties) : new List<Party>(),
+			Grantors = PartiesSearchMode == PartiesSearchModeEnum.GrantorGrantee ? Named(SelectedGrantors) : new List<Party>(),
+			Grantees = PartiesSearchMode == PartiesSearchModeEnum.GrantorGrantee ? Named(SelectedGrantees) : new List<Party>(),
 			Subdivisions = SelectedSubdivisions?.ToList() ?? new List<Subdivision>(),
 			SdBlocks = SdBlocks, SdLots = SdLots, SdNotes = SdNotes, SdIncludeEmpty = SdIncludeEmpty,
 			Surveys = SelectedSurveys?.ToList() ?? new List<Survey>(),

@@ -17,7 +17,7 @@ namespace dalleTia.Client.Model.Models.Searches;
 /// What the search forms share: the instrument criteria with the type pick lists, the runsheet
 /// the instruments found go into, and running the search on the plant manager.
 /// </summary>
-public abstract class SearchViewModelBase : ViewModelBase
+public abstract partial class SearchViewModelBase : ViewModelBase
 {
 	private int _SummaryVersion;
 

@@ -15,15 +15,6 @@ namespace PlantManager.Handlers
 		[Command(CommandNames.LookupVolumesCommandName)]
 		public static RemoteResponse Volumes(CommandContext context) => CommandContext.Reply(null, context.DatabaseRows("Volume"));
 
-		[Command(CommandNames.LookupSubdivisionsCommandName)]
-		public static RemoteResponse Subdivisions(CommandContext context) => CommandContext.Reply(null, context.DatabaseRows("Subdivision"));
-
-		[Command(CommandNames.LookupSurveysCommandName)]
-		public static RemoteResponse Surveys(CommandContext context) => CommandContext.Reply(null, context.DatabaseRows("Survey"));
-
-		[Command(CommandNames.LookupTownshipsCommandName)]
-		public static RemoteResponse Townships(CommandContext context) => CommandContext.Reply(null, context.DatabaseRows("Township"));
-
 		/// <summary>
 		/// The usage rows of a database (the open one when none is named).
 		/// </summary>

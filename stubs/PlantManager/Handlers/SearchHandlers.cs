@@ -316,9 +316,9 @@ namespace PlantManager.Handlers
 		}
 
 		/// <summary>
-		/// The party group: names on either side (Parties), or the grantors and the grantees each on
-		/// their side (GrantorGrantee); a party by its PartyNameID where given, else by the name it
-		/// contains.
+		/// The party group: names on either side (Parties), or with GrantorGrantee the grantors and
+		/// the grantees each on their side (and any Parties on either side); a party by its
+		/// PartyNameID where given, else by the name it contains.
 		/// </summary>
 		private static Func<DataRow, bool> Parties(Plant plant, JObject c)
 		{
@@ -330,7 +330,7 @@ namespace PlantManager.Handlers
 				return r => sides.SelectMany(s => plant.Part(s, r)).Any(p => wanted.Any(w => Is(p, w)));
 			}
 			if ((bool?)c["GrantorGrantee"] != true) return Named("Parties", "Grantor", "Grantee");
-			return All(new[] { Named("Grantors", "Grantor"), Named("Grantees", "Grantee") }.Where(t => t != null).ToList());
+			return All(new[] { Named("Parties", "Grantor", "Grantee"), Named("Grantors", "Grantor"), Named("Grantees", "Grantee") }.Where(t => t != null).ToList());
 		}
 
 		private static readonly string[] AddressFields = { "AddressState", "AddressZip", "AddressCity", "AddressAddress1", "AddressAddress2" };
