@@ -168,8 +168,10 @@ namespace DevExpress.XtraEditors
 		protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
 	}
 
-	public class ListBoxControl : ListBox
+	public class ListBoxControl : ListBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
 		public bool HotTrackItems { get; set; }
@@ -195,8 +197,12 @@ namespace DevExpress.XtraEditors
 	}
 
 	/// <summary>A CheckedListBox holding CheckedListBoxItem values.</summary>
-	public class CheckedListBoxControl : CheckedListBox
+	public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
+		/// <summary>A check list selects one item at a time; the checks are the multiple choice.</summary>
+		public new SelectionMode SelectionMode { get => base.SelectionMode; set => base.SelectionMode = value == SelectionMode.None ? value : SelectionMode.One; }
 		public CheckedListBoxControl() { CheckOnClick = true; Items = new CheckedListBoxItemCollection(this); }
 		public new CheckedListBoxItemCollection Items { get; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -350,12 +350,14 @@ namespace DevExpress.XtraGrid.Views.Base
 		internal void OnColumnsChanged() { if (GridControl?.MainView == this && !IsUpdateLocked) GridControl.Grid.Render(this); }
 
 		/// Rebuilds the row order from the bound list: filter, find text, then the sort info.
+		List<object> shown;
 		public override void RefreshData()
 		{
 			if (IsUpdateLocked) return;
 			var newList = GridControl?.List;
 			var focusedRow = GetRow(focused);
-			var selectedRows = list == null ? new List<object>() : selected.Where(i => i < list.Count).Select(i => list[i]).ToList();
+			// The rows as they were: a BindingSource already holds its new list when it says so.
+			var selectedRows = shown == null ? new List<object>() : selected.Where(i => i < shown.Count).Select(i => shown[i]).ToList();
 			bool sameList = newList == list;
 			list = newList;
 			var order = new List<int>();
@@ -375,6 +377,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				})).ToList();
 			}
 			rows = order;
+			shown = list?.Cast<object>().ToList();
 			selected.Clear();
 			if (list != null)
 				foreach (var o in selectedRows) { int i = list.IndexOf(o); if (i >= 0 && (sameList || true)) selected.Add(i); }
