@@ -238,6 +238,12 @@ namespace DevExpress.XtraLayout
 			float buttonsX = r.X + 8;
 			if (visible && borders && !tabbed)
 			{
+				// The expand button shows "+" on a collapsed group and "-" on an expanded one.
+				if (g.ExpandButtonVisible)
+				{
+					headerButtons.Add((new Rectangle((int)buttonsX, (int)r.Y + 4, 20, 20), () => g.Expanded = !g.Expanded, g.Expanded ? "-" : "+", false));
+					buttonsX += 22;
+				}
 				foreach (var b in g.CustomHeaderButtons.Where(b => b.Visible))
 				{
 					var w = TextRenderer.MeasureText(b.Caption ?? "", Font).Width + 12;

@@ -220,7 +220,7 @@ namespace DevExpress.XtraGrid
 				case DevExpress.XtraEditors.NavigatorButtonType.Next: v.MoveNext(); break;
 				case DevExpress.XtraEditors.NavigatorButtonType.Last: v.MoveLast(); break;
 				// Append and Remove work on a bound BindingSource: a new row, or the focused row gone.
-				case DevExpress.XtraEditors.NavigatorButtonType.Append when grid.DataSource is BindingSource append: append.AddNew(); append.EndEdit(); v.MoveLast(); break;
+				case DevExpress.XtraEditors.NavigatorButtonType.Append when grid.DataSource is BindingSource append: append.AddNew(); append.EndEdit(); v.MoveLast(); (v as DevExpress.XtraGrid.Views.Grid.GridView)?.EditAppended(append); break;
 				case DevExpress.XtraEditors.NavigatorButtonType.Remove when grid.DataSource is BindingSource remove && v.GetFocusedRow() is object row: remove.Remove(row); break;
 			}
 			UpdateText();

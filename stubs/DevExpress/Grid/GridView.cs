@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 	public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 	public delegate void EditFormHiddenEventHandler(object sender, EditFormHiddenEventArgs e);
 
-	public class GridView : ColumnView
+	public partial class GridView : ColumnView
 	{
 		public GridView() { }
 		public GridView(IContainer container) { container?.Add(this); }
@@ -66,7 +66,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		internal virtual GridHitInfo NewHitInfo(Point pt) => new GridHitInfo { HitPoint = pt, View = this };
 		public void BestFitColumns() => GridControl?.Grid.AutoResizeColumns();
 		public void BestFitColumns(bool fast) => BestFitColumns();
-		public void ShowEditForm() { }
 		public void HideEditForm() => EditFormHidden?.Invoke(this, new EditFormHiddenEventArgs(FocusedRowHandle, EditFormResult.Cancel));
 
 		internal bool RaisePopupMenuShowing(GridHitInfo hit, Point pt, PopupMenuShowingEventArgs e)

@@ -308,6 +308,13 @@ namespace PlantManager.Handlers
 			var named = new HashSet<Guid>(properties.AsEnumerable().Select(p => p.Field<Guid>("InstrumentUniqueID")));
 			var instruments = context.Store["Instrument"].Clone();
 			foreach (var instrument in Instruments(context).Where(i => named.Contains(i.Field<Guid>("InstrumentUniqueID")))) instruments.ImportRow(instrument);
+			// The columns a runsheet's instruments carry, as for instruments on no runsheet.
+			foreach (var (column, type) in new[] { ("Bookmark", typeof(string)), ("RunsheetFlags", typeof(string)), ("DateAdded", typeof(DateTime)), ("FirstSearchNum", typeof(int)), ("SearchNums", typeof(string)), ("RunsheetFolderID", typeof(int)) }) instruments.Columns.Add(column, type);
+			foreach (var column in new[] { "IsDeleted", "IsDeletedInOtherRunsheets", "IsExistInOtherRunsheetsSearches", "IsExistInOtherRunsheetsNonSearches", "IsRecentlyModified" })
+			{
+				instruments.Columns.Add(column, typeof(bool));
+				foreach (DataRow row in instruments.Rows) row[column] = false;
+			}
 			return CommandContext.Reply(null, instruments, properties);
 		}
 
