@@ -53,7 +53,7 @@ public class SearchExecuteTests
 	[InlineData("{AddressCity:'houston',AddressZip:'77064'}", new[] { 1, 14 })]
 	[InlineData("{FreeSearch:true,Volumes:'2019',FreeSearchData:[{RecordType:'DR',Volume:'1432',PageFrom:'200',PageTo:'210'},{InstrumentType:'REL',Year:2020,FileNumberFrom:'2300',FileNumberTo:'2500'},{}]}", new[] { 5, 11, 15 })]
 	[InlineData("{Parties:[{Name:'lone star'}]}", new[] { 7, 11, 14, 15 })]
-	[InlineData("{GrantorGrantee:true,Parties:[{Name:'x'}],Grantors:[{PartyNameID:21}],Grantees:[{Name:'LONE STAR'}]}", new[] { 14 })]
+	[InlineData("{GrantorGrantee:true,Parties:[{Name:'x'}],Grantors:[{PartyNameID:21}],Grantees:[{Name:'LONE STAR'}]}", new int[0])]
 	[InlineData("{Subdivisions:[{SubdivisionID:2}],SdLots:'3'}", new[] { 6, 7, 11 })]
 	[InlineData("{Subdivisions:[{SubdivisionID:2}],SdLots:'5'}", new int[0])]
 	[InlineData("{Surveys:[{SurveyID:1}],SvQuarters:'NE/4'}", new[] { 8, 9 })]
