@@ -85,6 +85,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			if (column == null) RowStyle?.Invoke(this, new RowStyleEventArgs(handle, a));
 			else RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(handle, column, GetRowCellValue(handle, column), a));
+			if (column == null || CustomDrawCell == null) return;
+			// A cell drawn by the handler keeps the colours it gives.
+			var draw = new RowCellCustomDrawEventArgs(handle, column, GetRowCellValue(handle, column), null);
+			CustomDrawCell(this, draw);
+			if (!draw.Appearance.BackColor.IsEmpty) a.BackColor = draw.Appearance.BackColor;
+			if (!draw.Appearance.ForeColor.IsEmpty) a.ForeColor = draw.Appearance.ForeColor;
 		}
 	}
 
