@@ -23,26 +23,34 @@ namespace DevExpress.XtraGrid.Views.Grid
 			var columns = EditFormColumns.ToList();
 			int perRow = Math.Max(1, OptionsEditForm.EditFormColumnCount);
 			using var form = new Form { Text = "Edit", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false };
-			var table = new TableLayoutPanel { AutoSize = true, ColumnCount = perRow * 2, Padding = new Padding(8), Location = Point.Empty };
+			var table = new TableLayoutPanel { ColumnCount = perRow * 2, Padding = new Padding(8) };
 			var boxes = new List<(GridColumn column, TextBox box)>();
 			foreach (var column in columns)
 			{
 				int span = Math.Max(1, Math.Min(perRow, column.OptionsEditForm.ColumnSpan));
 				var box = new TextBox { Width = 180 * span, Text = Convert.ToString(GetRowCellValue(handle, column)) };
-				table.Controls.Add(new Label { Text = (column.OptionsEditForm.Caption ?? column.Caption) + ":", AutoSize = true, Anchor = AnchorStyles.Left });
+				table.Controls.Add(new Label { Text = (column.OptionsEditForm.Caption ?? column.Caption) + ":", AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Top, Margin = new Padding(3, 6, 3, 3) });
 				table.Controls.Add(box);
 				table.SetColumnSpan(box, span * 2 - 1);
 				boxes.Add((column, box));
 			}
-			var buttons = new FlowLayoutPanel { FlowDirection = FlowDirection.RightToLeft, Height = 40, Dock = DockStyle.Bottom, Padding = new Padding(4) };
-			var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-			var update = new Button { Text = "Update", DialogResult = DialogResult.OK };
-			buttons.Controls.Add(cancel);
-			buttons.Controls.Add(update);
+			// Rows as the table flows its cells: a box too wide for what is left of a row starts the next.
+			int rows = 0, used = perRow;
+			foreach (var (column, _) in boxes)
+			{
+				int span = Math.Max(1, Math.Min(perRow, column.OptionsEditForm.ColumnSpan));
+				if (used + span > perRow) { rows++; used = 0; }
+				used += span;
+			}
+			form.ClientSize = new Size(Math.Max(perRow * 270 + 16, 240), rows * 30 + 60);
+			table.Dock = DockStyle.Fill;
+			var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+			var update = new Button { Text = "Update", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+			cancel.Location = new Point(form.ClientSize.Width - cancel.Width - 8, form.ClientSize.Height - cancel.Height - 8);
+			update.Location = new Point(cancel.Left - update.Width - 6, cancel.Top);
+			form.Controls.Add(update);
+			form.Controls.Add(cancel);
 			form.Controls.Add(table);
-			form.Controls.Add(buttons);
-			var size = table.GetPreferredSize(Size.Empty);
-			form.ClientSize = new Size(Math.Max(size.Width, 240), size.Height + buttons.Height);
 			form.AcceptButton = update;
 			form.CancelButton = cancel;
 			var result = form.ShowDialog(GridControl.FindForm()) == DialogResult.OK ? EditFormResult.Update : EditFormResult.Cancel;

@@ -276,6 +276,12 @@ namespace DevExpress.XtraGrid
 			base.OnCellBeginEdit(e);
 			if (!e.Cancel && view != null && !view.RaiseShowingEditor()) e.Cancel = true;
 			if (Columns[e.ColumnIndex].Tag is GridColumn c && c.ColumnEdit is XtraEditors.Repository.RepositoryItem ri && (ri.ReadOnly || ri is XtraEditors.Repository.RepositoryItemButtonEdit be && be.TextEditStyle != XtraEditors.Controls.TextEditStyles.Standard)) e.Cancel = true;
+			// In edit-form mode the row is edited in its edit form, not in the cell.
+			if (!e.Cancel && view is GridView gv && Equals(gv.OptionsBehavior.EditingMode, GridEditingMode.EditForm))
+			{
+				e.Cancel = true;
+				BeginInvoke(new Action(gv.ShowEditForm));
+			}
 		}
 
 		/// <summary>A cell with a button editor raises its first button's click; a check editor raises CheckedChanged after the value is written.</summary>
