@@ -40,7 +40,8 @@ public class PartySearchTests
 		{
 			if (shown.ViewModel is SearchViewModelBase form)
 			{
-				if (_Forms++ == 0) _Fill(form);
+				// Temporary runsheets are named by the second, so each search gets a name of its own.
+				if (_Forms++ == 0) { form.RunsheetName = $"Party search {Guid.NewGuid():N}"; _Fill(form); }
 				return shown.Commands.First(c => Equals(c.Id, _Forms == 1 ? MessageResult.OK : MessageResult.Cancel));
 			}
 			_Dialog(shown.ViewModel);
