@@ -176,6 +176,8 @@ namespace DevExpress.XtraLayout
 	{
 		LayoutControlGroup root;
 		bool arranging;
+		/// <summary>The focused control within the layout, or null.</summary>
+		public Control ActiveControl { get { Control c = FindForm(); while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl; return c != null && c != this && Contains(c) ? c : null; } }
 		readonly List<(Rectangle bounds, string text, bool group, bool bold)> captions = new List<(Rectangle, string, bool, bool)>();
 		readonly List<(Rectangle header, TabbedControlGroup tabs, int index)> tabHeaders = new List<(Rectangle, TabbedControlGroup, int)>();
 		readonly List<(Rectangle bounds, Action click, string text, bool pressed)> headerButtons = new List<(Rectangle, Action, string, bool)>();
@@ -236,6 +238,12 @@ namespace DevExpress.XtraLayout
 			float buttonsX = r.X + 8;
 			if (visible && borders && !tabbed)
 			{
+				// The expand button shows "+" on a collapsed group and "-" on an expanded one.
+				if (g.ExpandButtonVisible)
+				{
+					headerButtons.Add((new Rectangle((int)buttonsX, (int)r.Y + 4, 20, 20), () => g.Expanded = !g.Expanded, g.Expanded ? "-" : "+", false));
+					buttonsX += 22;
+				}
 				foreach (var b in g.CustomHeaderButtons.Where(b => b.Visible))
 				{
 					var w = TextRenderer.MeasureText(b.Caption ?? "", Font).Width + 12;
