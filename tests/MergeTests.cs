@@ -224,9 +224,9 @@ public class MergeTests
 			model.CopyParts();
 
 			Assert.Equal(new[] { "OAK MEADOWS DEV LLC", "REYES, ANA" }, model.CurrentInstrument.Grantors.Select(p => p.Name));
-			Assert.Equal(new[] { "HOLLIS, MARK", "GULF PIPELINE CO" }, model.CurrentInstrument.Grantees.Select(p => p.Name));
+			Assert.Equal(new[] { "HOLLIS, MARK", "GULF PIPELINE CO", "BRENNAN, SUE" }, model.CurrentInstrument.Grantees.Select(p => p.Name));
 			Assert.Equal("NE/4", model.CurrentInstrument.SurveyProperties.Single().Quarters);
-			Assert.Equal(new[] { "3 part(s) copied.", "0 part(s) copied." }, _Messages.Texts);
+			Assert.Equal(new[] { "4 part(s) copied.", "0 part(s) copied." }, _Messages.Texts);
 			Assert.Equal(2, _Fixture.Store["Grantor"].AsEnumerable().Count(r => r.Field<Guid>("InstrumentUniqueID") == I("1005")));
 		}
 		finally
