@@ -285,12 +285,6 @@ public partial class MainViewModel : ViewModelBase
 
 	#endregion
 
-	#region Commands of other areas
-
-	public void ShowLookups() { }
-
-	#endregion
-
 	private void ShowError(Exception ex, string caption)
 	{
 		var messageBox = GetService<IMessageBoxService>();

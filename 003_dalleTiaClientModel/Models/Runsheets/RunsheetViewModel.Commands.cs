@@ -23,11 +23,6 @@ public partial class RunsheetViewModel
 	public void ShowDatabaseUsage() => Main?.ShowDatabaseUsage();
 	public void EditApplicationSettings() => Main?.EditApplicationSettings();
 
-	public void ShowInstrumentsReport(string layout) { if (!ShowImagesReport(layout)) NotAvailable($"Report {layout}"); }
-	public void ShowAllInstrumentsReport(string layout) => NotAvailable($"Report {layout} of all runsheets");
-	public void ShowInstrumentsSpreadsheet(string layout) => NotAvailable($"Spreadsheet {layout}");
-	public void SendInstrumentsReportByEmail() => NotAvailable("Email report");
-	public void SendImagesReportByEmail() => NotAvailable("Email images");
 	public void CreateRunsheetFolder() => NotAvailable("Create commitment");
 	public void DeleteRunsheetFolder() => NotAvailable("Delete commitment");
 	/// <summary>
@@ -41,12 +36,4 @@ public partial class RunsheetViewModel
 		Main?.UIHelper?.UpdateRunsheetDescription();
 	}
 	public void EditInstrumentNotes() => NotAvailable("Instrument Notes");
-	public void SendReviewRequest() => NotAvailable("Request review");
-	public void ShareRunsheet() => NotAvailable("Share runsheet");
-
-	public Task SendErrorReport(string errorType, string description)
-	{
-		NotAvailable($"Error report '{errorType}'");
-		return Task.CompletedTask;
-	}
 }

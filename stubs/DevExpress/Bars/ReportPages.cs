@@ -58,20 +58,22 @@ namespace DevExpress.XtraReports.UI
 
 		public List<Band> Bands { get; } = new List<Band>();
 
-		/// <summary>The paper's size in hundredths of an inch (Letter unless Legal or A4).</summary>
-		public Size PageSize => PaperKind switch
+		/// <summary>The paper's size in hundredths of an inch (Letter unless Legal or A4), turned when Landscape.</summary>
+		public Size PageSize => Turn(PaperKind switch
 		{
 			PaperKind.Legal => new Size(850, 1400),
 			PaperKind.A4 => new Size(827, 1169),
 			_ => new Size(850, 1100),
-		};
+		});
+
+		private Size Turn(Size size) => Landscape ? new Size(size.Height, size.Width) : size;
 
 		public int PageWidth => PageSize.Width;
 
 		public int PageHeight => PageSize.Height;
 
-		/// <summary>The report's pages: the images of the picture boxes of its bands, in order.</summary>
-		internal List<Image> Pages => Bands.SelectMany(b => b.Controls).OfType<XRPictureBox>().Select(p => p.ImageSource?.Image).Where(i => i != null).ToList();
+		/// <summary>The report's pages: the images of the picture boxes of its bands, in order, then its text pages.</summary>
+		internal List<Image> Pages => Bands.SelectMany(b => b.Controls).OfType<XRPictureBox>().Select(p => p.ImageSource?.Image).Where(i => i != null).Concat(TextPages()).ToList();
 
 		/// <summary>A page drawn at the given width: white paper with its image zoomed into it.</summary>
 		internal Bitmap DrawPage(Image image, int width)
@@ -138,12 +140,12 @@ namespace DevExpress.XtraReports.UI
 		{
 			var pages = report.Pages;
 			Text = $"Print preview - {report.Title} ({pages.Count} page(s))";
-			Size = new Size(640, 900);
+			Size = new Size(1000, 900);
 			StartPosition = FormStartPosition.CenterParent;
 			var list = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
 			foreach (var image in pages)
 			{
-				var page = report.DrawPage(image, 560);
+				var page = report.DrawPage(image, 920);
 				list.Controls.Add(new PictureBox { Image = page, Size = page.Size, Margin = new Padding(20, 10, 10, 10) });
 			}
 			if (pages.Count == 0) list.Controls.Add(new Label { Text = "Report: " + report.Title, AutoSize = true, Margin = new Padding(20) });

@@ -12,7 +12,7 @@ namespace PlantManager.Handlers
 		public static RemoteResponse ListReporters(CommandContext context)
 		{
 			var reporters = context.DatabaseRows("Reporter");
-			foreach (var column in new[] { "DatabaseID", "SourceTable", "Filter", "Columns" })
+			foreach (var column in new[] { "DatabaseID", "SourceTable", "Filter" })
 			{
 				reporters.Columns.Remove(column);
 			}
