@@ -24,7 +24,7 @@ namespace Win32Mapi {
 			using (var message = new MailMessage(from, string.IsNullOrWhiteSpace(to) ? from : to, subject, body)) {
 				message.Headers.Add("X-Unsent", "1");
 				foreach (var attach in attachments.OrderBy(a => a.position))
-					message.Attachments.Add(new Attachment(attach.path) { Name = attach.name ?? Path.GetFileName(attach.path) });
+					message.Attachments.Add(new Attachment(new MemoryStream(File.ReadAllBytes(attach.path)), attach.name ?? Path.GetFileName(attach.path)));
 				using (var client = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = MailFolder })
 					client.Send(message);
 				}

@@ -56,7 +56,7 @@ public partial class RunsheetViewModel
 	private void PrintInstruments(string layout, List<RunsheetViewModel> runsheets, bool all) => Run(() =>
 	{
 		var report = CreateInstrumentsReport(layout, runsheets, all, out var title);
-		if (layout == "PDF") GetService<IPdfViewerService>()?.ShowPdf(File.OpenRead(InstrumentsReport.WritePdf(report, title)));
+		if (layout == "PDF") GetService<IPdfViewerService>()?.ShowPdf(new MemoryStream(File.ReadAllBytes(InstrumentsReport.WritePdf(report, title))));
 		else GetService<IPrintReportService>()?.PrintReport(report);
 	}, "Print RS");
 
