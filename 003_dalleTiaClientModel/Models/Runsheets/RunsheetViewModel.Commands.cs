@@ -4,12 +4,9 @@ using DevExpress.Mvvm;
 
 namespace dalleTia.Client.Model.Models.Runsheets;
 
-// Commands of the runsheet window that the main window's view model does, and those later issues
-// finish (they say so when used).
+// Commands of the runsheet window that the main window's view model does.
 public partial class RunsheetViewModel
 {
-	private void NotAvailable(string what) => ShowInfo($"{what} is not available yet.", what);
-
 	public void ListRunsheets() => Main?.SearchRunsheets();
 	public void ShowSearch() => Main?.ShowSearch();
 	public void ShowSearch2() => Main?.ShowSearch2();
@@ -23,11 +20,6 @@ public partial class RunsheetViewModel
 	public void ShowDatabaseUsage() => Main?.ShowDatabaseUsage();
 	public void EditApplicationSettings() => Main?.EditApplicationSettings();
 
-	public void ShowInstrumentsReport(string layout) { if (!ShowImagesReport(layout)) NotAvailable($"Report {layout}"); }
-	public void ShowAllInstrumentsReport(string layout) => NotAvailable($"Report {layout} of all runsheets");
-	public void ShowInstrumentsSpreadsheet(string layout) => NotAvailable($"Spreadsheet {layout}");
-	public void SendInstrumentsReportByEmail() => NotAvailable("Email report");
-	public void SendImagesReportByEmail() => NotAvailable("Email images");
 	/// <summary>
 	/// Marks the runsheet for delete (Restore RS in the runsheet list brings it back) and closes it.
 	/// </summary>
@@ -37,13 +29,5 @@ public partial class RunsheetViewModel
 		new DeleteRunsheetCommand().ExecuteCommand(new DeleteRunsheetCommand.Request { RunsheetID = RunsheetID });
 		Main?.RunsheetsService?.FindDocument(this)?.Close();
 		Main?.UIHelper?.UpdateRunsheetDescription();
-	}
-	public void SendReviewRequest() => NotAvailable("Request review");
-	public void ShareRunsheet() => NotAvailable("Share runsheet");
-
-	public Task SendErrorReport(string errorType, string description)
-	{
-		NotAvailable($"Error report '{errorType}'");
-		return Task.CompletedTask;
 	}
 }
