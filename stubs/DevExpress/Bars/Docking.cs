@@ -347,7 +347,14 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			if (e.Control == null) return;
 			document.SetControl(e.Control);
 			if (e.Control is Form f) f.Visible = true;
-			ControlLoaded?.Invoke(this, new DeferredControlLoadEventArgs(document, e.Control));
+			// A user control is loaded (its Load raised) before its document says so.
+			if (e.Control is UserControl uc && !uc.Created)
+			{
+				EventHandler loaded = null;
+				loaded = (s, a) => { uc.Load -= loaded; ControlLoaded?.Invoke(this, new DeferredControlLoadEventArgs(document, uc)); };
+				uc.Load += loaded;
+			}
+			else ControlLoaded?.Invoke(this, new DeferredControlLoadEventArgs(document, e.Control));
 		}
 
 		/// <summary>Puts the host into the parent; the documents' controls are requested once the host has a handle (the form is shown).</summary>
