@@ -209,7 +209,7 @@ namespace DevExpress.XtraBars
 					return mi;
 				}
 				if (ActAsDropDown) return new ToolStripDropDownButton(DisplayText) { DropDown = popup.Menu, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
-				var sb = new ToolStripSplitButton(DisplayText) { DropDown = popup.Menu, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
+				var sb = new SplitButton(DisplayText) { DropDown = popup.Menu, DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
 				sb.ButtonClick += (s, e) => OnClick(null);
 				return sb;
 			}
@@ -223,6 +223,17 @@ namespace DevExpress.XtraBars
 		}
 	}
 
+
+	/// <summary>A split button whose arrow opens its menu wherever the strip has placed it (Mono misses the arrow of one on a wrapped row).</summary>
+	class SplitButton : ToolStripSplitButton
+	{
+		public SplitButton(string text) : base(text) { }
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			if (e.X >= Width - DropDownButtonWidth - 2) { ShowDropDown(); return; }
+			base.OnMouseDown(e);
+		}
+	}
 
 	public class BarCheckItem : BarItem
 	{

@@ -24,7 +24,8 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonControl : Control, ISupportInitialize
 	{
 		readonly ToolStrip _header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
-		readonly ToolStrip _body = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, ImageScalingSize = new Size(32, 32) };
+		// The page's items wrap onto more rows rather than into an overflow menu, whose drop-downs do not open under Mono.
+		readonly ToolStrip _body = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, ImageScalingSize = new Size(32, 32), LayoutStyle = ToolStripLayoutStyle.Flow };
 		RibbonPage _selected;
 		bool _initializing;
 
@@ -120,7 +121,20 @@ namespace DevExpress.XtraBars.Ribbon
 				}
 			}
 			_header.ResumeLayout(); _body.ResumeLayout();
-			Height = _header.PreferredSize.Height + Math.Max(_body.PreferredSize.Height, 48);
+			FitHeight();
+		}
+
+		void FitHeight()
+		{
+			var rows = _body.Items.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Bounds.Bottom).DefaultIfEmpty(0).Max() + _body.Padding.Vertical;
+			Height = _header.PreferredSize.Height + Math.Max(rows, 48);
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			_body.PerformLayout();
+			FitHeight();
 		}
 	}
 
