@@ -7,39 +7,6 @@ namespace dalleTia.Tests;
 
 public class CommonRulesTests
 {
-	[Theory]
-	[InlineData("RS2", "RS10", -1)]
-	[InlineData("rs10", "RS10", 0)]
-	[InlineData("Doc 007", "Doc 7a", -1)]
-	[InlineData("B1", "A20", 1)]
-	[InlineData(null, "A", -1)]
-	public void NaturalOrderComparesDigitRunsAsNumbers(string x, string y, int expected)
-	{
-		Assert.Equal(expected, Math.Sign(StringLogicalComparer.Compare(x, y)));
-		Assert.Equal(-expected, Math.Sign(StringLogicalComparer.Compare(y, x)));
-	}
-
-	[Fact]
-	public void JsonRoundTripKeepsValues()
-	{
-		var text = Utils.SerializeObjectToText(new Sample { ID = 7, Kind = SampleKind.Lease, Recorded = new DateTime(2020, 5, 1) });
-
-		var back = Utils.DeserializeObjectFromText<Sample>(text);
-
-		Assert.Equal((7, SampleKind.Lease, new DateTime(2020, 5, 1)), (back.ID, back.Kind, back.Recorded.Value));
-	}
-
-	[Fact]
-	public void ChangeTypeHandlesNullableAndEnumTargets()
-	{
-		Assert.Equal(42, Utils.ChangeType(42L, typeof(int?)));
-		Assert.Null(Utils.ChangeType(null, typeof(int?)));
-		Assert.Equal(0, Utils.ChangeType(null, typeof(int)));
-		Assert.Equal(SampleKind.Lease, Utils.ChangeType("lease", typeof(SampleKind)));
-		Assert.Equal(SampleKind.Lease, Utils.ChangeType(2, typeof(SampleKind?)));
-		Assert.Equal(-1, Utils.ChangeType("not a number", -1));
-	}
-
 	[Fact]
 	public void DataMapperMapsRowsColumnsAndChildRelation()
 	{

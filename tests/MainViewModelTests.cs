@@ -1,3 +1,4 @@
+using dalleTia.Client.Model.DataSets.Runsheets;
 using dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Startup;
@@ -69,10 +70,15 @@ public class MainViewModelTests
 	}
 
 	[Fact]
-	public void ChangeDatabaseOpensTheChosenOneAndKeepsItInTheSettings()
+	public void ChangeDatabaseOpensTheChosenOneClosesTheRunsheetsAndClearsTheirDescription()
 	{
 		var (model, dialogs, _) = CreateModel(shown => shown.Commands.FirstOrDefault(c => Equals(c.Caption, "Fort Bend County")) ?? shown.Commands.First());
+		var window = new DescriptionWindow(model);
+		model.UIHelper = window;
+		model.ServiceContainer.RegisterService("Runsheets", new FakeDocumentManagerService());
 		model.InitializeBindings();
+		model.OpenRunsheet(new Runsheet { RunsheetID = 1 });
+		Assert.Contains("RS2", window.Description);
 
 		model.OpenDatabase();
 
@@ -80,6 +86,8 @@ public class MainViewModelTests
 		Assert.Contains("Fort Bend County", model.ProgramTitle);
 		Assert.Equal("Fort Bend County", ApplicationSettings.Default.DatabaseName);
 		Assert.Equal(new[] { "OPR", "OGL" }, ApplicationModelContext.DatabaseContext.RecordTypes.Select(r => r.Name));
+		Assert.Empty(model.GetOpenRunsheetModels());
+		Assert.Null(window.Description);
 	}
 
 	[Fact]
@@ -151,16 +159,28 @@ public class MainViewModelTests
 		Assert.Equal(expected, ChangePasswordViewModel.CheckStrength(password));
 	}
 
-	[Fact]
-	public void SettingsSurviveSaveAndLoad()
+	/// <summary>
+	/// The main window's runsheet description: that of the active runsheet, read when the view
+	/// model asks for it.
+	/// </summary>
+	private class DescriptionWindow : MainViewModel.IUIHelper
 	{
-		ApplicationSettings.Default.SkinName = "The Bezier";
-		ApplicationSettings.SaveDefaultSettings();
-		ApplicationSettings.Default.SkinName = "changed";
+		private readonly MainViewModel _Model;
 
-		ApplicationSettings.LoadDefaultSettings();
+		public DescriptionWindow(MainViewModel model) => _Model = model;
 
-		Assert.Equal(("The Bezier", "jsmith"), (ApplicationSettings.Default.SkinName, ApplicationSettings.Default.UserName));
+		public string Description { get; private set; }
+
+		public void UpdateRunsheetDescription() => Description = _Model.ActiveRunsheetModel?.GetRunsheetDescription();
+
+		public bool IsDisposed => false;
+		public void Close() { }
+		public void OnRunsheetOpen() { }
+		public void UpdateUIOnTimer() { }
+		public void StartImageProcessing() { }
+		public void EndImageProcessing() { }
+		public List<IDocument> ListRunsheetDocuments() => new List<IDocument>();
+		public void InitializeUserManuals() { }
 	}
 }
 

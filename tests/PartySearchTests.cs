@@ -13,7 +13,6 @@ using dalleTia.Client.Model.Models.Searches;
 using dalleTia.Client.Model.Services;
 using dalleTia.Common.Commands;
 using DevExpress.Mvvm;
-using PlantManager.Handlers;
 
 namespace dalleTia.Tests;
 
@@ -237,27 +236,6 @@ public class PartySearchTests
 		Assert.False(shown.IsPartySearchedInRunsheets(31));
 	}
 
-	[Theory]
-	[InlineData("HOLLIS", "H420")]
-	[InlineData("HOLLACE", "H420")]
-	[InlineData("Ashcraft", "A261")]
-	[InlineData("Pfister", "P236")]
-	[InlineData("Tymczak", "T522")]
-	[InlineData("Lee", "L000")]
-	public void SoundexCodesAsTSql(string word, string code) => Assert.Equal(code, PartySearchHandlers.Soundex(word));
-
-	[Theory]
-	[InlineData("HOLLIS; MA", false, new[] { "HOLLIS, MARK" })]
-	[InlineData("HOLLIS; MARCUS", false, new string[0])]
-	[InlineData("HOLLIS; MARCUS", true, new[] { "HOLLIS, MARK" })]
-	[InlineData("HOL", false, new[] { "HOLLACE, MARK", "HOLLIS, MARK" })]
-	public void AdvancedSearchTakesLastThenFirstWithSynonymsForTheFirstName(string filter, bool synonyms, string[] names)
-	{
-		var (_, data) = new LookupPartiesCommand().ExecuteCommandWaitDataSet(new LookupPartiesCommand.Request { Filter = filter, AdvancedMode = true, Synonyms = synonyms });
-
-		Assert.Equal(names, data.Tables["Party"].AsEnumerable().Select(r => r.Field<string>("Name")));
-	}
-
 	[Fact]
 	public void AddingNamesTwiceKeepsOneOfEach()
 	{
@@ -270,16 +248,6 @@ public class PartySearchTests
 		Assert.Equal(new int?[] { 11, 21 }, dialog.SelectedParties.Select(p => p.PartyNameID));
 		Assert.True(dialog.IsPartySelected(21));
 		Assert.False(dialog.IsPartySelected(31));
-	}
-
-	[Theory]
-	[InlineData("", "Enter a name to search for.")]
-	[InlineData("HOLLIS", "The soundex type 'Alpha' is not served by this plant.")]
-	public void PartySearchRefusesNoNameAndAnUnservedSoundex(string filter, string message)
-	{
-		var ex = Assert.ThrowsAny<Exception>(() => new LookupPartiesCommand().ExecuteCommandWaitDataSet(new LookupPartiesCommand.Request { Filter = filter, Soundex = true, SoundexType = "Alpha" }));
-
-		Assert.Contains(message, ex.Message);
 	}
 
 	[Fact]

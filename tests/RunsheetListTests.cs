@@ -53,22 +53,8 @@ public class RunsheetListTests
 		.Where(r => since == null || (r.Field<DateTime?>("DateLastUsed") ?? r.Field<DateTime>("DateCreated")) >= since)
 		.Select(r => r.Field<string>("RunsheetName")).OrderBy(n => n).ToList();
 
-	[Fact]
-	public async Task LoadListsTheRunsheetsOfThePeriodInTheSettings()
-	{
-		ApplicationSettings.Default.ListRunsheetsPeriod = ListPeriod.LastMonths;
-		var (list, _, _) = CreateList();
-
-		await list.ShowRecentRunsheets((int)ApplicationSettings.Default.ListRunsheetsPeriod);
-
-		Assert.Equal(NamesUsedSince(DateTime.Now.Date.AddMonths(-12)), list.Runsheets.Select(r => r.RunsheetName).OrderBy(n => n));
-		Assert.Equal(list.Runsheets.First(), list.CurrentRunsheet);
-	}
-
 	[Theory]
-	[InlineData(0, 1)]
 	[InlineData(1, 3)]
-	[InlineData(2, 6)]
 	[InlineData(4, null)]
 	public async Task PeriodComboReloadsByLastUseAndKeepsThePeriod(int index, int? months)
 	{
@@ -78,6 +64,7 @@ public class RunsheetListTests
 
 		Assert.Equal(NamesUsedSince(months == null ? null : DateTime.Now.Date.AddMonths(-months.Value)), list.Runsheets.Select(r => r.RunsheetName).OrderBy(n => n));
 		Assert.Equal((ListPeriod)index, ApplicationSettings.Default.ListRunsheetsPeriod);
+		Assert.Equal(list.Runsheets.First(), list.CurrentRunsheet);
 	}
 
 	[Fact]

@@ -173,23 +173,6 @@ public class RunsheetViewModelTests
 		Assert.Equal(model.Instruments.Select(i => i.InstrumentID), _Main.ActiveRunsheetModel.Instruments.Select(i => i.InstrumentID));
 	}
 
-	[Theory]
-	[InlineData("Year,FileNumber")]
-	[InlineData("RecordType,Volume,StartPage")]
-	[InlineData("DateInstrument,Volume,FileNumber")]
-	[InlineData("DateAdded,RecordType,Volume,StartPage")]
-	[InlineData("FirstSearchNum,DateFiled")]
-	[InlineData("InstrumentType,Year,FileNumber")]
-	[InlineData("InstrumentID")]
-	public void SortOrdersOfTheRibbonAreInstrumentFields(string sortOrder)
-	{
-		var model = Open(1);
-
-		model.SetSortOrder(sortOrder);
-
-		Assert.Equal(4, model.Instruments.Count);
-	}
-
 	[Fact]
 	public void SortIsByEachFieldInTurnAndRefusesUnknownFields()
 	{

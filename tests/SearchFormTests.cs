@@ -2,6 +2,7 @@ using System.Data;
 
 using dalleTia.Client.Model.Commands.Runsheets;
 using dalleTia.Client.Model.DataSets.Runsheets;
+using dalleTia.Client.Model.DataSets.Searches;
 using dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Runsheets;
@@ -148,5 +149,22 @@ public class SearchFormTests
 		var (_, data) = new RunsheetCommand().ExecuteCommandWaitDataSet(new RunsheetCommand.Request { RunsheetID = model.RunsheetID });
 		Assert.Empty(data.Tables["RunsheetSearch"].Rows);
 		Assert.Empty(list.Searches);
+	}
+
+	[Fact]
+	public void VerifyFillsTheCountsOrErrorsOfTheMultiInstrumentRows()
+	{
+		var search = new SearchViewModel2
+		{
+			FreeSearchData = new()
+			{
+				new FreeSearchData { RecordType = "OPR", Volume = "2020", PageFrom = "100", PageTo = "120" },
+				new FreeSearchData { RecordType = "ZZ", Volume = "2020" },
+			},
+		};
+
+		search.GroupTabCommandInstruments("Verify");
+
+		Assert.Equal(new (int?, int?, string)[] { (2, 4, null), (null, null, "Unknown record type 'ZZ'.") }, search.FreeSearchData.Select(r => (r.InstrumentCount, r.ImageCount, r.ErrorMessage)));
 	}
 }
