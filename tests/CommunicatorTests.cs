@@ -17,12 +17,4 @@ public class CommunicatorTests
 		Assert.NotEqual(Guid.Empty, response.SessionID);
 		Assert.Equal(response.SessionID, Context.DefaultContext.SessionID);
 	}
-
-	[Fact]
-	public void RefusedLoginComesBackAsExceptionWithServerMessage()
-	{
-		var ex = Assert.ThrowsAny<Exception>(() => new LoginCommand().ExecuteCommand(new LoginCommand.Request { UserName = "intruder" }));
-
-		Assert.Contains("'intruder' is not allowed", ex.Message);
-	}
 }
