@@ -83,6 +83,21 @@ public class MainViewModelTests
 	}
 
 	[Fact]
+	public void TheOpenedDatabaseBringsItsRunsheetReportsAndHiddenPanels()
+	{
+		var (model, _, _) = CreateModel(shown => shown.Commands.FirstOrDefault(c => Equals(c.Caption, "Fort Bend County")) ?? shown.Commands.First());
+		model.InitializeBindings();
+		var harris = ApplicationModelContext.DatabaseContext;
+
+		model.OpenDatabase();
+
+		var fortBend = ApplicationModelContext.DatabaseContext;
+		Assert.Equal(("permian,watco,ecat,bcac,pbac,ut", false, false), (harris.DatabaseReports, harris.HideSubdivisionProperties, harris.HideLegals));
+		Assert.Equal((true, false, false, true), (fortBend.HideSubdivisionProperties, fortBend.HideSurveyProperties, fortBend.HideTownshipProperties, fortBend.HideLegals));
+		Assert.True(string.IsNullOrEmpty(fortBend.DatabaseReports));
+	}
+
+	[Fact]
 	public void StartDialogChoiceIsCarriedOut()
 	{
 		var (model, dialogs, _) = CreateModel(shown => shown.Commands.Last());

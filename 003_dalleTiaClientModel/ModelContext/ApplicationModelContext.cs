@@ -49,6 +49,25 @@ public class Database
 	public bool HasRates { get; set; }
 
 	/// <summary>
+	/// Keys of the database's own runsheet reports, comma separated; its DatabaseContext takes them
+	/// and the hide flags below when it opens.
+	/// </summary>
+	[DataMapperColumn]
+	public string DatabaseReports { get; set; }
+
+	[DataMapperColumn]
+	public bool HideSubdivisionProperties { get; set; }
+
+	[DataMapperColumn]
+	public bool HideSurveyProperties { get; set; }
+
+	[DataMapperColumn]
+	public bool HideTownshipProperties { get; set; }
+
+	[DataMapperColumn]
+	public bool HideLegals { get; set; }
+
+	/// <summary>
 	/// The signed-in user's rights in this database.
 	/// </summary>
 	public UserRights Rights { get; set; }
@@ -68,7 +87,7 @@ public class Database
 }
 
 /// <summary>
-/// The lookups of the open database.
+/// The lookups of the open database, its runsheet report keys and the panels it hides.
 /// </summary>
 public class DatabaseContext
 {

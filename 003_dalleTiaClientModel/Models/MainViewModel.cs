@@ -199,6 +199,7 @@ public partial class MainViewModel : ViewModelBase
 
 	private static void LoadDatabaseData()
 	{
+		var database = ApplicationModelContext.Database;
 		ApplicationModelContext.DatabaseContext = new DatabaseContext
 		{
 			RecordTypes = ReadLookup<RecordType>(CommandNames.LookupRecordTypesCommandName),
@@ -207,6 +208,11 @@ public partial class MainViewModel : ViewModelBase
 			Subdivisions = ReadLookup<Subdivision>(CommandNames.LookupSubdivisionsCommandName),
 			Surveys = ReadLookup<Survey>(CommandNames.LookupSurveysCommandName),
 			Townships = ReadLookup<Township>(CommandNames.LookupTownshipsCommandName),
+			DatabaseReports = database.DatabaseReports,
+			HideSubdivisionProperties = database.HideSubdivisionProperties,
+			HideSurveyProperties = database.HideSurveyProperties,
+			HideTownshipProperties = database.HideTownshipProperties,
+			HideLegals = database.HideLegals,
 		};
 	}
 

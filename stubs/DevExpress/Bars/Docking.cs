@@ -291,7 +291,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
 		}
 		public void RestoreLayoutFromXml(Stream stream) { }
 		public void BeginUpdate() { }
-		public void EndUpdate() { }
+		public virtual void EndUpdate() { }
 
 		protected abstract BaseDocument CreateDocument(Control control);
 		internal abstract Control Host { get; }

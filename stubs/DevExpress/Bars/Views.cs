@@ -215,6 +215,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 
 		protected override BaseDocument CreateDocument(Control control) => new Document();
 		protected override void ShowDocument(BaseDocument document) => Relayout();
+		/// <summary>Lays the documents out again, e.g. after a document's control was shown or hidden.</summary>
+		public override void EndUpdate() => Relayout();
 		protected override void HideDocument(BaseDocument document)
 		{
 			if (document.Control?.Parent != null) document.Control.Parent.Controls.Remove(document.Control);
@@ -232,13 +234,14 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 		void Relayout()
 		{
 			if (_host == null) return;
-			var docs = Documents.Where(d => d.Control != null).ToList();
+			_host.SuspendLayout();
+			foreach (Control c in _host.Controls.Cast<Control>().ToArray()) { _host.Controls.Remove(c); }
+			// Out of the host, a control's Visible is its own: a document whose control is hidden is left out.
+			var docs = Documents.Where(d => d.Control != null && d.Control.Visible).ToList();
 			if (LayoutMode == LayoutMode.FreeLayout && RootContainer.Nodes.Any(n => Shown(n, docs)))
 			{
 				// Free layout: the designer's docking containers, side by side or stacked by their
 				// Orientation, sharing the space equally.
-				_host.SuspendLayout();
-				foreach (Control c in _host.Controls.Cast<Control>().ToArray()) { _host.Controls.Remove(c); }
 				_host.ColumnStyles.Clear();
 				_host.RowStyles.Clear();
 				_host.ColumnCount = _host.RowCount = 1;
@@ -249,8 +252,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 			var columns = StackGroups.Select(g => g.Items.Where(docs.Contains).Cast<BaseDocument>().ToList()).Where(c => c.Count > 0).ToList();
 			var rest = docs.Where(d => !columns.Any(c => c.Contains(d))).ToList();
 			if (rest.Count > 0) columns.Add(rest);
-			_host.SuspendLayout();
-			foreach (Control c in _host.Controls.Cast<Control>().ToArray()) { _host.Controls.Remove(c); }
 			_host.ColumnStyles.Clear();
 			_host.ColumnCount = Math.Max(1, columns.Count);
 			_host.RowCount = 1;
