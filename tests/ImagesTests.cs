@@ -137,6 +137,26 @@ public class ImagesTests : ImagesViewModel.ICallback, IPrintReportService, IPdfV
 	}
 
 	[Fact]
+	public void PrintImagesWhereTheDatabaseDoesNotPermitItShowsThePlantsRefusalAndPrintsNothing()
+	{
+		ApplicationSettings.Default.DatabaseName = "Fort Bend County";
+		var main = new MainViewModel();
+		main.ServiceContainer.RegisterService(new FakeDialogService(shown => shown.Commands.First(c => Equals(c.Caption, "Continue"))));
+		main.InitializeBindings();
+		var runsheet = new RunsheetViewModel();
+		runsheet.ServiceContainer.RegisterService(_Messages);
+		runsheet.ServiceContainer.RegisterService(this);
+		runsheet.Load(8);
+		runsheet.CurrentInstrument = runsheet.Instruments.Single();
+
+		runsheet.ShowInstrumentsReport("Images");
+
+		Assert.Equal("The database does not permit printing images.", Assert.Single(_Messages.Texts));
+		Assert.Empty(_Printed);
+		Assert.Empty(_Fixture.Store["Usage"].Select($"DatabaseID = 2 AND Date = #{DateTime.Today:MM/dd/yyyy}#"));
+	}
+
+	[Fact]
 	public void BigImageOpensAWindowThatFollowsTheFocusedInstrument()
 	{
 		var windows = new FakeDocumentManagerService();

@@ -190,8 +190,8 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 	}
 
 	/// <summary>
-	/// Prints the pages through the print service (each frame of a file a page) and counts them
-	/// as printed on the plant.
+	/// Counts the pages as printed on the plant, which refuses them where the database does not
+	/// permit printing images, then prints them through the print service (each frame of a file a page).
 	/// </summary>
 	private async Task Print(string title, IList<InstrumentImage> pages, Func<InstrumentImage, IEnumerable<Image>> toPages, CancellationToken cancellationToken)
 	{
@@ -210,8 +210,8 @@ public class ImagesViewModel : InstrumentPanelViewModel, IDocumentContent
 		{
 			Waiting = false;
 		}
-		GetService<IPrintReportService>()?.PrintReport(ImagesReport.Create(title, images));
 		ImagesReport.LogPrinted(pages.Select(p => p.InstrumentUniqueID), images.Count);
+		GetService<IPrintReportService>()?.PrintReport(ImagesReport.Create(title, images));
 	}
 
 	private string PrintTitle => $"Images of {CurrentInstrument?.RtVolumePage}";

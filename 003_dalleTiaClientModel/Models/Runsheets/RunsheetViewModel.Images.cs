@@ -46,7 +46,8 @@ public partial class RunsheetViewModel
 
 	/// <summary>
 	/// Print Images and its layouts: Images and ImagesLetter print on Letter, ImagesLegal on
-	/// Legal, ImagesPDF shows a PDF of the images; false for a layout of another report.
+	/// Legal, ImagesPDF shows a PDF of the images, once the plant has counted them as printed;
+	/// false for a layout of another report.
 	/// </summary>
 	private bool ShowImagesReport(string layout)
 	{
@@ -55,6 +56,7 @@ public partial class RunsheetViewModel
 		{
 			var pages = GetImagePages("Print Images");
 			if (pages == null) return;
+			ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 			var report = ImagesReport.Create($"Images of {Runsheet.RunsheetName}", pages.SelectMany(p => p.Pages), layout == "ImagesLegal" ? PaperKind.Legal : PaperKind.Letter);
 			if (layout == "ImagesPDF")
 			{
@@ -67,7 +69,6 @@ public partial class RunsheetViewModel
 			{
 				GetService<IPrintReportService>()?.PrintReport(report);
 			}
-			ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 		}, "Print Images");
 		return true;
 	}
@@ -87,6 +88,7 @@ public partial class RunsheetViewModel
 		if (folder == null || !folder.ShowDialog() || string.IsNullOrEmpty(folder.ResultPath)) return;
 		var pages = GetImagePages("PDF by instrument");
 		if (pages == null) return;
+		ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 		var files = new List<string>();
 		foreach (var (instrument, images) in pages)
 		{
@@ -95,7 +97,6 @@ public partial class RunsheetViewModel
 			ImagesReport.Create($"{instrument.RtVolumePage} ({instrument.YearFileNumber})", images).ExportToPdf(path);
 			files.Add(path);
 		}
-		ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 		var answer = GetService<IMessageBoxService>()?.ShowMessage($"{files.Count} PDF file(s) written to {folder.ResultPath}:\n{string.Join("\n", files.Select(Path.GetFileName))}\n\nOpen them?", "PDF by instrument", MessageButton.YesNo, MessageIcon.Information);
 		if (answer != MessageResult.Yes) return;
 		foreach (var file in files) GetService<IPdfViewerService>()?.ShowPdf(File.OpenRead(file));

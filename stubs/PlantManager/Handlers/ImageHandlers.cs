@@ -90,7 +90,7 @@ namespace PlantManager.Handlers
 
 		/// <summary>
 		/// Counts printed (or viewed) pages of instruments of the open database in today's usage
-		/// row of the user.
+		/// row of the user; refuses printed pages where the database does not permit printing images.
 		/// </summary>
 		[Command(CommandNames.LogImagesCommandName)]
 		public static RemoteResponse LogImages(CommandContext context)
@@ -98,7 +98,12 @@ namespace PlantManager.Handlers
 			var ids = new HashSet<Guid>(context.Parameter["InstrumentUniqueIDs"]?.Values<string>().Select(Guid.Parse) ?? Enumerable.Empty<Guid>());
 			InstrumentRows(context, "Instrument", ids);
 			int count = (int?)context.Parameter["ImageCount"] ?? 0;
-			string column = (bool?)context.Parameter["Printed"] == true ? "ImagesPrinted" : "ImagesViewed";
+			bool printed = (bool?)context.Parameter["Printed"] == true;
+			if (printed && context.Store["Database"].Select($"DatabaseID = {context.DatabaseID}").Single().Field<bool?>("PermitPrintImages") != true)
+			{
+				throw new InvalidOperationException("The database does not permit printing images.");
+			}
+			string column = printed ? "ImagesPrinted" : "ImagesViewed";
 			string userName = context.User.Field<string>("UserName");
 			var usage = context.Store["Usage"];
 			var row = usage.AsEnumerable().FirstOrDefault(r => r.Field<int>("DatabaseID") == context.DatabaseID && r.Field<DateTime>("Date") == DateTime.Today && r.Field<string>("UserName") == userName);
