@@ -195,7 +195,18 @@ namespace DevExpress.XtraBars
 		public bool ActAsDropDown { get; set; }
 		public bool AllowDrawArrow { get; set; } = true;
 		public bool AllowDrawArrowInMenu { get; set; } = true;
-		public bool Down { get => _down; set { _down = value; Update(v => { if (v is ToolStripButton b) b.Checked = value; else if (v is ToolStripMenuItem m) m.Checked = value; }); } }
+		public bool Down
+		{
+			get => _down;
+			set
+			{
+				if (_down == value) return;
+				_down = value;
+				Update(v => { if (v is ToolStripButton b) b.Checked = value; else if (v is ToolStripMenuItem m) m.Checked = value; });
+				DownChanged?.Invoke(this, new ItemClickEventArgs(this, null));
+			}
+		}
+		public event ItemClickEventHandler DownChanged;
 		protected internal override BarItemLink CreateLink(bool beginGroup) => new BarButtonItemLink(this, beginGroup);
 
 		protected override ToolStripItem CreateViewCore(bool inMenu)
