@@ -16,7 +16,7 @@ namespace dalleTia.Client.Model.Models.Runsheets;
 /// One open runsheet: its instruments as the grid lists them (filtered, sorted, selected), its
 /// notes and folders, and the commands of the runsheet window.
 /// </summary>
-public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsContext
+public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsContext, IDocumentContent
 {
 	/// <summary>
 	/// What the runsheet window does for its view model.
@@ -233,6 +233,23 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 		lines.AddRange(Runsheet.RunsheetSearches.OrderBy(s => s.SearchNumber).Select(s => $"Search #{s.SearchNumber} ({s.DateCreated:d}): {s.SearchDescription}"));
 		if (CurrentFolder?.RunsheetFolderID > 0) lines.Add($"Commitment: {CurrentFolder.Name}");
 		return string.Join("<br>", lines.Where(l => !string.IsNullOrEmpty(l)));
+	}
+
+	#endregion
+
+	#region Runsheet tab (IDocumentContent)
+
+	public IDocumentOwner DocumentOwner { get; set; }
+
+	object IDocumentContent.Title => Title;
+
+	/// <summary>
+	/// The user closes the runsheet's tab: asks to save it as File › Close runsheet does.
+	/// </summary>
+	public void OnClose(System.ComponentModel.CancelEventArgs e) => e.Cancel = !ConfirmClose();
+
+	public void OnDestroy()
+	{
 	}
 
 	#endregion
