@@ -4,6 +4,8 @@ using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.Model.Services;
 using DevExpress.Mvvm;
+using DevExpress.Utils.MVVM;
+using DevExpress.XtraBars;
 
 namespace dalleTia.Tests;
 
@@ -231,6 +233,45 @@ public class RunsheetViewModelTests
 		Assert.Equal(StopEditRunsheetResult.Error, model.StopEditRunsheet().Result);
 		Assert.True(model.Editing);
 		Assert.Contains(_Messages.Texts, t => t.Contains("is not on runsheet GF-2026-077"));
+	}
+
+	[Fact]
+	public void PressedShowDeletedAndShowAllButtonsListTheDeletedThenAllInstruments()
+	{
+		var model = Open(1);
+		var context = new MVVMContext();
+		context.SetViewModel(typeof(RunsheetViewModel), model);
+		var showDeleted = new BarButtonItem { ButtonStyle = BarButtonStyle.Check };
+		var showAll = new BarButtonItem { ButtonStyle = BarButtonStyle.Check };
+		context.OfType<RunsheetViewModel>().SetBinding(showDeleted, btn => btn.Down, m => m.ShowDeletedInstruments);
+		context.OfType<RunsheetViewModel>().SetBinding(showAll, btn => btn.Down, m => m.ShowAllInstruments);
+
+		showDeleted.Down = true;
+		Assert.Equal(new[] { 5 }, model.Instruments.Select(i => i.InstrumentID));
+		Assert.Equal("Show live instruments", model.ShowDeletedInstrumentsCaption);
+		showAll.Down = true;
+		Assert.Equal(new[] { 1, 2, 3, 4, 5 }, model.Instruments.Select(i => i.InstrumentID).OrderBy(id => id));
+	}
+
+	[Fact]
+	public void ClosingTheTabOfAChangedRunsheetAsksToSaveAndCancelKeepsIt()
+	{
+		var model = Open(1);
+		var instrument = model.Instruments.Single(i => i.InstrumentID == 4);
+		instrument.Remarks = "Tab close saves it";
+		model.InstrumentEdited(instrument, null);
+		var closing = new System.ComponentModel.CancelEventArgs();
+
+		_Messages.Answer = MessageResult.Cancel;
+		model.OnClose(closing);
+		Assert.True(closing.Cancel);
+		_Messages.Answer = MessageResult.Yes;
+		closing.Cancel = false;
+		model.OnClose(closing);
+
+		Assert.False(closing.Cancel);
+		Assert.Equal(new[] { "Save the changes to runsheet RS2?", "Save the changes to runsheet RS2?" }, _Messages.Texts);
+		Assert.Equal("Tab close saves it", Reload(1).Instruments.Single(i => i.InstrumentID == 4).Remarks);
 	}
 }
 
