@@ -248,9 +248,10 @@ public partial class RunsheetViewModel : ViewModelBase, IRunsheetInstrumentsCont
 	/// </summary>
 	public void OnClose(System.ComponentModel.CancelEventArgs e) => e.Cancel = !ConfirmClose();
 
-	public void OnDestroy()
-	{
-	}
+	/// <summary>
+	/// The tab is gone: the main window's description no longer names this runsheet.
+	/// </summary>
+	public void OnDestroy() => Main?.UIHelper?.UpdateRunsheetDescription();
 
 	#endregion
 
