@@ -58,6 +58,15 @@ namespace PlantManager
 		}
 
 		/// <summary>
+		/// Refuses with the message unless the open database's permit column (PermitPrintRunsheets,
+		/// PermitPrintImages) is true.
+		/// </summary>
+		public void RequirePermit(string column, string message)
+		{
+			if (Store["Database"].Select($"DatabaseID = {DatabaseID}").Single().Field<bool?>(column) != true) throw new InvalidOperationException(message);
+		}
+
+		/// <summary>
 		/// The rows of a table that belong to the open database.
 		/// </summary>
 		public DataTable DatabaseRows(string tableName) => Rows(tableName, $"DatabaseID = {DatabaseID}");

@@ -18,8 +18,9 @@ public partial class RunsheetViewModel
 	private List<Instrument> ImageInstruments => SelectedInstruments.Count > 0 ? SelectedInstruments : CurrentInstrument == null ? new List<Instrument>() : new List<Instrument> { CurrentInstrument };
 
 	/// <summary>
-	/// The page images of the instruments, by instrument (each frame of a file a page); null
-	/// after telling the user when there is nothing to print.
+	/// The page images of the instruments, by instrument (each frame of a file a page), counted as
+	/// printed on the plant, which refuses them where the database does not permit printing images;
+	/// null after telling the user when there is nothing to print.
 	/// </summary>
 	private List<(Instrument Instrument, List<Image> Pages)> GetImagePages(string caption)
 	{
@@ -34,7 +35,11 @@ public partial class RunsheetViewModel
 		{
 			var images = ImagesReport.GetInstrumentImages(instruments.Select(i => i.InstrumentUniqueID));
 			var pages = instruments.Select(i => (i, images[i.InstrumentUniqueID].SelectMany(ImagesReport.Frames).ToList())).Where(p => p.Item2.Count > 0).ToList();
-			if (pages.Count > 0) return pages;
+			if (pages.Count > 0)
+			{
+				ImagesReport.LogPrinted(pages.Select(p => p.Item1.InstrumentUniqueID), pages.Sum(p => p.Item2.Count));
+				return pages;
+			}
 		}
 		finally
 		{
@@ -46,8 +51,7 @@ public partial class RunsheetViewModel
 
 	/// <summary>
 	/// Print Images and its layouts: Images and ImagesLetter print on Letter, ImagesLegal on
-	/// Legal, ImagesPDF shows a PDF of the images, once the plant has counted them as printed;
-	/// false for a layout of another report.
+	/// Legal, ImagesPDF shows a PDF of the images; false for a layout of another report.
 	/// </summary>
 	private bool ShowImagesReport(string layout)
 	{
@@ -56,7 +60,6 @@ public partial class RunsheetViewModel
 		{
 			var pages = GetImagePages("Print Images");
 			if (pages == null) return;
-			ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 			var report = ImagesReport.Create($"Images of {Runsheet.RunsheetName}", pages.SelectMany(p => p.Pages), layout == "ImagesLegal" ? PaperKind.Legal : PaperKind.Letter);
 			if (layout == "ImagesPDF")
 			{
@@ -88,7 +91,6 @@ public partial class RunsheetViewModel
 		if (folder == null || !folder.ShowDialog() || string.IsNullOrEmpty(folder.ResultPath)) return;
 		var pages = GetImagePages("PDF by instrument");
 		if (pages == null) return;
-		ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 		var files = new List<string>();
 		foreach (var (instrument, images) in pages)
 		{

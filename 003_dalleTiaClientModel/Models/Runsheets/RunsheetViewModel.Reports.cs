@@ -99,13 +99,12 @@ public partial class RunsheetViewModel
 
 	/// <summary>
 	/// Images Email: the pages of the selected (else the focused) instruments as a PDF attached
-	/// to a new mail message, once the plant has counted them as printed.
+	/// to a new mail message.
 	/// </summary>
 	public void SendImagesReportByEmail() => Run(() =>
 	{
 		var pages = GetImagePages("Email images");
 		if (pages == null) return;
-		ImagesReport.LogPrinted(pages.Select(p => p.Instrument.InstrumentUniqueID), pages.Sum(p => p.Pages.Count));
 		string title = $"Images of {Runsheet.RunsheetName}";
 		string pdf = InstrumentsReport.WritePdf(ImagesReport.Create(title, pages.SelectMany(p => p.Pages)), title);
 		Mail("Email images", title, "Attached: the pages of " + string.Join(", ", pages.Select(p => p.Instrument.RtVolumePage)), pdf);

@@ -99,10 +99,7 @@ namespace PlantManager.Handlers
 			InstrumentRows(context, "Instrument", ids);
 			int count = (int?)context.Parameter["ImageCount"] ?? 0;
 			bool printed = (bool?)context.Parameter["Printed"] == true;
-			if (printed && context.Store["Database"].Select($"DatabaseID = {context.DatabaseID}").Single().Field<bool?>("PermitPrintImages") != true)
-			{
-				throw new InvalidOperationException("The database does not permit printing images.");
-			}
+			if (printed) context.RequirePermit("PermitPrintImages", "The database does not permit printing images.");
 			string column = printed ? "ImagesPrinted" : "ImagesViewed";
 			string userName = context.User.Field<string>("UserName");
 			var usage = context.Store["Usage"];

@@ -21,10 +21,7 @@ namespace PlantManager.Handlers
 		{
 			string userName = context.User.Field<string>("UserName");
 			var runsheet = Runsheet(context);
-			if (context.Store["Database"].Select($"DatabaseID = {context.DatabaseID}").Single().Field<bool?>("PermitPrintRunsheets") != true)
-			{
-				throw new InvalidOperationException("The database does not permit printing runsheets.");
-			}
+			context.RequirePermit("PermitPrintRunsheets", "The database does not permit printing runsheets.");
 			var log = context.Store["InstrumentLog"];
 			log.Rows.Add(context.DatabaseID, DateTime.Now, userName, runsheet["RunsheetID"], (string)context.Parameter["Layout"], context.Parameter["InstrumentUniqueIDs"]?.Count() ?? 0);
 			context.Store.Save();
