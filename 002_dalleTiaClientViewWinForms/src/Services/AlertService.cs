@@ -13,6 +13,7 @@ public class AlertService : IAlertService {
     /// open.
     /// </summary>
     private Action _AlertClicked;
+    private AlertInfo _AlertClickedInfo;
     public AlertService(Form owner) {
         _Owner = owner;
        _Alert.AlertClick += _Alert_AlertClick;
@@ -23,7 +24,8 @@ public class AlertService : IAlertService {
     /// alert.
     /// </summary>
     private void _Alert_FormClosing(object sender, AlertFormClosingEventArgs e) {
-        _AlertClicked = null;
+        if (e.AlertForm?.Info == _AlertClickedInfo)
+            _AlertClicked = null;
     }
     private void _Alert_AlertClick(object sender, AlertClickEventArgs e) {
         _AlertClicked?.Invoke();
@@ -32,11 +34,13 @@ public class AlertService : IAlertService {
         // AllowHtmlText is shared by all alerts, so each Show sets it before displaying.
         _Alert.AllowHtmlText = false;
         _AlertClicked = alertClicked;
-        _Alert.Show(_Owner, caption, text, hotTrackedText, image);
+        _AlertClickedInfo = new AlertInfo(caption, text, hotTrackedText, image);
+        _Alert.Show(_Owner, _AlertClickedInfo);
     }
     public void ShowHtml(string caption, string text, string hotTrackedText = null, Image image = null, Action alertClicked = null) {
         _Alert.AllowHtmlText = true;
         _AlertClicked = alertClicked;
-        _Alert.Show(_Owner, caption, text, hotTrackedText, image);
+        _AlertClickedInfo = new AlertInfo(caption, text, hotTrackedText, image);
+        _Alert.Show(_Owner, _AlertClickedInfo);
     }
 }

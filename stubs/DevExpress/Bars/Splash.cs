@@ -118,21 +118,26 @@ namespace DevExpress.XtraBars.Alerter
 	public delegate void AlertClickEventHandler(object sender, AlertClickEventArgs e);
 	public class AlertClickEventArgs : EventArgs
 	{
-		public AlertClickEventArgs(AlertInfo info, Form form) { Info = info; AlertForm = form; }
+		public AlertClickEventArgs(AlertInfo info, AlertForm form) { Info = info; AlertForm = form; }
 		public AlertInfo Info { get; }
-		public Form AlertForm { get; }
+		public AlertForm AlertForm { get; }
 	}
 	public delegate void AlertFormClosingEventHandler(object sender, AlertFormClosingEventArgs e);
 	public class AlertFormClosingEventArgs : EventArgs
 	{
-		public AlertFormClosingEventArgs(Form form) { AlertForm = form; }
-		public Form AlertForm { get; }
+		public AlertFormClosingEventArgs(AlertForm form) { AlertForm = form; }
+		public AlertForm AlertForm { get; }
+	}
+	/// <summary>The window of one alert, with what it shows.</summary>
+	public class AlertForm : Form
+	{
+		public AlertInfo Info { get; set; }
 	}
 
 	/// <summary>What an alert shows.</summary>
 	public class AlertInfo
 	{
-		public AlertInfo(string caption, string text) { Caption = caption; Text = text; }
+		public AlertInfo(string caption, string text, string hotTrackedText, Image image) { Caption = caption; Text = text; HotTrackedText = hotTrackedText; Image = image; }
 		public string Caption { get; set; }
 		public string Text { get; set; }
 		public string HotTrackedText { get; set; }
@@ -148,12 +153,10 @@ namespace DevExpress.XtraBars.Alerter
 		public event AlertClickEventHandler AlertClick;
 		public event AlertFormClosingEventHandler FormClosing;
 
-		public void Show(Form owner, string caption, string text, string hotTrackedText, Image image) => Show(owner, new AlertInfo(caption, text) { HotTrackedText = hotTrackedText, Image = image });
-
-		void Show(Form owner, AlertInfo info)
+		public void Show(Form owner, AlertInfo info)
 		{
 			string Plain(string s) => AllowHtmlText ? System.Text.RegularExpressions.Regex.Replace((s ?? string.Empty).Replace("<br>", "\n"), "<[^>]*>", string.Empty) : s;
-			var form = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual, Size = new Size(320, 110), Text = Plain(info.Caption) };
+			var form = new AlertForm { Info = info, FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual, Size = new Size(320, 110), Text = Plain(info.Caption) };
 			var label = new Label { Dock = DockStyle.Fill, Text = Plain(info.Text), Image = info.Image, ImageAlign = ContentAlignment.MiddleLeft, Padding = new Padding(info.Image != null ? info.Image.Width + 8 : 4, 4, 4, 4), Cursor = Cursors.Hand };
 			label.Click += (s, e) => { AlertClick?.Invoke(this, new AlertClickEventArgs(info, form)); form.Close(); };
 			form.Controls.Add(label);
