@@ -65,6 +65,10 @@ namespace dalleTia.Client.View.WinForms.Services.Editors {
                 // ConfigureAwait(true) keeps the continuation on the UI thread, which the grid
                 // calls below require.
                 var result = (await command.ExecuteCommandWaitDataSetAsync(request, default).ConfigureAwait(true)).Item2;
+                if (!ReferenceEquals(bindingReporterList.Current, reporter)) {
+                    (result as IDisposable)?.Dispose();
+                    return;
+                }
                 if (result != null && result.Tables.Count > 0) {
                     gridReporter.DataSource = result.Tables[0];
                     gridReporter.RefreshDataSource();
