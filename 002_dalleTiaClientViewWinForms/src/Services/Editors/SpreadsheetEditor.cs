@@ -180,11 +180,14 @@ public partial class SpreadsheetEditor : RibbonForm
 
             worksheet.Cells.NumberFormat = "@";
 
-            worksheet.Rows[0].Font.Bold = true;
+            if (!hasNoHeader)
+            {
+                worksheet.Rows[firstRowIndex].Font.Bold = true;
+            }
 
             for (int colIndex = 0; colIndex < table.Columns.Count; colIndex++)
             {
-                Column column = worksheet.Columns[colIndex];
+                Column column = worksheet.Columns[firstColumnIndex + colIndex];
                 DataColumn dataColumn = table.Columns[colIndex];
 
                 column.AutoFit();
