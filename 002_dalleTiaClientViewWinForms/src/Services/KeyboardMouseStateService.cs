@@ -1,4 +1,5 @@
 using dalleTia.Client.Model.Services;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace dalleTia.Client.View.WinForms.Services;
@@ -13,6 +14,11 @@ public class KeyboardMouseStateService : IKeyboardMouseStateService {
     }
     private static bool IsMouseButtonPressed(MouseButtons button) {
         return (Control.MouseButtons & button) == button;
+    }
+    [DllImport("user32.dll")]
+    private static extern short GetAsyncKeyState(int vKey);
+    private static bool IsWinKeyPressed(Keys key) {
+        return (GetAsyncKeyState((int)key) & 0x8000) != 0;
     }
     public bool IsShiftPressed {
         get {
@@ -31,12 +37,12 @@ public class KeyboardMouseStateService : IKeyboardMouseStateService {
     }
     public bool IsLeftWinKeyPressed {
         get {
-            return IsKeyPressed(Keys.LWin);
+            return IsWinKeyPressed(Keys.LWin);
         }
     }
     public bool IsRightWinKeyPressed {
         get {
-            return IsKeyPressed(Keys.RWin);
+            return IsWinKeyPressed(Keys.RWin);
         }
     }
     public bool IsLeftMouseButtonPressed {
