@@ -14,7 +14,10 @@ public class ImageViewer : BaseViewer {
         base.LoadFromStream(stream);
         // Decodes the image from the stream's current position. PictureEdit's Zoom mode fits it to
         // the control and keeps the aspect ratio.
-        var image = System.Drawing.Image.FromStream(stream);
+        var buffer = new MemoryStream();
+        stream.CopyTo(buffer);
+        buffer.Position = 0;
+        var image = System.Drawing.Image.FromStream(buffer);
         PictureEdit.Image = image;
     }
     protected override void Dispose(bool disposing) {
