@@ -126,12 +126,13 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
 			_EditingNote.Subject = textSubject.Text;
 			_EditingNote.Notes = memoNotes.Text;
 
-			var Result = await mvvmContext.OfType<InstrumentNotesViewModel>().ViewModel.SaveNotes(_EditingNote);
+			var SavingNote = _EditingNote;
+			var Result = await mvvmContext.OfType<InstrumentNotesViewModel>().ViewModel.SaveNotes(SavingNote);
 
 			// A returned value is taken as the key that was assigned, so a note added here keeps
 			// its id. When null is returned, the existing id is left as it is.
 			if (Result.HasValue)
-				_EditingNote.InstrumentNoteID = Result.Value;
+				SavingNote.InstrumentNoteID = Result.Value;
 
 			_EditingNote = null;
 
