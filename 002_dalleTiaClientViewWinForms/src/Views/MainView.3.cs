@@ -86,14 +86,13 @@ namespace dalleTia.Client.View.WinForms.Views
 
                 InitializeBindings();
 
-                // The manuals are built after startup completes. This continuation has no
-                // scheduler argument, so it may run off the UI thread while it changes the ribbon
-                // and popup items.
+                // The manuals are built after startup completes. This continuation runs on the UI
+                // thread's synchronization context, because it changes the ribbon and popup items.
                 mvvmContext.OfType<MainViewModel>()
                    .ViewModel.OnApplicationStartup().ContinueWith(startup =>
                    {
                        InitializeUserManuals();
-                   });
+                   }, TaskScheduler.FromCurrentSynchronizationContext());
             }
         }
         public void InitializeUserManuals()
