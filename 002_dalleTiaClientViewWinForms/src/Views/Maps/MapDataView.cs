@@ -80,7 +80,7 @@ public class MapDataView : XtraUserControl, MapDataViewModel.ICallback {
 	void OnItemChecking(object sender, ItemCheckingEventArgs e) {
 		var list = sender as CheckedListBoxControl;
 		if(list != null)
-			e.Cancel = list.CheckedItemsCount > 10;
+			e.Cancel = e.NewValue == CheckState.Checked && list.CheckedItemsCount >= 10;
 	}
 
 	private async void ComboAreas_Closed(object sender, ClosedEventArgs e) {
