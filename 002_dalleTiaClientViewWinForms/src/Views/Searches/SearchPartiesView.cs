@@ -119,7 +119,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
             // Most Ctrl chords are handled as shortcuts that click the search-box buttons by
             // index: 0 is search, 1 adds to Parties, 2 to Grantors, 3 to Grantees. The shortcut
             // keys match the button tooltips set in the designer.
-            if ((keyData & Keys.Control) == Keys.Control && keyData != Keys.Enter)
+            if ((keyData & Keys.Control) == Keys.Control && keyData != (Keys.Control | Keys.Enter))
             {
                 if (keyData == (Keys.Control | Keys.S))
                 {
