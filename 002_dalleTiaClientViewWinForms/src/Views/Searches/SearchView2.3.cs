@@ -56,7 +56,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches {
                 if (!IsDisposed && IsHandleCreated) {
                     Invoke(() => {
                         try {
-                            if (!progressPanel.IsDisposed && !progressPanel.IsHandleCreated) {
+                            if (!progressPanel.IsDisposed) {
                                 progressPanel.Visible = value;
                             }
                         } catch {
