@@ -67,7 +67,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
                     {
                         // The BinaryOperator("1", "1") stands for an always-true criterion. It
                         // marks a stored property search that holds no real property filter.
-                        if (ViewModel.StoredPropertySearches.FirstOrDefault(x => x.Value == new BinaryOperator("1", "1"))?.Value is BinaryOperator binaryOperator)
+                        if (ViewModel.StoredPropertySearches.FirstOrDefault(x => object.Equals(x.Value, new BinaryOperator("1", "1")))?.Value is BinaryOperator binaryOperator)
                         {
                             // This counts only descriptors whose left operand is not "1", meaning
                             // real property filters. It assumes each descriptor's Value is a
@@ -107,7 +107,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
 
                 case "AddSelectedProperties":
                     {
-                        if (ViewModel.StoredPropertySearches.FirstOrDefault(x => x.Value == new BinaryOperator("1", "1"))?.Value is BinaryOperator binaryOperator)
+                        if (ViewModel.StoredPropertySearches.FirstOrDefault(x => object.Equals(x.Value, new BinaryOperator("1", "1")))?.Value is BinaryOperator binaryOperator)
                         {
                             Predicate<ModelItems.Searches.SearchDescriptor> HasPropertyFilter = (x) => ((BinaryOperator)x.Value).LeftOperand.ToString() != "1";
                             if (ViewModel.StoredPropertySearches.Count > 0 && ViewModel.StoredPropertySearches[0].Value is GroupOperator groupOperator)
@@ -203,9 +203,8 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
         /// </summary>
         private void ReapplyFilters()
         {
-            // History2.Peek throws on an empty stack, so this comparison assumes History2 holds at
-            // least one entry whenever this method runs.
-            if ((string.IsNullOrWhiteSpace(genericSearchControl_TextEdit.Text) || genericSearchControl_TextEdit.Text.Count() > 1) && !string.Equals(genericSearchControl_TextEdit.Text, History2.Peek()))
+            // History2.Peek throws on an empty stack, so an empty history is compared as null.
+            if ((string.IsNullOrWhiteSpace(genericSearchControl_TextEdit.Text) || genericSearchControl_TextEdit.Text.Count() > 1) && !string.Equals(genericSearchControl_TextEdit.Text, History2.Count > 0 ? History2.Peek() : null))
             {
                 // A lone "%" counts as an empty search: it is the wildcard that buildSearch wraps
                 // around the text, so "%" alone would become "%%%". Only one character parses, so
@@ -300,28 +299,16 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
             }
 
             // Returns false when a filter built from the current text is already part of the
-            // criteria rebuilt here. This stops the same search from being pushed twice. With an
+            // filter on top of the history. This stops the same search from being pushed twice. With an
             // empty or blank history it always returns true.
             Boolean IsFilterNeeded()
             {
                 if (History2.TryPeek(out var value) && !string.IsNullOrWhiteSpace(value))
                 {
-                    String searchValue = $"%{genericSearchControl_TextEdit.Text}%";
-
-                    {
-                        var queries = xtcSearchesResults.SelectedTabPageIndex == 0 ? new ColumnFilterInfo($"PROP({nameof(ModelItems.Searches.GroupedSearchableProperty.Name)})", searchValue, new GroupOperator(GroupOperatorType.Or, propertiesGridView.Columns.Where(column => ViewModel.PropertyNames.Contains(column.FieldName) || column.Visible || ViewModel.StoredPropertySearches.Count is 0).Select(column => new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty(column.FieldName), new OperandValue(searchValue))).Cast<CriteriaOperator>().ToList())).ColumnFilterInfotoCriteria() : new ColumnFilterInfo($"PROP({nameof(ModelItems.Searches.SearchableQuery.Name)})", searchValue, new GroupOperator(GroupOperatorType.Or, tablePropertiesGridView.Columns.Where(column => ViewModel.QueryNames.Contains(column.FieldName) || column.Visible || ViewModel.StoredQuerySearches.Count is 0).Select(column => new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty(column.FieldName), new OperandValue(searchValue))).Cast<CriteriaOperator>().ToList())).ColumnFilterInfotoCriteria();
-                        var properties = xtcSearchesResults.SelectedTabPageIndex == 0 ? new ColumnFilterInfo(nameof(ModelItems.Searches.GroupedSearchableProperty.Name), searchValue, new GroupOperator(GroupOperatorType.Or, propertiesGridView.Columns.Where(column => ViewModel.PropertyNames.Contains(column.FieldName) || column.Visible || ViewModel.StoredPropertySearches.Count is 0).Select(column => new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty(column.FieldName), new OperandValue(searchValue))).Cast<CriteriaOperator>().ToList())).ColumnFilterInfotoCriteria() : new ColumnFilterInfo(nameof(ModelItems.Searches.SearchableQuery.Name), searchValue, new GroupOperator(GroupOperatorType.Or, tablePropertiesGridView.Columns.Where(column => ViewModel.QueryNames.Contains(column.FieldName) || column.Visible || ViewModel.StoredQuerySearches.Count is 0).Select(column => new FunctionOperator(FunctionOperatorType.Contains, new OperandProperty(column.FieldName), new OperandValue(searchValue))).Cast<CriteriaOperator>().ToList())).ColumnFilterInfotoCriteria();
-
-                        // The "%" wildcards are trimmed before matching, and the match ignores
-                        // case, so "%Pump%" and "pump" count as the same search.
-                        if (buildSearch().Any(item => queries.ToString().Contains(item.Trim("%".ToCharArray()), StringComparison.InvariantCultureIgnoreCase) || properties.ToString().Contains(item.Trim("%".ToCharArray()), StringComparison.InvariantCultureIgnoreCase)))
-                            return false;
-                        if (buildSearch().Any(item => properties.ToString().Contains(item.Trim("%".ToCharArray()), StringComparison.InvariantCultureIgnoreCase)))
-                            return false;
-                        if (buildSearch().Any(item => queries.ToString().Contains(item.Trim("%".ToCharArray()), StringComparison.InvariantCultureIgnoreCase)))
-                            return false;
-                    }
-
+                    // The "%" wildcards are trimmed before matching, and the match ignores
+                    // case, so "%Pump%" and "pump" count as the same search.
+                    if (buildSearch().Any(item => value.Contains(item.Trim("%".ToCharArray()), StringComparison.InvariantCultureIgnoreCase)))
+                        return false;
                 }
                 return true;
             }
