@@ -161,8 +161,9 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
                                    ms.Seek(0, SeekOrigin.Begin);
                                    // The saved single-frame copy replaces the local reference, so
                                    // the editor shows only the selected page while CurrentImage
-                                   // keeps the full multi-page source for later page changes.
-                                   image = Image.FromStream(ms);
+                                   // keeps the full multi-page source for later page changes. The copy
+                                   // gets its own stream, which it needs for as long as it lives.
+                                   image = Image.FromStream(new MemoryStream(ms.ToArray()));
                                }
                            }, cancellationToken);
         }
