@@ -13,6 +13,8 @@ using dalleTia.Client.Model.Models.Searches;
 using dalleTia.Client.Model.Services;
 using dalleTia.Common.Commands;
 using DevExpress.Mvvm;
+using DevExpress.Utils.MVVM;
+using System.Collections.ObjectModel;
 
 namespace dalleTia.Tests;
 
@@ -86,6 +88,40 @@ public class PartySearchTests
 		Assert.Equal(new[] { "BRENNAN, SUE", "BRENNAN, SUSAN" }, found);
 		Assert.Equal(new[] { 1, 2, 4, 14 }, Found());
 		Assert.Contains("Grantors: BRENNAN, SUE; BRENNAN, SUSAN; HOLLACE, MARK; HOLLIS, MARK", _Main.ActiveRunsheetModel.Runsheet.RunsheetSearches.Single().SearchDescription);
+	}
+
+	/// <summary>
+	/// The landman search's party dialog, by the keys a user presses: Ctrl+S searches, Ctrl+A selects
+	/// the names found and Ctrl+Enter adds them to the parties, as Enter does.
+	/// </summary>
+	[Fact]
+	public void CtrlEnterInThePartyDialogAddsTheSelectedNamesFound()
+	{
+		var dialog = new SearchPartiesViewModel { ViewMode = SearchPartiesViewModel.Mode.All, SelectedParties = new ObservableCollection<Party>() };
+		using var form = new System.Windows.Forms.Form();
+		var view = new KeyedPartiesView { Dock = System.Windows.Forms.DockStyle.Fill };
+		dialog.ParentViewModel = _Main;
+		MVVMContext.FromControl(view).SetViewModel(typeof(SearchPartiesViewModel), dialog);
+		form.Controls.Add(view);
+		form.Show();
+		dialog.Filter = "HOLLIS";
+		view.Press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S);
+		var until = DateTime.Now.AddSeconds(20);
+		while (dialog.SearchedParties?.Count is not > 0 && DateTime.Now < until) System.Windows.Forms.Application.DoEvents();
+
+		view.Press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A);
+		view.Press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Enter);
+
+		Assert.Equal(new[] { "HOLLIS, MARK" }, dialog.SelectedParties.Select(p => p.Name));
+	}
+
+	private sealed class KeyedPartiesView : dalleTia.Client.View.WinForms.Views.Searches.SearchPartiesView
+	{
+		public void Press(System.Windows.Forms.Keys keys)
+		{
+			var message = new System.Windows.Forms.Message();
+			ProcessCmdKey(ref message, keys);
+		}
 	}
 
 	[Fact]
