@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 bash .ci/install
-client=002_dalleTiaClientViewWinForms/bin/Debug/dalleTia.Client.View.WinForms.exe
+client=dalleTia.Client.View.WinForms/bin/Debug/dalleTia.Client.View.WinForms.exe
 [ -f "$client" ] || dotnet build dalleTia.slnx -nologo -v q -clp:ErrorsOnly
 (cd stubs/PlantManager/bin/Debug && exec mono PlantManager.exe http://127.0.0.1:8765/) &
 server=$!
