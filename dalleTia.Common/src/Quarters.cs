@@ -114,7 +114,7 @@ namespace dalleTia.Common
 			// grid.
 			if (string.Compare(value, "ALL", StringComparison.CurrentCultureIgnoreCase) == 0)
 			{
-				BitArray InnerBitmap = new BitArray(16 * 16);
+				BitArray InnerBitmap = new BitArray(StrGridDimension * StrGridDimension);
 				InnerBitmap.SetAll(true);
 				byte[] result = new byte[ByteArraySize];
 				// 256 bits copy into exactly 32 bytes, eight cells per byte.
@@ -343,7 +343,7 @@ namespace dalleTia.Common
 		private static byte[] CheckQuarter(ref Rectangle rectQuarter)
 		{
 
-			BitArray InnerBitmap = new BitArray(16 * 16);
+			BitArray InnerBitmap = new BitArray(StrGridDimension * StrGridDimension);
 
 			// Both bounds are inclusive, matching the inclusive Width and Height.
 			for (int x = rectQuarter.Left; x <= rectQuarter.Right; x++)

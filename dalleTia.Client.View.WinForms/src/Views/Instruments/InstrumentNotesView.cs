@@ -243,8 +243,7 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
 			var FluentAPI = mvvmContext.OfType<InstrumentNotesViewModel>();
 			// A new note takes the current instrument's id, the signed-in user and the local time.
 			// Its subject starts as "New note".
-			InstrumentNote NewNote = new InstrumentNote() { InstrumentUniqueID = FluentAPI.ViewModel.CurrentInstrument.InstrumentUniqueID, UserName = ApplicationModelContext.User.UserName, Date = DateTime.Now, Subject = "New note" };
-			e.NewObject = NewNote;
+			e.NewObject = new InstrumentNote() { InstrumentUniqueID = FluentAPI.ViewModel.CurrentInstrument.InstrumentUniqueID, UserName = ApplicationModelContext.User.UserName, Date = DateTime.Now, Subject = "New note" };
 			
 			EditNotes();
 		}

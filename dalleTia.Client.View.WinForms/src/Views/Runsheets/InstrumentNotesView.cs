@@ -41,8 +41,7 @@ public partial class InstrumentNotesView : BaseViewControl, InstrumentNotesViewM
         if (bindingNotes.Count <= 0 && memoNotes.Focused)
         {
             var note = bindingNotes.AddNew();
-            var index = bindingNotes.IndexOf(note);
-            bindingNotes.Position = index;
+            bindingNotes.Position = bindingNotes.IndexOf(note);
         }
     }
 

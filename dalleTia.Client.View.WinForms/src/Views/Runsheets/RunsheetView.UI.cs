@@ -228,7 +228,7 @@ namespace dalleTia.Client.View.WinForms.Views.Runsheets
                 // A null value is matched as folder ID 0. Every gallery item's Tag must be a
                 // RunsheetFolder, or the cast throws.
                 var item = this.ribbonGalleryBarItemFolders.Gallery.Groups[0].Items
-                    .Where(folder => ((RunsheetFolder)(folder as GalleryItem).Tag).RunsheetFolderID == (value?.RunsheetFolderID ?? 0))
+                    .Where(folder => ((RunsheetFolder)folder.Tag).RunsheetFolderID == (value?.RunsheetFolderID ?? 0))
                     .FirstOrDefault();
                 // An unknown folder ID leaves the check unchanged.
                 if (item != null)

@@ -281,7 +281,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
                 if (gbButton.Caption == "ShowQuickTipSTR")
                 {
                     // The button works as a toggle: a second click closes the open tips.
-                    if (flyoutHint.IsPopupOpen == true)
+                    if (flyoutHint.IsPopupOpen)
                     {
                         flyoutHint.Hide();
                     }
@@ -344,7 +344,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
         /// </summary>
         private void BtnQuickTips_Click(object sender, EventArgs e)
         {
-            if (flyoutHint.IsPopupOpen == true)
+            if (flyoutHint.IsPopupOpen)
                 flyoutHint.Hide();
 
             else
