@@ -327,13 +327,13 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
         {
             // Rotation works on a clone, and the previous image is disposed in the finally block
             // once the editor holds the clone.
-            var nimg = image.Clone() as Image;
-            nimg?.RotateFlip(left ? RotateFlipType.Rotate270FlipNone : RotateFlipType.Rotate90FlipNone);
+            var rotated = image.Clone() as Image;
+            rotated?.RotateFlip(left ? RotateFlipType.Rotate270FlipNone : RotateFlipType.Rotate90FlipNone);
             // The angle is kept modulo 360 and passed to PrintImage, so printing matches the
             // screen. Example: three left turns give 270+270+270 = 810, and 810 % 360 = 90.
             _RotateAngle += left ? 270 : 90;
             _RotateAngle %= 360;
-            pictureEdit.Image = nimg;
+            pictureEdit.Image = rotated;
         }
         finally
         {
@@ -668,9 +668,9 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
 
     private void treeList1_SelectionChanged(object sender, EventArgs e)
     {
-        if (sender is TreeList sct)
+        if (sender is TreeList tree)
         {
-            if (sct.Selection.Count > 0)
+            if (tree.Selection.Count > 0)
             {
                 // The attachment is matched by the display text of the node, so the first
                 // attachment with that file name becomes current when names repeat.

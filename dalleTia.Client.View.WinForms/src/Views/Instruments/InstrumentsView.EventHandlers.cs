@@ -456,15 +456,15 @@ public partial class InstrumentsView : XtraUserControl, ISupportViewModel
                     e.Info = info;
                 }
             }
-            else if (hitInfo is GridHitInfo gviewHitInfo)
+            else if (hitInfo is GridHitInfo gridHitInfo)
             {
                 // In grid and banded views, a tooltip is shown only over a data row bound to an
                 // Instrument.
-                if (gviewHitInfo.View.GetRow(gviewHitInfo.RowHandle) is Instrument inst && gviewHitInfo.HitTest == GridHitTest.Row)
+                if (gridHitInfo.View.GetRow(gridHitInfo.RowHandle) is Instrument inst && gridHitInfo.HitTest == GridHitTest.Row)
                 {
                     // The row info is used as the tooltip's object, so the tooltip updates when
                     // the mouse moves to another row.
-                    DevExpress.Utils.ToolTipControlInfo info = new DevExpress.Utils.ToolTipControlInfo(gviewHitInfo.RowInfo, inst.TooltipHtml);
+                    DevExpress.Utils.ToolTipControlInfo info = new DevExpress.Utils.ToolTipControlInfo(gridHitInfo.RowInfo, inst.TooltipHtml);
                     info.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
                     info.IconType = ToolTipIconType.Hand;
                     info.Title = "Instrument";

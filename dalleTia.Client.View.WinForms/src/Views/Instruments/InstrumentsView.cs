@@ -68,8 +68,8 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
         {
             for (int i = 0; i < view.RowCount; i++)
             {
-                var hnd = view.GetVisibleRowHandle(i);
-                var inst = view.GetRow(hnd) as dalleTia.Client.Model.DataSets.Runsheets.Instrument;
+                var rowHandle = view.GetVisibleRowHandle(i);
+                var inst = view.GetRow(rowHandle) as dalleTia.Client.Model.DataSets.Runsheets.Instrument;
                 if (inst is not null)
                 {
                     inst.Selected = value;
@@ -169,11 +169,11 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
         {
             if (e.KeyCode == Keys.Space)
             {
-                var hnd = viewTilesSmall.FocusedRowHandle;
-                if (viewTilesSmall.GetRow(hnd) is dalleTia.Client.Model.DataSets.Runsheets.Instrument instrument)
+                var rowHandle = viewTilesSmall.FocusedRowHandle;
+                if (viewTilesSmall.GetRow(rowHandle) is dalleTia.Client.Model.DataSets.Runsheets.Instrument instrument)
                 {
                     instrument.Selected = !instrument.Selected;
-                    viewTilesSmall.RefreshRow(hnd);
+                    viewTilesSmall.RefreshRow(rowHandle);
                 }
             }
         }
@@ -182,11 +182,11 @@ namespace dalleTia.Client.View.WinForms.Views.Instruments
         {
             if (e.KeyCode == Keys.Space)
             {
-                var hnd = viewTiles.FocusedRowHandle;
-                if (viewTiles.GetRow(hnd) is dalleTia.Client.Model.DataSets.Runsheets.Instrument instrument)
+                var rowHandle = viewTiles.FocusedRowHandle;
+                if (viewTiles.GetRow(rowHandle) is dalleTia.Client.Model.DataSets.Runsheets.Instrument instrument)
                 {
                     instrument.Selected = !instrument.Selected;
-                    viewTiles.RefreshRow(hnd);
+                    viewTiles.RefreshRow(rowHandle);
                 }
             }
         }

@@ -118,20 +118,20 @@ public class MapDataView : XtraUserControl, MapDataViewModel.ICallback {
 		// With checkbox selection, the selected rows are the ticked ones; when none are ticked,
 		// the focused row alone drives the overlay, and a negative handle such as the auto-filter
 		// row adds nothing.
-		var rws = viewParcels.GetSelectedRows();
-		if (rws != null && rws.Length > 0) {
-			for (int i = 0; i < rws.Length; i++) {
+		var selectedRows = viewParcels.GetSelectedRows();
+		if (selectedRows != null && selectedRows.Length > 0) {
+			for (int i = 0; i < selectedRows.Length; i++) {
 				// Every row is expected to be a DataRowView carrying _ParcelID; any other row type
 				// throws here.
-				var value = System.Convert.ToInt32((viewParcels.GetRow(rws[i]) as DataRowView)["_ParcelID"]);
+				var value = System.Convert.ToInt32((viewParcels.GetRow(selectedRows[i]) as DataRowView)["_ParcelID"]);
 				list.Add(value);
 
 			}
 		} else {
-			var r = viewParcels.FocusedRowHandle;
-			if(r >= 0) {
+			var focusedRow = viewParcels.FocusedRowHandle;
+			if(focusedRow >= 0) {
 
-				var value = System.Convert.ToInt32((viewParcels.GetRow(r) as DataRowView)["_ParcelID"]);
+				var value = System.Convert.ToInt32((viewParcels.GetRow(focusedRow) as DataRowView)["_ParcelID"]);
 				list.Add(value);
 			}
 		}

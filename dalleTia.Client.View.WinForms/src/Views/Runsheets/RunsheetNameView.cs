@@ -25,8 +25,8 @@ public class RunsheetNameView : BaseViewControl
         // The view model sets up its own bindings before the text boxes bind to its properties.
         fluent.ViewModel.InitializeBindings();
 
-        fluent.SetBinding(textRunsheetName, bced => bced.Text, m => m.RunsheetName);
-        fluent.SetBinding(textRunsheetDescription, bced => bced.Text, m => m.RunsheetDescription);
+        fluent.SetBinding(textRunsheetName, edit => edit.Text, m => m.RunsheetName);
+        fluent.SetBinding(textRunsheetDescription, edit => edit.Text, m => m.RunsheetDescription);
     }
 
     #endregion
