@@ -10,7 +10,7 @@ partial class SpreadsheetEditor
 	private System.ComponentModel.IContainer components = null;
 	private DevExpress.XtraSpreadsheet.SpreadsheetControl Spreadsheet;
 	private DevExpress.XtraSpreadsheet.SpreadsheetNameBoxControl spreadsheetNameBoxControl;
-	private System.Data.DataView worksheetsource;
+	private System.Data.DataView worksheetSource;
 
 	private void InitializeComponent()
 	{

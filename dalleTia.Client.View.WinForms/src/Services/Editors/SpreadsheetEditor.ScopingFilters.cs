@@ -10,10 +10,10 @@ public partial class SpreadsheetEditor : RibbonForm
     /// Returns rows whose notes is exactly "=" after trimming; rows with null notes are never
     /// included.
     /// </summary>
-    private DataRow[] get_scopingfilters()
+    private DataRow[] GetScopingFilters()
     {
-        var notesColumn = worksheetsource.Table.Columns["notes"];
+        var notesColumn = worksheetSource.Table.Columns["notes"];
         // The null check guards Trim, since Field<string> yields null for DBNull cells.
-        return worksheetsource.Table.Select().Where(row => row.Field<string>(notesColumn) != null && row.Field<string>(notesColumn).Trim() == "=").ToArray<DataRow>();
+        return worksheetSource.Table.Select().Where(row => row.Field<string>(notesColumn) != null && row.Field<string>(notesColumn).Trim() == "=").ToArray();
     }
 }
