@@ -674,7 +674,7 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
             {
                 // The attachment is matched by the display text of the node, so the first
                 // attachment with that file name becomes current when names repeat.
-                var tn = (sender as TreeList).Selection[0];
+                var tn = tree.Selection[0];
                 var attachmentFileName = tn.GetDisplayText(0);
 
                 var col = bindingAttachments.DataSource as ObservableCollection<InstrumentAttachment>;
