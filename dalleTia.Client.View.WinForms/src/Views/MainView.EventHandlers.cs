@@ -63,16 +63,16 @@ namespace dalleTia.Client.View.WinForms.Views
             set
             {
                 // Landman buttons and non-landman buttons are always shown in opposite states.
-                BarItemVisibility lanVisibility = value ? BarItemVisibility.Always : BarItemVisibility.Never;
-                BarItemVisibility nonVisibility = value ? BarItemVisibility.Never : BarItemVisibility.Always;
+                BarItemVisibility landmanVisibility = value ? BarItemVisibility.Always : BarItemVisibility.Never;
+                BarItemVisibility nonLandmanVisibility = value ? BarItemVisibility.Never : BarItemVisibility.Always;
 
-                btnSearch.Visibility = lanVisibility;
-                btnNewOrder.Visibility = nonVisibility;
-                btnOpenOrder.Visibility = nonVisibility;
+                btnSearch.Visibility = landmanVisibility;
+                btnNewOrder.Visibility = nonLandmanVisibility;
+                btnOpenOrder.Visibility = nonLandmanVisibility;
                 btnSearch2.ButtonStyle = value ? BarButtonStyle.Default : BarButtonStyle.DropDown;
 
-                barShowLookups.Visibility = nonVisibility;
-                barShowReporters.Visibility = nonVisibility;
+                barShowLookups.Visibility = nonLandmanVisibility;
+                barShowReporters.Visibility = nonLandmanVisibility;
             }
         }
 
