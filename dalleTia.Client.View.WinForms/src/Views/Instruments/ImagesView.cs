@@ -158,7 +158,6 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
                                {
                                    // PNG: the TIFF encoder of GDI+ under Mono (libgdiplus) crashes.
                                    image.Save(ms, ImageFormat.Png);
-                                   ms.Seek(0, SeekOrigin.Begin);
                                    // The saved single-frame copy replaces the local reference, so
                                    // the editor shows only the selected page while CurrentImage
                                    // keeps the full multi-page source for later page changes. The copy

@@ -299,8 +299,8 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
             }
 
             // Returns false when a filter built from the current text is already part of the
-            // filter on top of the history. This stops the same search from being pushed twice. With an
-            // empty or blank history it always returns true.
+            // filter on top of the history. This stops the same search from being pushed twice.
+            // With an empty or blank history it always returns true.
             Boolean IsFilterNeeded()
             {
                 if (History2.TryPeek(out var value) && !string.IsNullOrWhiteSpace(value))
