@@ -15,6 +15,7 @@ using dalleTia.Common.Commands;
 using DevExpress.Mvvm;
 using DevExpress.Utils.MVVM;
 using System.Collections.ObjectModel;
+using System.Windows.Forms;
 
 namespace dalleTia.Tests;
 
@@ -98,28 +99,28 @@ public class PartySearchTests
 	public void CtrlEnterInThePartyDialogAddsTheSelectedNamesFound()
 	{
 		var dialog = new SearchPartiesViewModel { ViewMode = SearchPartiesViewModel.Mode.All, SelectedParties = new ObservableCollection<Party>() };
-		using var form = new System.Windows.Forms.Form();
-		var view = new KeyedPartiesView { Dock = System.Windows.Forms.DockStyle.Fill };
+		using var form = new Form();
+		var view = new KeyedPartiesView { Dock = DockStyle.Fill };
 		dialog.ParentViewModel = _Main;
 		MVVMContext.FromControl(view).SetViewModel(typeof(SearchPartiesViewModel), dialog);
 		form.Controls.Add(view);
 		form.Show();
 		dialog.Filter = "HOLLIS";
-		view.Press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S);
+		view.Press(Keys.Control | Keys.S);
 		var until = DateTime.Now.AddSeconds(20);
-		while (dialog.SearchedParties?.Count is not > 0 && DateTime.Now < until) System.Windows.Forms.Application.DoEvents();
+		while (dialog.SearchedParties?.Count is not > 0 && DateTime.Now < until) Application.DoEvents();
 
-		view.Press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A);
-		view.Press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Enter);
+		view.Press(Keys.Control | Keys.A);
+		view.Press(Keys.Control | Keys.Enter);
 
 		Assert.Equal(new[] { "HOLLIS, MARK" }, dialog.SelectedParties.Select(p => p.Name));
 	}
 
 	private sealed class KeyedPartiesView : dalleTia.Client.View.WinForms.Views.Searches.SearchPartiesView
 	{
-		public void Press(System.Windows.Forms.Keys keys)
+		public void Press(Keys keys)
 		{
-			var message = new System.Windows.Forms.Message();
+			var message = new Message();
 			ProcessCmdKey(ref message, keys);
 		}
 	}
