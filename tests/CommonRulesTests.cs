@@ -31,6 +31,7 @@ public class CommonRulesTests
 		Assert.Null(samples[0].Recorded);
 		Assert.Equal(new[] { "first", "second" }, samples[0].Notes.Select(n => n.Text));
 		Assert.Empty(samples[1].Notes);
+		Assert.Equal("second", children.Rows[1].ToObject<ISampleNote>().Text);
 	}
 
 	[Theory]
@@ -71,8 +72,13 @@ public class CommonRulesTests
 		public List<SampleNote> Notes { get; } = new List<SampleNote>();
 	}
 
+	public interface ISampleNote
+	{
+		string Text { get; set; }
+	}
+
 	[DataMapperTable("SampleNote")]
-	public class SampleNote
+	public class SampleNote : ISampleNote
 	{
 		[DataMapperColumn]
 		public string Text { get; set; }

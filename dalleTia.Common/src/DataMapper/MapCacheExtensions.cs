@@ -211,8 +211,14 @@ namespace dalleTia.Common.DataMapper
         /// the underlying concrete type is decorated with the <see cref="DataMapperTableAttribute"/></remarks>
         public static T ToObject<T>(this DataRow row)
         {
-            // The row is mapped with the MapCache of T itself.
-            return (T)RowToElement(MapCache.GetMapCache(typeof(T)), row, typeof(T));
+            // An interface is mapped with the MapCache of the decorated class that implements it.
+            var type = typeof(T);
+            if (type.IsInterface)
+            {
+                type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                    .First(t => t.IsClass && !t.IsAbstract && typeof(T).IsAssignableFrom(t) && t.IsDefined(typeof(DataMapperTableAttribute), true));
+            }
+            return (T)RowToElement(MapCache.GetMapCache(type), row, type);
         }
 
         /// <summary>
