@@ -95,18 +95,18 @@ namespace dalleTia.Client.View.WinForms.Views.Maps
                     break;
             }
 
-            // Clamp the insert position so Insert never throws while fewer layers exist, e.g.
-            // Denied asks for 2 but with only the image layer loaded it goes in at 1.
-            if (layerCount > Map.Layers.Count)
-            {
-                layerCount = Map.Layers.Count;
-            }
-
             // Remove the previous layer of this type first so repeated calls replace it instead of
             // stacking copies.
             if (existingLayer != null)
             {
                 Map.Layers.Remove(existingLayer);
+            }
+
+            // Clamp the insert position so Insert never throws while fewer layers exist, e.g.
+            // Denied asks for 2 but with only the image layer loaded it goes in at 1.
+            if (layerCount > Map.Layers.Count)
+            {
+                layerCount = Map.Layers.Count;
             }
 
             VectorItemsLayer layer = new VectorItemsLayer
