@@ -85,7 +85,6 @@ public class GridControlHelper<T> : IGridControlHelper<T> where T : class, new()
             try {
                 var info = new List<GridColumnSortInfo>();
                 var c = value.Split(',');
-                int groupIndex = 0;
                 for (int i = 0; i < c.Length; i++) {
                     var s = c[i].TrimString();
                     if (!string.IsNullOrWhiteSpace(s)) {
@@ -96,15 +95,12 @@ public class GridControlHelper<T> : IGridControlHelper<T> where T : class, new()
                             s = s.Substring(0, s.Length - " desc".Length).Trim();
                             sortOrder = ColumnSortOrder.Descending;
                         }
-                        // Unknown field names are skipped silently and do not advance groupIndex.
+                        // Unknown field names are skipped silently.
                         var column = view.Columns[s];
                         if (column != null) {
-                            // Entries whose position is below view.GroupCount are counted but not
-                            // added. With GroupCount 1, "Cat,Name desc" adds only Name desc.
-                            if (groupIndex >= view.GroupCount) {
-                                info.Add(new GridColumnSortInfo(column, sortOrder));
-                            }
-                            groupIndex++;
+                            // Group entries are added too: with GroupCount 1, "Cat,Name desc"
+                            // groups by Cat and sorts by Name desc, as the getter gave them.
+                            info.Add(new GridColumnSortInfo(column, sortOrder));
                         }
                     }
                 }
