@@ -96,7 +96,7 @@ namespace dalleTia.Client.View.WinForms.Views.Searches
                             ViewModel.AddAndGroupFilters(ViewModel.AvailableProperties);
                             // Adding real filters makes the always-true entries redundant, so they
                             // are removed.
-                            ViewModel.StoredPropertySearches.Remove(x => x.Value is BinaryOperator b && b == new BinaryOperator("1", "1"));
+                            ViewModel.StoredPropertySearches.Remove(x => x.Value is BinaryOperator b && object.Equals(b, new BinaryOperator("1", "1")));
 
                         }
                         // The active queries are rebuilt after the stored property searches
