@@ -325,7 +325,7 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
         try
         {
             // Rotation works on a clone, and the previous image is disposed in the finally block
-            // once the editor holds the clone.
+            // once the editor holds the clone, unless it is the source kept as CurrentImage.
             var rotated = image.Clone() as Image;
             rotated?.RotateFlip(left ? RotateFlipType.Rotate270FlipNone : RotateFlipType.Rotate90FlipNone);
             // The angle is kept modulo 360 and passed to PrintImage, so printing matches the
@@ -336,7 +336,7 @@ public class ImagesView : XtraUserControl, Code.ISupportViewModel, ImagesViewMod
         }
         finally
         {
-            image.Dispose();
+            if (image != CurrentImage) { image.Dispose(); }
         }
     }
 
