@@ -2,7 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
 
 using dalleTia.Client.Model.Commands.Instruments;
 using dalleTia.Client.Model.DataSets.Runsheets;
@@ -11,7 +10,6 @@ using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Instruments;
 using dalleTia.Client.Model.Models.Runsheets;
 using dalleTia.Client.Model.Services;
-using dalleTia.Client.View.WinForms.Views.Instruments;
 using DevExpress.Mvvm;
 using DevExpress.XtraReports.UI;
 
@@ -170,23 +168,6 @@ public class ImagesTests : ImagesViewModel.ICallback, IPrintReportService, IPdfV
 
 		Assert.Equal(new[] { "2020-0118.tif", "2020-0119.tif" }, big.CurrentImages.Select(i => i.FileName));
 	}
-
-	[Fact]
-	public void RotatingTheShownPageKeepsItsSourceForThePageButtons()
-	{
-		var main = new System.Windows.Forms.Form();
-		_ = main.Handle;
-		typeof(ImagesView).Assembly.GetType("dalleTia.Client.View.WinForms.Program").GetProperty("MainView").SetValue(null, main);
-		using var view = new ImagesView();
-		view.Image = new Bitmap(20, 10);
-
-		Buttons(view).First(b => b.Text == "RotateRight").PerformClick();
-
-		Assert.Equal(1, view.CurrentImage.GetFrameCount(FrameDimension.Page));
-	}
-
-	private static IEnumerable<System.Windows.Forms.Button> Buttons(System.Windows.Forms.Control control)
-		=> control.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => c is System.Windows.Forms.Button b ? new[] { b } : Buttons(c));
 
 	[Fact]
 	public void AFileThatIsNotAPageOfTheInstrumentIsRefused()

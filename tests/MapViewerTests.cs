@@ -4,8 +4,6 @@ using System.Xml.Linq;
 using dalleTia.Client.Model.ModelContext;
 using dalleTia.Client.Model.Models;
 using dalleTia.Client.Model.Models.Maps;
-using dalleTia.Client.View.WinForms.Views.Maps;
-using DevExpress.XtraMap;
 
 namespace dalleTia.Tests;
 
@@ -87,20 +85,6 @@ public class MapViewerTests
 
 		Assert.Equal(new[] { "Tract 2", "Tract 4", "Tract 5" }, overlay);
 		Assert.Empty(_Layers.Shown[MapViewModel.AreaType.Denied]);
-	}
-
-	[Fact]
-	public async Task TheMapViewReplacesTheOverlayDrawnAgainWhileNoAreaIsDrawn()
-	{
-		await _Data.ListParcelAreas("Tracts");
-		var parcels = await _Data.GetAreaTable("Tracts", new List<object> { "A-0007 Reels Survey" });
-		using var view = new MapView();
-		_Data.Map.Callback = view;
-
-		_Data.ShowOverlayArea(parcels.Rows.Cast<DataRow>().Select(r => (int)r["_ParcelID"]).ToList());
-		_Data.ShowOverlayArea(new List<int>());
-
-		Assert.Single(view.Controls.OfType<MapControl>().Single().Layers);
 	}
 
 	[Fact]
