@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
@@ -14,6 +15,8 @@ namespace dalleTia.Common.DataMapper
     /// </summary>
     public static class MapCacheExtensions
     {
+        private static readonly ConcurrentDictionary<Type, Type> _ImplementingTypes = new ConcurrentDictionary<Type, Type>();
+
         #region Sequential List to table serialization
         /// <summary>
         /// Builds one object per row, in row order, on the calling thread. ToList uses this path
@@ -211,12 +214,13 @@ namespace dalleTia.Common.DataMapper
         /// the underlying concrete type is decorated with the <see cref="DataMapperTableAttribute"/></remarks>
         public static T ToObject<T>(this DataRow row)
         {
-            // An interface is mapped with the MapCache of the decorated class that implements it.
+            // An interface is mapped with the MapCache of the decorated class that implements it,
+            // found once per interface.
             var type = typeof(T);
             if (type.IsInterface)
             {
-                type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-                    .First(t => t.IsClass && !t.IsAbstract && typeof(T).IsAssignableFrom(t) && t.IsDefined(typeof(DataMapperTableAttribute), true));
+                type = _ImplementingTypes.GetOrAdd(type, i => AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                    .First(t => t.IsClass && !t.IsAbstract && i.IsAssignableFrom(t) && t.IsDefined(typeof(DataMapperTableAttribute), true)));
             }
             return (T)RowToElement(MapCache.GetMapCache(type), row, type);
         }
